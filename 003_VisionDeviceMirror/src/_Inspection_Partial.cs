@@ -1,0 +1,6 @@
+using VisionSDK;
+
+namespace VisionDeviceMirror //namespace cannot be changed
+{
+    
+}

@@ -1,0 +1,11 @@
+using VisionSDK;
+
+namespace VisionDeviceMirror
+{
+    public partial class VisionDeviceMirrored
+    {
+        public partial class _RecipeManager
+        {
+        }
+    }
+}

@@ -1,0 +1,7 @@
+using VisionSDK;
+
+namespace VisionDeviceMirror //namespace cannot be changed
+{
+    
+
+}

@@ -1,0 +1,9 @@
+namespace VisionSDK.Operations
+{
+    /// <summary>
+    /// Acts on the port named in the base type.
+    /// </summary>
+    public abstract class CallLoadCalibrationOperation : VisionPortOperation
+    {
+    }
+}

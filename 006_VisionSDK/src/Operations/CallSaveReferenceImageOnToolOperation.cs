@@ -1,0 +1,10 @@
+namespace VisionSDK.Operations
+{
+    /// <summary>
+    /// Acts on the port named in the base type.
+    /// </summary>
+    public abstract class CallSaveReferenceImageOnToolOperation : VisionPortOperation
+    {
+
+    }
+}

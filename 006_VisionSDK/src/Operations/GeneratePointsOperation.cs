@@ -1,0 +1,10 @@
+namespace VisionSDK.Operations
+{
+    /// <summary>
+    /// Takes no parameters and returns no value.
+    /// </summary>
+    public abstract class GeneratePointsOperation : VisionOperation
+    {
+
+    }
+}

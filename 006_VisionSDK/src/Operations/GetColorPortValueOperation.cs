@@ -1,0 +1,9 @@
+namespace VisionSDK.Operations
+{
+    /// <summary>
+    /// Represents an operation to get a color ports' value.
+    /// </summary>
+    public abstract class GetColorPortValueOperation : VisionGetPortOperation<VisionColor>
+    {
+    }
+}

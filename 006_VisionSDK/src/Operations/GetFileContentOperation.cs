@@ -1,0 +1,9 @@
+namespace VisionSDK.Operations
+{
+    /// <summary>
+    /// Represents the operation that gets the content of a file.
+    /// </summary>
+    public abstract class GetFileContentOperation : VisionGetFileOperation<byte[]>
+    {
+    }
+}

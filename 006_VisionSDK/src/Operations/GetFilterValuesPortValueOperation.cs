@@ -1,0 +1,9 @@
+namespace VisionSDK.Operations
+{
+    /// <summary>
+    /// Reads one set of filter values from a tool port.
+    /// </summary>
+    public abstract class GetFilterValuesPortValueOperation : VisionGetPortOperation<VisionFilterValues>
+    {
+    }
+}

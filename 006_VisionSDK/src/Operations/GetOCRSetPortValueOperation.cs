@@ -1,0 +1,9 @@
+namespace VisionSDK.Operations
+{
+    /// <summary>
+    /// Reads an OCR set from a tool port.
+    /// </summary>
+    public abstract class GetOCRSetPortValueOperation : VisionGetPortOperation<VisionOCRSet>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace VisionSDK.Operations
+{
+    /// <summary>
+    /// Represents an operation to get a PointCloud port's value.
+    /// </summary>
+    public abstract class GetPointCloudPortValueOperation : VisionGetPortOperation<VisionPointCloud>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace VisionSDK.Operations
+{
+    /// <summary>
+    /// Returns the value as a string.
+    /// </summary>
+    public abstract class GetScmAuthOperation : VisionGetOperation<string>
+    {
+    }
+}

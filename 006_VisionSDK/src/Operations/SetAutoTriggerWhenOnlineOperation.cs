@@ -1,0 +1,9 @@
+namespace VisionSDK.Operations
+{
+    /// <summary>
+    /// Sets a boolean without a file or port check.
+    /// </summary>
+    public abstract class SetAutoTriggerWhenOnlineOperation : VisionSetOperation<bool>
+    {
+    }
+}

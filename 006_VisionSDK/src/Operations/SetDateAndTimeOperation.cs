@@ -1,0 +1,11 @@
+using System;
+
+namespace VisionSDK.Operations
+{
+    /// <summary>
+    /// Represents an operation to set the system date and time.
+    /// </summary>
+    public abstract class SetDateAndTimeOperation : VisionSetOperation<DateTime>
+    {
+    }
+}

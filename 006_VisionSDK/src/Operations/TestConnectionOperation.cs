@@ -1,0 +1,9 @@
+namespace VisionSDK.Operations
+{
+    /// <summary>
+    /// Returns a boolean result.
+    /// </summary>
+    public abstract class TestConnectionOperation : VisionGetOperation<bool>
+    {
+    }
+}

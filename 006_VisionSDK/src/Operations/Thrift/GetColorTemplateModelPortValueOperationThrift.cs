@@ -1,0 +1,28 @@
+using VisionSDK.Errors;
+using VisionSDK.Exceptions;
+using VisionSDK.DataConverter.Thrift;
+using VisionSDK.Operations.Ports;
+using ThriftSDK;
+using ThriftSDK.Thrift;
+
+namespace VisionSDK.Operations.Thrift
+{
+    /// <summary>
+    /// Reads one colour template model from the port named by Port.Path.
+    /// </summary>
+    internal class GetColorTemplateModelPortValueOperationThrift : GetColorTemplateModelPortValueOperation
+    {
+        protected override void PerformOperation()
+        {
+            // The cast throws InvalidCastException unless DeviceConnection is a
+            // VisionDeviceConnectionThrift.
+            var server = ((VisionDeviceConnectionThrift)this.DeviceConnection).Server;
+            var thriftPort = DataConverterThrift.StringTo(this.Port.Path);
+            var thriftResult = server.getColorTemplateModelPortValue(thriftPort);
+            var thriftData = thriftResult.Value;
+            var data = DataConverterThrift.VisionColorTemplateModelFrom(thriftData);
+            // Result pairs the template model with the status reported by the device.
+            this.Result = DataConverterThrift.VisionOperationResultFrom<VisionColorTemplateModel>(thriftResult.OperationResult, data);
+        }
+    }
+}

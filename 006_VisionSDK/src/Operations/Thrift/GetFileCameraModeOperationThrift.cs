@@ -1,0 +1,21 @@
+using VisionSDK.Errors;
+using VisionSDK.Exceptions;
+using VisionSDK.DataConverter.Thrift;
+using ThriftSDK;
+using ThriftSDK.Thrift;
+
+namespace VisionSDK.Operations.Thrift
+{
+    /// <summary>
+    /// Reads whether the device is in file camera mode.
+    /// </summary>
+    internal class GetFileCameraModeOperationThrift : GetFileCameraModeOperation
+    {
+        protected override void PerformOperation()
+        {
+            var thriftResult = ((VisionDeviceConnectionThrift)this.DeviceConnection).Server.getFileCameraMode();
+            // A bool needs no converter, so the wire value goes straight into Result.
+            this.Result = DataConverterThrift.VisionOperationResultFrom<bool>(thriftResult.OperationResult, thriftResult.Value);
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace VisionSDK.Operations
+{
+    /// <summary>
+    /// Takes no parameters and returns no value.
+    /// </summary>
+    public abstract class UnloadAllLoadedProgramsOperation : VisionOperation
+    {
+    }
+}

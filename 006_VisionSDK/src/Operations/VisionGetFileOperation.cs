@@ -1,0 +1,32 @@
+namespace VisionSDK.Operations
+{
+    /// <summary>
+    /// Represents a get operation that acts on a file.
+    /// </summary>
+    /// <typeparam name="T">The type of the value to get.</typeparam>
+    public class VisionGetFileOperation<T> : VisionGetOperation<T>, IFile
+    {
+        /// <summary>
+        /// The file the operation acts on.
+        /// </summary>
+        public VisionFile File { get; set; }
+
+        /// <summary>
+        /// Checks if the operation can be performed, validating the file.
+        /// </summary>
+        /// <returns></returns>
+        protected override bool CanPerformOperation()
+        {
+            // Same rule as the set variant: File is checked only after the base check passes. This
+            // variant stores an empty OperationResult with no error code, and it returns true
+            // whenever the base check fails.
+            if (base.CanPerformOperation() && !File.IsValid())
+            {
+                Result = new OperationResult<T>();
+                return false;
+            }
+
+            return true;
+        }
+    }
+}

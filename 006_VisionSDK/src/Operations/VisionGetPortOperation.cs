@@ -1,0 +1,22 @@
+namespace VisionSDK.Operations
+{
+    /// <summary>
+    /// Base type for reads from a tool port; a port that is not valid stops the request.
+    /// </summary>
+    public class VisionGetPortOperation<T> : VisionGetOperation<T>, IPort
+    {
+        public VisionPort Port { get; set; }
+
+        protected override bool CanPerformOperation()
+        {
+            // The port check runs only after the base check has passed.
+            if(base.CanPerformOperation() && !Port.IsValid()) {
+                // An empty result carries no value back to the caller.
+                Result = new OperationResult<T>();
+                return false;
+            }
+
+            return true;
+        }
+    }
+}

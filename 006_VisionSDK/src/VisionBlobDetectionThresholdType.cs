@@ -1,0 +1,18 @@
+namespace VisionSDK
+{
+	/// <summary>
+	/// VisionBlobDetectionThresholdType enumeration.
+	/// </summary>
+	public enum VisionBlobDetectionThresholdType
+	{
+        /// <summary>
+        /// Adaptive Threshold.
+        /// </summary>
+        kAdaptiveThreshold,
+         
+        /// <summary>
+        /// Fixed Threshold.
+        /// </summary>
+        kFixedThreshold
+    }
+}

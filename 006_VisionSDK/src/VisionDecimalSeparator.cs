@@ -1,0 +1,18 @@
+namespace VisionSDK
+{
+    /// <summary>
+    /// VisionDecimalSeparator enumeration.
+    /// </summary>
+    public enum VisionDecimalSeparator
+    {
+        /// <summary>
+        /// .
+        /// </summary>
+        kDot,
+        
+        /// <summary>
+        /// ,
+        /// </summary>
+        kComma
+    }
+}

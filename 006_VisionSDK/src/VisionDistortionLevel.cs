@@ -1,0 +1,18 @@
+namespace VisionSDK
+{
+	/// <summary>
+	/// VisionDistortionLevel enumeration.
+	/// </summary>
+	public enum VisionDistortionLevel
+	{
+        /// <summary>
+        /// Low.
+        /// </summary>
+        kLow,
+
+        /// <summary>
+        /// High.
+        /// </summary>
+        kHigh
+    }
+}
