@@ -1,14 +1,8 @@
-using TelvaNix.Thrift.ServerHandlers;
-using VisionDataConverter.ToolsContracts;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
-using DataConverter.Thrift;
+using VisionSDK.DataConverter.Thrift;
 using ThriftSDK;
-using VisionDataConverter.DataConverterThrift;
-using VisionSDK.Operations.Thrift.Extensions;
-using VisionSDK.Operations.Thrift.Libs;
-using VisionSDK.VisionDataConverter.TrainingContracts;
 using System.ServiceModel.Channels;
 using System.ServiceModel;
 using Thrift.Protocol;

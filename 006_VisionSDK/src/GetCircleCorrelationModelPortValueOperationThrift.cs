@@ -1,14 +1,7 @@
-using TelvaNix.Thrift.ServerHandlers;
 using System;
-using VisionDataConverter.ToolsContracts;
 using System.Net.Http;
-using DataConverter.Thrift;
+using VisionSDK.DataConverter.Thrift;
 using ThriftSDK;
-using VisionDataConverter.DataConverterThrift;
-using VisionSDK.Operations.Thrift.Extensions;
-using VisionSDK.Operations.Thrift.Libs;
-using VisionSDK.VisionDataConverter.TrainingContracts;
-using VisionDataConverter.LocatorResults;
 using System.ServiceModel.Channels;
 using System.ServiceModel;
 using System.IO;

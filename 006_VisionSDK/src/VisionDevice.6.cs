@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Omron.EInception.VTP;
 using System.Xml.Serialization;
 using VisionSDK.Operations;
-using Logger = VisionSDK.Operations.Logger;
 
 namespace VisionSDK
 {

@@ -16,7 +16,7 @@ using Thrift.Protocol;
 
 using VisionSDK;
 using VisionSDK.Threading;
-using DataConverter.Thrift;
+using VisionSDK.DataConverter.Thrift;
 
 
 namespace VisionSDK

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Text;
 using VisionSDK;
 using System.Linq.Expressions;
-namespace DataConverter.Thrift {
+namespace VisionSDK.DataConverter.Thrift {
 	class DataConverterThrift {
 		#region convert collections
 		/// <summary>

@@ -1,7 +1,7 @@
 using VisionSDK;
 using System.Net.Sockets;
 using System.IO;
-using DataConverter.Thrift;
+using VisionSDK.DataConverter.Thrift;
 using Thrift;
 using Thrift.Protocol;
 using Thrift.Transport;

@@ -5,7 +5,7 @@ using Thrift;
 using Thrift.Protocol;
 using Thrift.Transport;
 using ThriftSDK;
-using DataConverter.Thrift;
+using VisionSDK.DataConverter.Thrift;
 
 namespace VisionSDK.Operations.Thrift
 {

@@ -1,8 +1,5 @@
-using VisionSDK.Errors;
-using VisionSDK.Exceptions;
 using VisionSDK.DataConverter.Thrift;
 using ThriftSDK;
-using ThriftSDK.Thrift;
 using System.Collections.Generic;
 
 namespace VisionSDK.Operations.Thrift

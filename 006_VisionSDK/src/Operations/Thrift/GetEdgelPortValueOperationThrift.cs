@@ -1,9 +1,5 @@
-using VisionSDK.Errors;
-using VisionSDK.Exceptions;
 using VisionSDK.DataConverter.Thrift;
-using VisionSDK.Operations.Ports;
 using ThriftSDK;
-using ThriftSDK.Thrift;
 
 namespace VisionSDK.Operations.Thrift
 {
