@@ -79,12 +79,9 @@ namespace VisionSDK_Template
                 });
         }
 
-        /// <summary>
-        /// The port argument is never used; only the IP reaches the connection details.
-        /// </summary>
         public void Connect(string ip, int port)
         {
-            var connectionDetails = VisionDeviceConnectionDetails.CreateForNetworkConnection(ip);
+            var connectionDetails = VisionDeviceConnectionDetails.CreateForNetworkConnection(ip, port);
             // The connection must be set up before its handlers are attached and before Connect is
             // called, because DeviceConnection is read right after it.
             visionDevice.SetupConnection(connectionDetails);
@@ -126,7 +123,6 @@ namespace VisionSDK_Template
 
         private void buttonConnect_Click(object sender, EventArgs e)
         {
-            // The port is passed but ignored by Connect.
             Connect("127.0.0.1", 10001);
         }
 
