@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using Thrift.Protocol;
 
+namespace ThriftSDK {
 [Serializable]
 internal class ThriftCalibration : TBase
 {
@@ -1001,4 +1002,5 @@ internal class ThriftCalibration : TBase
     public bool handedness;
     public bool description;
   }
+}
 }

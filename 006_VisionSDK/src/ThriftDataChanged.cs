@@ -5,6 +5,7 @@ using System.Text;
 using Thrift.Protocol;
 using Thrift.Transport;
 
+namespace ThriftSDK {
 /// <summary>
 /// serializable object, needed for syncronization socket which only accepts byte arrays
 /// emulates thrift object, thus enabling syncronization to the cluster
@@ -4385,4 +4386,5 @@ internal class ThriftDataChanged : TBase
         __sb.Append(")");
         return __sb.ToString();
     }
+}
 }

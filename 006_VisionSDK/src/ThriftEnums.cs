@@ -1,3 +1,4 @@
+namespace ThriftSDK {
 #region Server protocol enums
 /// <summary>
 /// Members take implicit ordinals from 0, so order is part of the wire contract with the server;
@@ -220,3 +221,4 @@ internal enum ThriftUserType
     kAdministrator
 }
 #endregion
+}

@@ -2,6 +2,7 @@ using System;
 using System.Text;
 using Thrift.Protocol;
 
+namespace ThriftSDK {
 /// <summary>
 /// The settings of one filter step. Every property is optional on the wire: only assigned values
 /// are encoded, so a receiver must treat a missing field as "not specified" rather than as its
@@ -1229,4 +1230,5 @@ internal class ThriftFilterValues : TBase
 		stringBuilder.Append(")");
 		return stringBuilder.ToString();
 	}
+}
 }

@@ -6,6 +6,7 @@ using Thrift;
 using Thrift.Protocol;
 using Thrift.Transport;
 
+namespace ThriftSDK {
 /// <summary>
 /// Named collections of mixed inspection data, each a map from a byte-array name to a value or list
 /// of values. Each collection is carried as one numbered map field on the wire. The type reads and
@@ -5635,4 +5636,5 @@ internal class ThriftMultipleData : TBase
     return __sb.ToString();
   }
 
+}
 }

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Net.Sockets;
 using System.Text;
 
+namespace ThriftSDK {
 /// <summary>
 /// ThriftCircle carries a center, a radius and an optional annotation. A field goes on the wire
 /// only when its isset flag is on. Fields are matched by numeric ID, so IDs 1 to 3 must stay as
@@ -1250,4 +1251,5 @@ internal class ThriftColorModelList : TBase
     sb.Append(")");
     return sb.ToString();
   }
+}
 }

@@ -8,7 +8,7 @@ using Thrift.Transport;
 
 #pragma warning disable 612, 1591
 
-namespace Adaptor
+namespace ThriftSDK
 {
   /// <summary>
   /// Request message that carries one Thrift struct of 94 optional fields, with IDs 1 to 95 and no

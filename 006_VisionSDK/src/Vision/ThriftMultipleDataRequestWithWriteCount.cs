@@ -6,7 +6,7 @@ using Thrift.Collections;
 using Thrift.Protocol;
 using Thrift.Transport;
 
-namespace Vision
+namespace ThriftSDK
 {
   /// <summary>
   /// A request that names vision data items by kind, pairing each binary name with a write count.

@@ -6,7 +6,7 @@ using Thrift.Collections;
 using Thrift.Protocol;
 using Thrift.Transport;
 
-namespace VisionWebCore
+namespace ThriftSDK
 {
   /// <summary>
   /// Thrift struct of per-character size and spacing statistics, exchanged by field IDs 1 to 9.

@@ -6,7 +6,7 @@ using Thrift.Collections;
 using Thrift.Protocol;
 using Thrift.Transport;
 
-namespace VisionWebCore
+namespace ThriftSDK
 {
   /// <summary>
   /// Wrapper struct that carries a list of ThriftOCRSpaceModel as field 1.

@@ -6,7 +6,7 @@ using Thrift.Collections;
 using Thrift.Protocol;
 using Thrift.Transport;
 
-namespace VisionWebCore
+namespace ThriftSDK
 {
   /// <summary>
   /// Result envelope. Field 1 is the ThriftOperationResult status and field 2 is the list of

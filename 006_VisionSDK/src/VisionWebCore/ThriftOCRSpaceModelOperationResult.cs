@@ -5,7 +5,7 @@ using Thrift.Collections;
 using Thrift.Protocol;
 using Thrift.Transport;
 
-namespace VisionWebCore
+namespace ThriftSDK
 {
   /// <summary>
   /// Result envelope holding a status in field 1 and a single model, rather than a list, in field

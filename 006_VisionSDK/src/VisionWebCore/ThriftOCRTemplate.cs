@@ -5,7 +5,7 @@ using Thrift.Collections;
 using Thrift.Protocol;
 using Thrift.Transport;
 
-namespace VisionWebCore
+namespace ThriftSDK
 {
   /// <summary>
   /// Recognition template made of name bytes (field 1), an image struct (field 2) and a crop ratio

@@ -7,7 +7,7 @@ using Thrift.Collections;
 using Thrift.Protocol;
 using Thrift.Transport;
 
-namespace Cognex.VisionPro.VisionService.Thrift.INTERNAL
+namespace ThriftSDK
 {
   /// <summary>
   /// Holds one map per kind of named entry, each keyed by raw name bytes and holding a

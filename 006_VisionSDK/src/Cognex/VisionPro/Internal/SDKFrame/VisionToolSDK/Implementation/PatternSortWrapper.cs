@@ -1,11 +1,10 @@
-using Cognex.VisionPro;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
 
-namespace Cognex.VisionPro.Internal.SDKFrame.VisionToolSDK.Implementation
+namespace ThriftSDK
 { 
     /// <summary>
     /// Serialized library record with fields 1 to 14 in the wire format. Field IDs, not declaration
