@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Omron.EInception.VTP;
 using System.Xml.Serialization;
 using VisionSDK.Operations;
 

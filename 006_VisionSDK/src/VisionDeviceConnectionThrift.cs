@@ -203,7 +203,7 @@ namespace VisionSDK
                                 // server cleared so the next Connect builds a fresh stack.
                                 var opResult = server.checkClientVersionCompatibility(DataConverterThrift.StringTo(VisionSDKVersion.GetClientVersion()));
 
-                                if (opResult.OperationResult.Code == ThriftSDK.ThriftOpResultCode.SUCCESS)
+                                if (opResult.OperationResult.Code == ThriftSDK.ThriftOperationResultCode.kOk)
                                 {
                                     // Flags are set before getEvents and OnDidConnect so that
                                     // handlers already see IsConnected as true.

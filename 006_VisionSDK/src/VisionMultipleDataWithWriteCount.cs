@@ -312,7 +312,7 @@ namespace VisionSDK
         {
             // The cache must be updated before getOnlyChangedData runs, because the filter reads
             // only from dataStruct.
-            device.GetChangedMultipleDataPortValue(dataRequest, Afterward.IfSuccess((asyncReturn) =>
+            device.GetChangedMultipleDataPortValue(dataRequest, Afterward.IfSuccess((VisionMultipleDataStructWithWriteCount asyncReturn) =>
             {
                 upgradeChangedDatas(asyncReturn);
                 completionHandler(getOnlyChangedData());

@@ -20,6 +20,11 @@ namespace VisionSDK
         }
 
         /// <summary>
+        /// The full path to the port.
+        /// </summary>
+        public abstract string Path { get; set; }
+
+        /// <summary>
         /// Returns itself as a VisionPortPath.
         /// </summary>
         public VisionPortPath AsVisionPortPath()
@@ -45,7 +50,7 @@ namespace VisionSDK
         /// <summary>
         /// The full path to a port.
         /// </summary>
-        public string Path { get; set; }
+        public override string Path { get; set; }
 
         /// <summary>
         /// Creates a visionportpath with the given path.

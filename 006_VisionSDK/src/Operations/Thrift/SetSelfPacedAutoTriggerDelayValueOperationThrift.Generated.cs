@@ -11,8 +11,8 @@ namespace VisionSDK.Operations.Thrift
     {
         protected override void PerformOperation()
         {
-            // An int is passed unchanged; no range check is done on this side.
-            int NewValue_thrift = NewValue;
+            // A long is passed unchanged; no range check is done on this side.
+            long NewValue_thrift = NewValue;
                 ThriftSDK.ThriftVoidOperationResult OperationResult = ((VisionDeviceConnectionThrift)DeviceConnection).Server.setSelfPacedAutoTriggerDelayValue(NewValue_thrift);
             Result = DataConverter.Thrift.DataConverterThrift.VisionOperationResultFrom(OperationResult.OperationResult);
         }
