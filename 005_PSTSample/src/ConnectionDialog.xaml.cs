@@ -6,7 +6,6 @@ using System.Collections.Generic;
 
 using VisionSDK;
 using VisionSDK.Discovery;
-using VisionSDK.AppKit;
 
 namespace PSTSample
 {
