@@ -1708,7 +1708,7 @@ namespace VisionSDK.AddOn.Wpf.Controls
 
                 switch (portTypeOpResult.ReturnValue)
                 {
-                    case VisionPortType.Rect:
+                    case VisionPortType.kRect:
                         var currentValueOpResult = VisionDeviceWrapper.VisionDevice.GetRectPortValue_Sync(graphicInfo.ShapePort);
                         if (currentValueOpResult == null || !currentValueOpResult.IsSuccess)
                             return;
@@ -1720,7 +1720,7 @@ namespace VisionSDK.AddOn.Wpf.Controls
                         ShapeAddedOrRemoved?.Invoke(this, EventArgs.Empty);
                         break;
 
-                    case VisionPortType.RectList:
+                    case VisionPortType.kRectList:
                         var rectListOpResult = VisionDeviceWrapper.VisionDevice.GetRectListPortValue_Sync(graphicInfo.ShapePort);
                         if (rectListOpResult == null || !rectListOpResult.IsSuccess)
                             return;
@@ -1729,7 +1729,7 @@ namespace VisionSDK.AddOn.Wpf.Controls
                         ShapeAddedOrRemoved?.Invoke(this, EventArgs.Empty);
                         break;
 
-                    case VisionPortType.ShapeList:
+                    case VisionPortType.kShapeList:
                         var shapeListOpResult = VisionDeviceWrapper.VisionDevice.GetShapeListPortValue_Sync(graphicInfo.ShapePort);
                         if (shapeListOpResult == null || !shapeListOpResult.IsSuccess)
                             return;
@@ -1775,7 +1775,7 @@ namespace VisionSDK.AddOn.Wpf.Controls
 
                 switch (portTypeOpResult.ReturnValue)
                 {
-                    case VisionPortType.Circle:
+                    case VisionPortType.kCircle:
                         var currentValueOpResult = VisionDeviceWrapper.VisionDevice.GetCirclePortValue_Sync(graphicInfo.ShapePort);
                         if (currentValueOpResult == null || !currentValueOpResult.IsSuccess)
                             return;
@@ -1785,7 +1785,7 @@ namespace VisionSDK.AddOn.Wpf.Controls
                         ShapeAddedOrRemoved?.Invoke(this, EventArgs.Empty);
                         break;
 
-                    case VisionPortType.ShapeList:
+                    case VisionPortType.kShapeList:
                         var shapeListOpResult = VisionDeviceWrapper.VisionDevice.GetShapeListPortValue_Sync(graphicInfo.ShapePort);
                         if (shapeListOpResult == null || !shapeListOpResult.IsSuccess)
                             return;
@@ -1818,23 +1818,23 @@ namespace VisionSDK.AddOn.Wpf.Controls
 
                 switch (portTypeOpResult.ReturnValue)
                 {
-                    case VisionPortType.Circle:
+                    case VisionPortType.kCircle:
                         VisionDeviceWrapper.VisionDevice.SetCirclePortValue_Sync(graphicInfo.ShapePort, new VisionCircle());
                         break;
 
-                    case VisionPortType.Rect:
+                    case VisionPortType.kRect:
                         VisionDeviceWrapper.VisionDevice.SetRectPortValue_Sync(graphicInfo.ShapePort, new VisionRect());
                         break;
 
-                    case VisionPortType.Polygon:
+                    case VisionPortType.kPolygon:
                         VisionDeviceWrapper.VisionDevice.SetPolygonPortValue_Sync(graphicInfo.ShapePort, new VisionPolygon());
                         break;
 
-                    case VisionPortType.ShapeList:
+                    case VisionPortType.kShapeList:
                         ManageShapeListDelete(graphicInfo);
                         break;
 
-                    case VisionPortType.RectList:
+                    case VisionPortType.kRectList:
                         ManageRectListDelete(graphicInfo);
                         break;
                 }

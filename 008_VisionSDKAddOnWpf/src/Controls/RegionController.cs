@@ -10,6 +10,11 @@ namespace VisionSDK.AddOn.Wpf.Controls
     public class ShapeSelectedChangedEventArgs : RoutedEventArgs
     {
         public IRegion ShapeRegion { get; set; }
+
+        public ShapeSelectedChangedEventArgs(IRegion shapeRegion)
+        {
+            ShapeRegion = shapeRegion;
+        }
     }
 
     public delegate void ShapeSelectedChangedHandler(object sender, ShapeSelectedChangedEventArgs e);
