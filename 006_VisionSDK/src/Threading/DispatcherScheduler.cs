@@ -81,7 +81,7 @@ namespace VisionSDK.Threading
                     {
                         // Invoke is synchronous, so Schedule blocks the caller until the
                         // dispatcher thread has run the action.
-                        ActionsDispatcher.Invoke(action);
+                        ActionsDispatcher.Invoke((Delegate)action);
                     }
                     else
                     {
