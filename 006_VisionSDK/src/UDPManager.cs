@@ -165,8 +165,10 @@ namespace VisionSDK
                     BradCastUdpClient.Ttl = 255;
                     BradCastUdpClient.Client.ReceiveTimeout = 4000;
                     // This IOControl call passes a single false byte as its option value. It is
-                    // repeated unchanged where the later send socket is configured.
-                    BradCastUdpClient.Client.IOControl(unchecked((int)0x9800000C), new byte[] { Convert.ToByte(false) }, null);
+                    // repeated unchanged where the later send socket is configured. The option
+                    // exists on Windows only, so it is set there only.
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                        BradCastUdpClient.Client.IOControl(unchecked((int)0x9800000C), new byte[] { Convert.ToByte(false) }, null);
                     // Send the message
                     BradCastUdpClient.Send(MessType, messlen, broadcastIPEndpoint);
 
@@ -306,7 +308,8 @@ namespace VisionSDK
             BradCastUdpClient.ExclusiveAddressUse = false;
             BradCastUdpClient.Ttl = 255;
             BradCastUdpClient.Client.ReceiveTimeout = 4000;
-            BradCastUdpClient.Client.IOControl(unchecked((int)0x9800000C), new byte[] { Convert.ToByte(false) }, null);
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                BradCastUdpClient.Client.IOControl(unchecked((int)0x9800000C), new byte[] { Convert.ToByte(false) }, null);
 
             foreach (IPAddress broadcastAddress in Addresses)
             {
