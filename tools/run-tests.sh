@@ -13,9 +13,9 @@ xvfb-run -a mono "$runner" $dlls -noshadow -parallel none -notrait "Category=Dis
 # Discovery broadcasts, so it runs apart, inside network namespaces; a run that can't start counts as failed.
 dlog=$(mktemp)
 bash tools/discovery-test.sh tests/VisionSDK.Tests/bin/Release/net48/VisionSDK.Tests.dll 2>&1 | tee "$dlog"
-grep -q "Total: [1-9]" "$dlog" || echo "Total: 0, Errors: 1, Failed: 0, Skipped: 0" >> "$dlog"
+grep -qE "Total: +[1-9]" "$dlog" || echo "Total: 0, Errors: 1, Failed: 0, Skipped: 0" >> "$dlog"
 cat "$dlog" >> "$log"; rm -f "$dlog"
-read total errors failed skipped < <(grep -oE "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+, Skipped: [0-9]+" "$log" \
+read total errors failed skipped < <(grep -oE "Total: +[0-9]+, Errors: +[0-9]+, Failed: +[0-9]+, Skipped: +[0-9]+" "$log" \
   | awk -F'[^0-9]+' '{t+=$2; e+=$3; f+=$4; s+=$5; n++} END {if (n) print t, e, f, s}')
 rm -f "$log"
 if [ -z "${total:-}" ]; then echo "0 passed, 1 failed"; exit 1; fi

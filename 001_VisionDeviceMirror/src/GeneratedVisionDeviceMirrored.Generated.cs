@@ -18,7 +18,7 @@ namespace VisionDeviceMirror
                 /// Reference Origin, Two Lines Angle Range, Min Edge Point Number) have setters.
                 /// The rest are results and can only be read from here.
                 /// </summary>
-                public class _OriginLOT : IOriginTool2
+                public partial class _OriginLOT : IOriginTool2
                 {
                     /// <summary>
                     /// Use Reference Origin
@@ -34,8 +34,7 @@ namespace VisionDeviceMirror
                     static VisionSDK.VisionPortPath UseReferenceOriginPath = VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Origin LOT:Use Reference Origin");
                     /// <summary>
                     /// Each port has up to three forms: an async getter, a blocking _Sync variant,
-                    /// and async and _Sync setters. This port has no GetUseReferenceOrigin_Sync, so
-                    /// a caller needing the value inline must use the callback form.
+                    /// and async and _Sync setters.
                     /// </summary>
                     public void GetUseReferenceOrigin(Action<OperationResult<bool>> completionHandler)
                     {
@@ -445,7 +444,7 @@ namespace VisionDeviceMirror
                 /// individual ports. It has no I-tool interface, unlike _OriginLOT, and holds no
                 /// instance state.
                 /// </summary>
-                public class _CTRefineHCharBoxes
+                public partial class _CTRefineHCharBoxes
                 {
                     /// <summary>
                     /// The path has no colon and no port name, because these calls act on the tool

@@ -741,6 +741,51 @@ namespace VisionDeviceMirror
           }
 
           /// <summary>
+          /// Returns a port for `Histogram Sampling Step`.
+          /// </summary>
+          public VisionPortPath HistogramSamplingStepPort
+          {
+            get
+            {
+              return VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Histogram Sampling Step");
+            }
+          }
+          /// <summary>
+          /// Retrieves the value of `Histogram Sampling Step` synchronously.
+          /// </summary>
+          /// <returns>Operation result of type int containing a resulting value or an error.</returns>
+          public OperationResult<int> GetHistogramSamplingStep_Sync()
+          {
+            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Histogram Sampling Step"));
+          }
+          /// <summary>
+          /// Retrieves the value of ports `Histogram Sampling Step` asynchronously.
+          /// </summary>
+          /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
+          public void GetHistogramSamplingStep(Action<OperationResult<int>> completionHandler)
+          {
+            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Histogram Sampling Step"), completionHandler);
+          }
+          /// <summary>
+          /// Sets the value of ports `Histogram Sampling Step` synchronously.
+          /// </summary>
+          /// <param name="newValue">A value to set.</param>
+          /// <returns>A result of the set operation.</returns>
+          public OperationResult SetHistogramSamplingStep_Sync(int newValue)
+          {
+            return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Histogram Sampling Step"), newValue);
+          }
+          /// <summary>
+          /// Sets the value of ports `Histogram Sampling Step` asynchronously.
+          /// </summary>
+          /// <param name="newValue">A value to set.</param>
+          /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
+          public void SetHistogramSamplingStep(int newValue, Action<OperationResult> completionHandler)
+          {
+            _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Histogram Sampling Step"), newValue, completionHandler);
+          }
+
+          /// <summary>
           /// Returns a port for `Filter Single Blob`.
           /// </summary>
           public VisionPortPath FilterSingleBlobPort

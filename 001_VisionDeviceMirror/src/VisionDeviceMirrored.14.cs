@@ -245,7 +245,7 @@ namespace VisionDeviceMirror
                 /// calls use the path with no colon, which addresses the tool itself. Port reads
                 /// and writes append a colon and the port name.
                 /// </summary>
-                public class _BasicCharList
+                public partial class _BasicCharList
                 {
                     /// <summary>
                     /// Runs the tool once on the device and blocks until the device answers. The

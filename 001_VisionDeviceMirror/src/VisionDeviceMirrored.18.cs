@@ -223,7 +223,7 @@ namespace VisionDeviceMirror
                 /// "CPM LOT Char List" tool path, and that string must stay consistent across all
                 /// members.
                 /// </summary>
-                public class _CPMLOTCharList
+                public partial class _CPMLOTCharList
                 {
                     /// <summary>
                     /// Run, Train and Reset act on the whole tool. The _Sync forms block until the

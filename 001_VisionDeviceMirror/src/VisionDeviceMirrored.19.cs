@@ -276,6 +276,34 @@ namespace VisionDeviceMirror
                         _device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Number of Histogram Bins"), newValue, completionHandler);
                     }
 
+                    public VisionSDK.VisionPortPath HistogramSamplingStepPort
+                    {
+                        get
+                        {
+                            return VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Histogram Sampling Step");
+                        }
+                    }
+
+                    public VisionSDK.OperationResult<int> GetHistogramSamplingStep_Sync()
+                    {
+                        return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Histogram Sampling Step"));
+                    }
+
+                    public void GetHistogramSamplingStep(System.Action<VisionSDK.OperationResult<int>> completionHandler)
+                    {
+                        _device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Histogram Sampling Step"), completionHandler);
+                    }
+
+                    public VisionSDK.OperationResult SetHistogramSamplingStep_Sync(int newValue)
+                    {
+                        return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Histogram Sampling Step"), newValue);
+                    }
+
+                    public void SetHistogramSamplingStep(int newValue, System.Action<VisionSDK.OperationResult> completionHandler)
+                    {
+                        _device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Histogram Sampling Step"), newValue, completionHandler);
+                    }
+
                     /// <summary>
                     /// Filter Single Blob is an integer port, not a boolean, despite its name.
                     /// Values pass through unvalidated.

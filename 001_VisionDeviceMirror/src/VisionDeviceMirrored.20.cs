@@ -4,9 +4,7 @@ namespace VisionDeviceMirror
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
     using System.Threading.Tasks;
-    using VisionDevice;
     using VisionSDK;
-    using VisionVGROS.Internal.Tools;
 
     public partial class VisionDeviceMirrored
     {

@@ -505,14 +505,6 @@ namespace VisionDeviceMirror
                     }
 
 
-                    /// <summary>
-                    /// Use Reference Origin is a boolean port. This class exposes only its
-                    /// synchronous read.
-                    /// </summary>
-                    public VisionPortPath UseReferenceOriginPort
-                    {
-                        get { return VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Origin LOT:Use Reference Origin"); }
-                    }
                     //---------------------------------------------------------------------
                     // UseReferenceOrigin
                     public OperationResult<bool> GetUseReferenceOrigin_Sync()

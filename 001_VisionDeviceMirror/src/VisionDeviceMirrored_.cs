@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Windows;
-using VisionCommon;
 using VisionSDK;
-using VisionSDK.GUI;
-using VisionTool;
 
 namespace VisionDeviceMirror
 {

@@ -23,16 +23,6 @@ namespace VisionDeviceMirror
                 //-----------------------------------------------------------------------------------
                 public partial class _BufferImage
                 {
-                    /// <summary>
-                    /// Read Integer Port Value for Max UsecsSinceTrigger
-                    /// </summary>
-                    public void GetMaxUsecsSinceTrigger(Action<OperationResult<Int32>> completionHandler)
-                    {
-                        // The path has two parts: the tool's dotted location ("ImageBuffer.Queue
-                        // Image.Buffer Image"), then a colon, then the port name. It must match
-                        // the device's names exactly, spaces included.
-                        _device.GetIntegerPortValue(VisionPort.CreateFromPath("ImageBuffer.Queue Image.Buffer Image:Max UsecsSinceTrigger"), completionHandler);
-                    }
                     // Run Count
                     public VisionPortPath RunCountPort { get { return VisionPort.CreateFromPath("ImageBuffer.Queue Image.Buffer Image:Run Count"); } }
                     /// <summary>

@@ -1,5 +1,4 @@
 using VisionSDK;
-using DefaultServer;
 using System;
 using System.Collections.Generic;
 

@@ -6,7 +6,7 @@ namespace VisionDeviceMirror {
         public partial class _Inspection {
             #region Reset Counter
             public partial class _ResetCounter {
-                public partial class _ResetBad : VisionSDK.IExecuteMethodTool {
+                public partial class _ResetBad : IExecuteMethodTool {
                     #region IExecuteMethodTool methods
                     public void GetAllDisplayablePorts(System.Action<VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>>> completionHandler) {
                         // Passes this tool's path cast to a VisionPort, so the listing covers only
@@ -342,7 +342,7 @@ namespace VisionDeviceMirror {
                 #endregion ResetCounter
 
                 #region VisionProgramLoad_
-                public partial class _VisionProgramLoad_ : VisionSDK.IVisionProgramLoadTool {
+                public partial class _VisionProgramLoad_ : IVisionProgramLoadTool {
                     #region Run
                     /// <summary>
                     /// Tool-level run on the VisionProgramLoad_ path, whose Port member is defined

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using VisionSDK;
-using VisionSDK.Optimized;
 namespace VisionDeviceMirror {
 	public partial class VisionDeviceMirrored {
 		public partial class _Recipe {

@@ -583,12 +583,6 @@ namespace VisionDeviceMirror
 
 			public partial class _ReplaceStringInList
 			{
-				/// <summary>
-				/// This getter-only auto-property can only be assigned inside a constructor, and no
-				/// constructor appears in this part of the partial class; until one sets it, it
-				/// reads as null.
-				/// </summary>
-				public _ListManager._ReplaceStringInList._InputStringList InputStringList {get;}
 				public OperationResult Run_Sync()
 				{
 					// Unlike the tool-level wrappers, this class targets a whole task, so it calls

@@ -7,7 +7,6 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Media;
 using System.Windows.Shapes;
-using PixelFormat = VisionSDK.PixelFormat;
 
 using VisionSDK;
 

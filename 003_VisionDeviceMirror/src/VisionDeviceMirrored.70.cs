@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows;
 using VisionSDK;
-using VisionSDK.CommonUI;
 
 namespace VisionDeviceMirror
 {

@@ -78,7 +78,7 @@ namespace Advanced_OCR_RemoteHmi
             this.Watch.Start();
             // All ports are fetched in one request, so image, shapes and string come from the same
             // acquisition. The stopwatch measures only that round trip.
-            this.Device.GetMultipleDataPortValue(this.MultipleDataRequest, Afterward.IfSuccess((multipleData) =>
+            this.Device.GetMultipleDataPortValue(this.MultipleDataRequest, Afterward.IfSuccess((VisionMultipleData multipleData) =>
               {
                   this.Watch.Stop();
                   Console.WriteLine("GetMultipleData Time: " + this.Watch.Elapsed);
@@ -125,7 +125,7 @@ namespace Advanced_OCR_RemoteHmi
                     Enumerable.Zip(ocrCharacterBoxes, ocrCharacterSuccessList, (characterBox, successCharacter) =>
                     {
                         var color = successCharacter ? new SolidColorBrush(Colors.Green) : new SolidColorBrush(Colors.Red);
-                        return Tuple.Create(characterBox, color);
+                        return System.Tuple.Create(characterBox, color);
                     }).ToList();
 
                   charBoxesAndSuccessCharacters.ForEach(BoxAndColor => 
@@ -230,7 +230,7 @@ namespace Advanced_OCR_RemoteHmi
 
       private void GetInitialState()
       {
-         this.Device.GetOnlineState(Afterward.IfSuccess(isOnline =>
+         this.Device.GetOnlineState(Afterward.IfSuccess((bool isOnline) =>
          {
             this.OnlineButton.Content = isOnline ? "Go Offline" : "Go Online";
          }));
@@ -258,7 +258,7 @@ namespace Advanced_OCR_RemoteHmi
       /// </summary>
       private void OnlineButton_Click(object sender, RoutedEventArgs e)
       {
-         this.Device.GetOnlineState(Afterward.IfSuccess(isOnline =>
+         this.Device.GetOnlineState(Afterward.IfSuccess((bool isOnline) =>
          {
             this.Device.SetOnline(!isOnline, Afterward.DoNothing());
          }));

@@ -1,6 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
-using DeviceShell;
+using static VisionGUI.DeviceShell;
 using VisionSDK;
 
 namespace VisionGUI

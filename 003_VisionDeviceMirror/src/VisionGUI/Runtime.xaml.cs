@@ -9,7 +9,7 @@ using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using System.Windows.Shapes;
 using VisionSDK;
-using DeviceShell;
+using static VisionGUI.DeviceShell;
 
 namespace VisionGUI
 {
@@ -112,7 +112,7 @@ namespace VisionGUI
 							ImageView.Children.Add(Region);
 
 							//BlobTool  BlobList output port can be optimized as a BlobSet port
-							if (multipleData.PointLists.ContainsKey(Shell.Inspection.RuntimeProcess.Blob.OutputBlobListPort))
+							if (multipleData.BlobLists.ContainsKey(Shell.Inspection.RuntimeProcess.Blob.OutputBlobListPort))
 							{
 								multipleData.BlobLists[Shell.Inspection.RuntimeProcess.Blob.OutputBlobListPort].ForEach(
 									(visionBlob) =>
@@ -146,7 +146,7 @@ namespace VisionGUI
 							//OCR Toolblock Output  Character boxes: we create pairs of Rect and Brush
 							Enumerable.Zip(CharacterBoxes, characterSuccessList, (characterBox, successCharacter) => {
 								SolidColorBrush Color = (successCharacter == true) ? new SolidColorBrush(System.Windows.Media.Colors.Green) : new SolidColorBrush(System.Windows.Media.Colors.Red);
-								return Tuple.Create(characterBox, Color) ;
+								return System.Tuple.Create(characterBox, Color) ;
 								})
 								.ToList()
 								// After that, trough a ForEach loop we assign to each Character box, a geometric shape to display, with a color in the brush list

@@ -89,7 +89,7 @@ namespace VisionGUI
                                            // value.
                                            DeviceShell.Device.inputRect = multipleData.Rects[DeviceShell.Shell.Recipe.OnLoad.RectROI.ValuePort];
 
-                                           var path = new Path();
+                                           var path = new System.Windows.Shapes.Path();
                                            // The rectangle is drawn relative to the blob tool
                                            // origin and the image calibration, so it lands where
                                            // the inspection will place it rather than in raw image
@@ -103,7 +103,7 @@ namespace VisionGUI
                                            path.RenderTransform = imageScale;
                                            ImageViewParam.Children.Add(path);
 
-                                           var origin = new Path();
+                                           var origin = new System.Windows.Shapes.Path();
                                            var circle = new VisionCircle();
                                            circle.Radius = 10;
                                            // The marker shows which corner the arrow buttons will

@@ -96,7 +96,7 @@ namespace OCR_RemoteHmi
 					( characterBox, successCharacter ) => 
 					{
 						var color =  ( successCharacter ? new SolidColorBrush(Colors.Green) : new SolidColorBrush(Colors.Red) );
-						return Tuple.Create(characterBox, color);
+						return System.Tuple.Create(characterBox, color);
 					}).ToList();
 
 				// Draw Character Boxes

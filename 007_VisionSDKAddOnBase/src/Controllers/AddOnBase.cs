@@ -36,24 +36,10 @@ namespace VisionSDK.AddOn.Base.Controllers
     /// </summary>
     public enum SaveImageType
     {
-        Off,
+        None,
         Pass,
         Fail,
         All
     }
-    public delegate void LanguageChangedHandler(object sender, LanguageChangedEventArgs e);
-
-    public delegate void UserChangedHandler(object sender, UserChangedEventArgs e);
-
-    public delegate void SettingChangedHandler(object sender, SettingChangedEventArgs e);
-
-    public delegate void VisionDeviceConnectedChangedHandler(object sender, VisionDeviceConnectedChangedEventArgs e);
-
-    public delegate void VisionDeviceOnlineChangedHandler(object sender, VisionDeviceOnlineChangedEventArgs e);
-
-    public delegate void MainVisionDeviceWrapperChangedHandler(object sender, MainVisionDeviceWrapperChangedEventArgs e);
-
-    public delegate void ProtectionEnableChangedHandler(object sender, ProtectionEnableChangedEventArgs e);
-
     
 }
