@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
@@ -164,15 +165,8 @@ namespace VisionSDK.AddOn.Wpf.Controls
         {
             _dataRequest = new VisionMultipleDataRequest();
 
-            var added = new List<VisionPort>();
-            foreach (var port in _registeredPorts)
-            {
-                if (added.Contains(port))
-                    continue;
-
+            foreach (var port in _registeredPorts.Distinct())
                 _dataRequest.AddPort(port, VisionDeviceWrapper?.VisionDevice);
-                added.Add(port);
-            }
         }
 
         private void UpdatePollingTimer()
