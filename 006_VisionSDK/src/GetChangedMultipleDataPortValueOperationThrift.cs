@@ -30,9 +30,9 @@ namespace VisionSDK
 				// Thrift form in one step. No path is encoded on its own.
 				ThriftMultipleDataRequestWithWriteCount multipleDataRequest = DataConverterThrift.VisionMultipleDataRequestWithWriteCountTo(this.MultipleDataRequest);
 				ThriftMultipleDataStructWithWriteCountOperationResult thriftVisionOperationResult = server.getChangedMultipleDataPortValue(multipleDataRequest);
-				// The returned struct carries both the data and the write count. The conversion
-				// runs before the status is checked.
-				VisionMultipleDataStructWithWriteCount multipleDataStruct = DataConverterThrift.VisionMultipleDataStructWithWriteCountFrom(thriftVisionOperationResult.Value);
+				// The returned struct carries both the data and the write count; it is converted
+				// only when the device answered kOk.
+				VisionMultipleDataStructWithWriteCount multipleDataStruct = thriftVisionOperationResult.OperationResult.Code == ThriftOperationResultCode.kOk ? DataConverterThrift.VisionMultipleDataStructWithWriteCountFrom(thriftVisionOperationResult.Value) : null;
 				Result = DataConverterThrift.VisionOperationResultFrom<VisionMultipleDataStructWithWriteCount>(thriftVisionOperationResult.OperationResult, multipleDataStruct);
 			}
 		}

@@ -154,7 +154,7 @@ namespace VisionSDK
                     {
                         return false;
                     }
-                    if (uint.Parse(v) > 255)
+                    if (!uint.TryParse(v, out uint n) || n > 255)
                     {
                         return false;
                     }

@@ -184,6 +184,7 @@ namespace VisionSDK.Events
                 // threshold.
                 if (DeviceConnection.IsConnected && !DeviceConnection.IsTransportOpen())
                 {
+                    OnConnectionLost();
                     ((VisionDeviceConnectionThrift)DeviceConnection).Disconnect();
                     DeviceConnection.NotifyConnectionLost(this);
                 }

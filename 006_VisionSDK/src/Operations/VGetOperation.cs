@@ -8,11 +8,11 @@ namespace VisionSDK.Operations {
 	public class VisionGetOperation<T> : VisionOperation {
 
 		/// <summary>
-		/// Yields null when the stored result is not an OperationResult&lt;T&gt;, for example after
-		/// a failure stored a plain OperationResult.
+		/// A plain OperationResult stored by a failure is handed on as an OperationResult&lt;T&gt;
+		/// with the same code and message.
 		/// </summary>
 		new public OperationResult<T> Result {
-			get { return result as OperationResult<T>; }
+			get { return result as OperationResult<T> ?? (result == null ? null : OperationResult<T>.Create(result)); }
 			set { result = value; }
 		}
 		protected override bool CanPerformOperation ()

@@ -14,7 +14,8 @@ namespace VisionSDK.Operations
         protected override bool CanPerformOperation()
         {
             // The validity check runs only after the base check has passed.
-            if(base.CanPerformOperation() && !File.IsValid()) {
+            if(!base.CanPerformOperation()) return false;
+            if(!File.IsValid()) {
                 Result = OperationResult.Create(OperationResultCode.kInvalidParm, "Invalid File");
                 return false;
             }

@@ -18,9 +18,9 @@ namespace VisionSDK.Operations
         protected override bool CanPerformOperation()
         {
             // Same rule as the set variant: File is checked only after the base check passes. This
-            // variant stores an empty OperationResult with no error code, and it returns true
-            // whenever the base check fails.
-            if (base.CanPerformOperation() && !File.IsValid())
+            // variant stores an empty OperationResult with no error code.
+            if (!base.CanPerformOperation()) return false;
+            if (!File.IsValid())
             {
                 Result = new OperationResult<T>();
                 return false;

@@ -10,7 +10,8 @@ namespace VisionSDK.Operations
         protected override bool CanPerformOperation()
         {
             // The port check runs only after the base check has passed.
-            if(base.CanPerformOperation() && !Port.IsValid()) {
+            if(!base.CanPerformOperation()) return false;
+            if(!Port.IsValid()) {
                 // An empty result carries no value back to the caller.
                 Result = new OperationResult<T>();
                 return false;

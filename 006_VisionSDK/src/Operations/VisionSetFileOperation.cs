@@ -18,8 +18,9 @@ namespace VisionSDK.Operations
         protected override bool CanPerformOperation()
         {
             // File is read only after the base check passes, so a null File fails only when the
-            // base check succeeds. When the base check fails, this method still returns true.
-            if (base.CanPerformOperation() && !File.IsValid())
+            // base check succeeds.
+            if (!base.CanPerformOperation()) return false;
+            if (!File.IsValid())
             {
                 Result = OperationResult.Create(OperationResultCode.kInvalidParm, "Invalid File");
                 return false;
