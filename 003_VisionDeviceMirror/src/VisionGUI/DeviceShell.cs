@@ -125,7 +125,7 @@ namespace VisionGUI
                             tcpServerThreead.Abort();
                         }
 
-                        tcpServerThreead = new Thread(() => AsynchronousSocketListener.StartListening(IPAddress));
+                        tcpServerThreead = new Thread(() => AsynchronousSocketListener.StartListening(IPAddress)) { IsBackground = true };
                         tcpServerThreead.Start();
 
                         Shell.Device.SetOnline_Sync(true);
