@@ -21,9 +21,7 @@ namespace PSTSample
             progressBar.Dock = DockStyle.Bottom;
 
             FormBorderStyle = FormBorderStyle.FixedDialog;
-            ControlBox = false;
             ShowInTaskbar = false;
-            TopMost = true;
             ClientSize = new System.Drawing.Size(240, 64);
             Controls.Add(lblWait);
             Controls.Add(progressBar);
