@@ -84,6 +84,32 @@ namespace VisionSDK.AddOn.Base.Tests
         }
 
         [Fact]
+        public void AManagerMadeOverTheDeviceListsAndLogsInItsUsers()
+        {
+            var byManager = Users();
+            Assert.True(byManager.Create("Anna", "abc1!", 3));
+            Assert.True(byManager.ChangeProtectionState(true));
+
+            var users = new UsersManager(Manager.MasterVisionDeviceWrapper.VisionDevice);
+            Assert.Equal("Anna", Assert.Single(users.GetListOfUsers()).Username);
+            Assert.Equal(LoginResult.Success, users.Login("Anna", "abc1!"));
+            Assert.Equal(3, users.LoggedUser.Grant);
+        }
+
+        [Fact]
+        public void WithExpiryOffEditAndChangePasswordLeaveTheExpiryEmpty()
+        {
+            var users = Users();
+            users.SavePasswordOptions(4, 10, 30, false, false, true);
+            Assert.True(users.Create("Anna", "abc1!", 1));
+            Assert.True(users.Create("Bob", "abc1!", 1));
+
+            Assert.True(users.Edit("Anna", "xyz9?", 2));
+            Assert.Equal(ChangePasswordResult.Success, users.ChangePassword("Bob", "xyz9?"));
+            Assert.All(users.GetListOfUsers(), u => Assert.Null(u.Expiration));
+        }
+
+        [Fact]
         public void ProtectionNeedsUsersAndTurningItOffLogsOut()
         {
             var users = Users();

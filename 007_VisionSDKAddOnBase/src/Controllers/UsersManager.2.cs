@@ -97,12 +97,14 @@ namespace VisionSDK.AddOn.Base.Controllers
             _userOptionsPort = VisionPort.CreateFromPath(Properties.Resources.ConfigurationOnLoadUserOptions);
         }
 
-        /// <summary>
-        /// This overload leaves the device and all ports unset, so any member that touches the
-        /// device fails on such an instance.
-        /// </summary>
         public UsersManager(VisionDevice visionDevice)
-        { }
+        {
+            _visionDevice = visionDevice;
+
+            _usersProtectionEnablePort = VisionPort.CreateFromPath(Properties.Resources.UserManagerUsersProtectionEnablePort);
+            _userInfosPort = VisionPort.CreateFromPath(Properties.Resources.ConfigurationOnLoadUserInfos);
+            _userOptionsPort = VisionPort.CreateFromPath(Properties.Resources.ConfigurationOnLoadUserOptions);
+        }
         #endregion
 
         #region Events Handlers
@@ -392,10 +394,8 @@ namespace VisionSDK.AddOn.Base.Controllers
                     userInfo.Password = password.GetHash();
                     if (passwordOptions.EnablePasswordExpiration)
                     {
-                        string expiration = GetExpirationDate(passwordOptions.DaysForPasswordExpiration);
+                        userInfo.Expiration = GetExpirationDate(passwordOptions.DaysForPasswordExpiration);
                     }
-
-                    userInfo.Expiration = GetExpirationDate(passwordOptions.DaysForPasswordExpiration);
                 }
 
                 userInfo.Rights = grant;
@@ -481,10 +481,8 @@ namespace VisionSDK.AddOn.Base.Controllers
 
             if (passwordOptions.EnablePasswordExpiration)
             {
-                string expiration = GetExpirationDate(passwordOptions.DaysForPasswordExpiration);
+                userInfo.Expiration = GetExpirationDate(passwordOptions.DaysForPasswordExpiration);
             }
-
-            userInfo.Expiration = GetExpirationDate(passwordOptions.DaysForPasswordExpiration);
 
             // Change Password
             userInfo.Password = password.GetHash();
