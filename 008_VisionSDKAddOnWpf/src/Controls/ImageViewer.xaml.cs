@@ -617,6 +617,7 @@ namespace VisionSDK.AddOn.Wpf.Controls
                             foreach (var region in layer.OrderByDescending(x => x.Size))
                             {
                                 region.SelectedChanged += Region_SelectedChanged;
+                                ((ContentControl)region).Template = (ControlTemplate)Resources[region is WideCircularArcRegion ? "WideCircularArcRegionTemplate" : "RegionTemplate"];
                                 MainCanvas.Children.Add(region as ContentControl);
                                 // Selection survives a re-render by matching on port path plus
                                 // list index rather than on object identity. Every render creates

@@ -7,13 +7,17 @@ using System.Windows.Media;
 namespace VisionSDK.AddOn.Wpf.Controls
 {
     /// <summary>
-    /// Border that zooms and pans its child: the mouse wheel zooms about the pointer and a drag
-    /// with the left button pans. The child is scaled first and then translated, so a child point p
-    /// shows at p * Scale + (TranslationX, TranslationY).
+    /// Border that zooms and pans its child: while ZoomEnabled, the mouse wheel zooms about the
+    /// pointer and a drag with the left button pans. The child is scaled first and then
+    /// translated, so a child point p shows at p * Scale + (TranslationX, TranslationY).
     /// </summary>
     public class ZoomBorder : Border, IZoomBorder
     {
         private const double ZOOM_STEP = 1.2;
+
+        public static readonly DependencyProperty ZoomEnabledProperty =
+            DependencyProperty.Register("ZoomEnabled", typeof(bool), typeof(ZoomBorder),
+                new PropertyMetadata(true));
 
         private readonly ScaleTransform _scaleTransform = new ScaleTransform();
         private readonly TranslateTransform _translateTransform = new TranslateTransform();
@@ -23,6 +27,12 @@ namespace VisionSDK.AddOn.Wpf.Controls
         public double TranslationX { get; set; }
         public double TranslationY { get; set; }
         public double Scale { get; set; } = 1;
+
+        public bool ZoomEnabled
+        {
+            get { return (bool)GetValue(ZoomEnabledProperty); }
+            set { SetValue(ZoomEnabledProperty, value); }
+        }
 
         public override UIElement Child
         {
@@ -127,7 +137,7 @@ namespace VisionSDK.AddOn.Wpf.Controls
 
         private void ZoomBorder_MouseWheel(object sender, MouseWheelEventArgs e)
         {
-            if (Child == null)
+            if (Child == null || !ZoomEnabled)
                 return;
 
             ZoomAt(e.GetPosition(this), e.Delta > 0 ? ZOOM_STEP : 1 / ZOOM_STEP);
@@ -135,7 +145,7 @@ namespace VisionSDK.AddOn.Wpf.Controls
 
         private void ZoomBorder_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            if (Child == null)
+            if (Child == null || !ZoomEnabled)
                 return;
 
             _panStart = e.GetPosition(this);
