@@ -14,6 +14,8 @@ namespace VisionDeviceStandIn
             public VisionPortType Type;
             /// <summary>Null until a value is set (a port added by addInputPort has none).</summary>
             public object Value;
+            /// <summary>How many times a value was set here; changed-data reads compare it.</summary>
+            public int WriteCount;
         }
 
         internal class User
@@ -50,5 +52,12 @@ namespace VisionDeviceStandIn
         public int TriggerEdgeType, ImageCount;
         public long DigitalOutputs;
         public TimeSpan ClockOffset;
+
+        /// <summary>Queues an event for every connection; callers hold the lock.</summary>
+        public void Raise(ThriftEventType type)
+        {
+            foreach (var queue in EventQueues)
+                queue.Enqueue(new ThriftEvent { EventType = type });
+        }
     }
 }

@@ -77,7 +77,14 @@ namespace VisionDeviceStandIn
         ThriftVoidOperationResult SetPort(byte[] port, VisionPortType type, object value)
         {
             lock (S)
-                S.Ports[Str(port)] = new DeviceState.Port { Type = type, Value = value };
+            {
+                DeviceState.Port stored;
+                if (!S.Ports.TryGetValue(Str(port), out stored))
+                    S.Ports[Str(port)] = stored = new DeviceState.Port();
+                stored.Type = type;
+                stored.Value = value;
+                stored.WriteCount++;
+            }
             return Ok();
         }
 
@@ -173,7 +180,39 @@ namespace VisionDeviceStandIn
 
         public ThriftMultipleDataStructWithWriteCountOperationResult getChangedMultipleDataPortValue(ThriftMultipleDataRequestWithWriteCount multipleDataRequest)
         {
-            return Fail<ThriftMultipleDataStructWithWriteCountOperationResult>(Code.kBasicCommandNotImplemented, "Not kept by the stand-in device");
+            // As getMultipleDataPortValue, but each request field maps the paths of one value type
+            // to the write count the caller has, and the answer holds only the ports whose count
+            // differs: their current count and value. The value type of a field is the one of the
+            // same name in ThriftMultipleData; the value goes in every ThriftDataChanged field of
+            // that type (the three image fields alike).
+            var answer = new ThriftMultipleDataStructWithWriteCount();
+            var missing = new List<string>();
+            lock (S)
+            {
+                foreach (var answerField in typeof(ThriftMultipleDataStructWithWriteCount).GetProperties().Where(p => p.CanWrite && p.PropertyType.IsGenericType))
+                {
+                    var map = (Dictionary<byte[], ThriftDataChanged>)Activator.CreateInstance(answerField.PropertyType);
+                    answerField.SetValue(answer, map);
+                    var valueType = typeof(ThriftMultipleData).GetProperty(answerField.Name).PropertyType.GetGenericArguments()[1];
+                    var counts = (Dictionary<byte[], int>)typeof(ThriftMultipleDataRequestWithWriteCount).GetProperty(answerField.Name).GetValue(multipleDataRequest);
+                    foreach (var count in counts ?? new Dictionary<byte[], int>())
+                    {
+                        DeviceState.Port stored;
+                        if (!S.Ports.TryGetValue(Str(count.Key), out stored) || !valueType.IsInstanceOfType(stored.Value))
+                            missing.Add(Str(count.Key));
+                        else if (stored.WriteCount != count.Value)
+                        {
+                            var changed = new ThriftDataChanged { Changed = stored.WriteCount };
+                            foreach (var valueField in typeof(ThriftDataChanged).GetProperties().Where(p => p.Name != "Changed" && p.PropertyType == valueType))
+                                valueField.SetValue(changed, stored.Value);
+                            map[count.Key] = changed;
+                        }
+                    }
+                }
+            }
+            if (missing.Count > 0)
+                return Fail<ThriftMultipleDataStructWithWriteCountOperationResult>(Code.kNotFound, "No value at " + string.Join(", ", missing));
+            return Ok<ThriftMultipleDataStructWithWriteCountOperationResult>(answer);
         }
         #endregion
 
@@ -518,7 +557,7 @@ namespace VisionDeviceStandIn
             {
                 var files = S.Files.Keys.Where(IsProgramFile).Select((file, index) => new ThriftFileData
                 {
-                    FileName = Bytes(file),
+                    FileName = Bytes(Path.GetFileName(file)),
                     ProgramName = Bytes(Path.GetFileNameWithoutExtension(file)),
                     Index = index,
                     Loaded = S.LoadedFiles.Contains(file),
@@ -610,13 +649,6 @@ namespace VisionDeviceStandIn
         #endregion
 
         #region Online, trigger, events
-        void Raise(ThriftEventType type)
-        {
-            lock (S)
-                foreach (var queue in S.EventQueues)
-                    queue.Enqueue(new ThriftEvent { EventType = type });
-        }
-
         public ThriftEventListOperationResult getEvents()
         {
             lock (S)
@@ -634,7 +666,9 @@ namespace VisionDeviceStandIn
                 if (S.Online != newValue)
                 {
                     S.Online = newValue;
-                    Raise(newValue ? ThriftEventType.kOnlineEvent : ThriftEventType.kOfflinevent);
+                    S.Raise(newValue ? ThriftEventType.kOnlineEvent : ThriftEventType.kOfflinevent);
+                    if (newValue && S.AutoTriggerWhenOnline)
+                        S.AutoTrigger = true;
                 }
             }
             return Ok();
@@ -662,7 +696,7 @@ namespace VisionDeviceStandIn
             {
                 if (!S.Online)
                     return Fail(Code.kNotOnline, "The device is offline");
-                Raise(ThriftEventType.kImageInEvent);
+                S.Raise(ThriftEventType.kImageInEvent);
             }
             return Ok();
         }
@@ -679,14 +713,31 @@ namespace VisionDeviceStandIn
             }
         }
 
-        /// <summary>A blank 8 x 8 grey image, numbered.</summary>
+        /// <summary>A blank 8 x 8 grey image, numbered, with the identity calibration.</summary>
         ThriftImage Snap()
         {
             lock (S)
             {
                 int number = ++S.ImageCount;
-                return new ThriftImage { Width = 8, Height = 8, PixelFormat = ThriftPixelFormats.k8BitUIntPixel, Data = new byte[64], ImageID = number, ImageNum = number, ImageName = Bytes("snap" + number), IpAddr = Bytes("127.0.0.1") };
+                return new ThriftImage { Width = 8, Height = 8, PixelFormat = ThriftPixelFormats.k8BitUIntPixel, Data = new byte[64], ImageID = number, ImageNum = number, ImageName = Bytes("snap" + number), IpAddr = Bytes("127.0.0.1"), Calibration = Identity() };
             }
+        }
+
+        /// <summary>One unit per pixel, no offset, rotation or distortion: every field the SDK reads.</summary>
+        static ThriftCalibration Identity()
+        {
+            Func<ThriftOrigin> zero = () => new ThriftOrigin { Point = new ThriftPoint { X = 0, Y = 0 }, Angle = 0 };
+            Func<List<List<double>>> grid = () => Enumerable.Range(0, 4).Select(row => new List<double>(new double[6])).ToList();
+            return new ThriftCalibration
+            {
+                IsNull = false, Distort = false, UnitsPerPixel = 1, ImageToPixelScale = 1,
+                ImageToPixel = zero(), PixelToRealWorld = zero(), ImageCenter = new ThriftPoint { X = 0, Y = 0 }, FocalLenght = new ThriftPoint { X = 0, Y = 0 },
+                DistortToIdealCoefficentsX = grid(), DistortToIdealCoefficentsY = grid(), IdealToDistortCoefficentsX = grid(), IdealToDistortCoefficentsY = grid(),
+                DistCoeffs = new List<double>(new double[5]),
+                IdealToRWCHomography = new List<double> { 1, 0, 0, 0, 1, 0, 0, 0, 1 }, InvIdealToRWCHomography = new List<double> { 1, 0, 0, 0, 1, 0, 0, 0, 1 },
+                CurrentCalPlaneIdx = 0, CalibrationPlanes = new ThriftCalibrationPlanes { IsNull = false, PlaneList = new List<ThriftCalibrationPlaneRWC>() },
+                TimeStamp = new ThriftDateAndTime(), Description = Bytes("")
+            };
         }
 
         public ThriftImageOperationResult snapImage() { return Ok<ThriftImageOperationResult>(Snap()); }

@@ -27,6 +27,7 @@ namespace VisionDeviceStandIn
             "  --online               start online";
 
         const string DiscoveryQuery = "Are you a SELBEFEN Impact Device?";
+        const int AcquisitionTime = 50;
 
         readonly DeviceState state = new DeviceState();
         readonly List<TSocket> clients = new List<TSocket>();
@@ -88,6 +89,7 @@ namespace VisionDeviceStandIn
             Port = server.Port;
             running = true;
             new Thread(AcceptClients) { IsBackground = true, Name = "StandIn accept" }.Start();
+            new Thread(AutoTrigger) { IsBackground = true, Name = "StandIn auto-trigger" }.Start();
             if (DiscoveryPort != 0)
             {
                 discovery = new UdpClient(new IPEndPoint(DiscoveryAddress, DiscoveryPort));
@@ -112,6 +114,22 @@ namespace VisionDeviceStandIn
                 lock (clients)
                     clients.Add(client);
                 new Thread(() => Serve(client)) { IsBackground = true, Name = "StandIn client" }.Start();
+            }
+        }
+
+        /// <summary>While online with auto-trigger started, acquires as a trigger does (an ImageIn
+        /// event), each acquisition taking AcquisitionTime ms and followed by the self-paced delay.</summary>
+        void AutoTrigger()
+        {
+            while (running)
+            {
+                long delay;
+                lock (state)
+                    delay = state.SelfPacedAutoTriggerDelay;
+                Thread.Sleep((int)Math.Min(int.MaxValue, AcquisitionTime + Math.Max(0, delay)));
+                lock (state)
+                    if (running && state.Online && state.AutoTrigger)
+                        state.Raise(ThriftEventType.kImageInEvent);
             }
         }
 

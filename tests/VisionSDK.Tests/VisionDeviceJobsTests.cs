@@ -130,7 +130,7 @@ namespace VisionSDK.Tests
         }
 
         [Fact]
-        public void MultipleDataPortValuesAreReadAtOnce()
+        public void MultipleDataPortValuesAreReadOnlyWhenChangedOrAllAtOnceAndAnUnknownPortIsRefused()
         {
             Connect();
             Device.SetIntegerPortValue_Sync(Port("P.T:I"), 3);
@@ -141,8 +141,29 @@ namespace VisionSDK.Tests
             request.Strings.Add(Port("P.T:S"));
             request.RealLists.Add(Port("P.T:RL"));
 
+            // The changed-data reads come first: under Mono, once a plain bulk read has built its
+            // lists of geometric values (PLAN.md, WPF and Mono), the changed-data result no longer loads.
+            var counted = new VisionMultipleDataRequestWithWriteCount(request);
+            var first = Device.GetChangedMultipleDataPortValue_Sync(counted).ReturnValue;
+            Assert.Equal(3, first.Integers[Port("P.T:I")].data);
+            Assert.Equal("s", first.Strings[Port("P.T:S")].data);
+            counted.Integers[Port("P.T:I")] = first.Integers[Port("P.T:I")].changed;
+            counted.Strings[Port("P.T:S")] = first.Strings[Port("P.T:S")].changed;
+            counted.RealLists[Port("P.T:RL")] = first.RealLists[Port("P.T:RL")].changed;
+            Device.SetIntegerPortValue_Sync(Port("P.T:I"), 4);
+            var changed = Device.GetChangedMultipleDataPortValue_Sync(counted).ReturnValue;
+            Assert.Equal(new[] { Port("P.T:I") }, changed.Integers.Keys);
+            Assert.Equal(4, changed.Integers[Port("P.T:I")].data);
+            Assert.Empty(changed.Strings);
+            Assert.Empty(changed.RealLists);
+            counted.Integers[Port("P.T:None")] = -1;
+            var refused = Device.GetChangedMultipleDataPortValue_Sync(counted);
+            Assert.NotNull(refused);
+            Assert.Equal(OperationResultCode.kNotFound, refused.Code);
+            Assert.Contains("P.T:None", refused.Message);
+
             var data = Device.GetMultipleDataPortValue_Sync(request).ReturnValue;
-            Assert.Equal(3, data.Integers[Port("P.T:I")]);
+            Assert.Equal(4, data.Integers[Port("P.T:I")]);
             Assert.Equal("s", data.Strings[Port("P.T:S")]);
             Assert.Equal(new[] { 1.5 }, data.RealLists[Port("P.T:RL")]);
         }
@@ -178,7 +199,7 @@ namespace VisionSDK.Tests
             Assert.True(Next(ran));
 
             Assert.True(Device.SaveProgram_Sync(Port("Prog"), 0).IsSuccess);
-            Assert.Contains("/cf/VisionPrograms/Prog.vp", Device.GetProgramsFiles_Sync().ReturnValue.Select(f => f.FileName));
+            Assert.Contains("Prog.vp", Device.GetProgramsFiles_Sync().ReturnValue.Select(f => f.FileName));
             Assert.True(Device.UnloadProgram_Sync("Prog").IsSuccess);
             Assert.Empty(Device.GetLoadedPrograms_Sync().ReturnValue);
         }
@@ -198,10 +219,10 @@ namespace VisionSDK.Tests
                 Device.CopyFileFromVisionDevice(back, file, copied.Add);
                 Assert.True(Next(copied).IsSuccess);
                 Assert.Equal(bytes, File.ReadAllBytes(back));
-                Assert.Contains(file.Path, Device.GetProgramsFiles_Sync().ReturnValue.Select(f => f.FileName));
+                Assert.Contains("copied.vp", Device.GetProgramsFiles_Sync().ReturnValue.Select(f => f.FileName));
 
                 Assert.True(Device.DeleteFile_Sync(file).IsSuccess);
-                Assert.DoesNotContain(file.Path, Device.GetProgramsFiles_Sync().ReturnValue.Select(f => f.FileName));
+                Assert.DoesNotContain("copied.vp", Device.GetProgramsFiles_Sync().ReturnValue.Select(f => f.FileName));
                 Assert.Equal(OperationResultCode.kInvalidParm, Device.CopyFileFromVisionDevice_Sync(back, file).Code);
             }
             finally
