@@ -764,7 +764,11 @@ namespace VisionDeviceStandIn
         public ThriftFileImageInfoListOperationResult getFileImageInfoListInFileCamera()
         {
             lock (S)
-                return Ok<ThriftFileImageInfoListOperationResult>(S.FileCameraFiles.Select(f => new ThriftFileImageInfo { Name = Bytes(f), Type = ThriftFileImageType.kFile }).ToList());
+            {
+                // Each file carries the stand-in's blank image, named after the file.
+                Func<string, ThriftImage> image = f => { var snapped = Snap(); snapped.ImageName = Bytes(f); return snapped; };
+                return Ok<ThriftFileImageInfoListOperationResult>(S.FileCameraFiles.Select(f => new ThriftFileImageInfo { Name = Bytes(f), Type = ThriftFileImageType.kFile, Image = image(f) }).ToList());
+            }
         }
 
         public void identifyNewClient() { }
