@@ -153,11 +153,18 @@ namespace VisionGUI
         {
             // One folder per device name; files from an earlier backup with the same name are
             // overwritten.
+            if (DeviceShell.Shell == null)
+            {
+                return;
+            }
             string BackupString = "C:\\Velrara\\Backup\\" + DeviceShell.Shell.Device.Name;
             System.IO.Directory.CreateDirectory(BackupString);
-            // ReturnValue is used without checking success, so a failed listing leads to a null
-            // and an exception in the loop below.
+            // ReturnValue is null when the listing fails; nothing is copied in that case.
             List<VisionFileData> filenames = DeviceShell.Shell.GetProgramsFiles_Sync().ReturnValue;
+            if (filenames == null)
+            {
+                return;
+            }
             MainWindow.ConnectionPanel.AppendLog(" ");
             filenames.ForEach((VisionFileData visionFileData) =>
             {
@@ -167,7 +174,7 @@ namespace VisionGUI
             });
             //Loged files
             MainWindow.ConnectionPanel.AppendLog("***ALL FILE  LIST***");
-            DeviceShell.Shell.GetLoadedFiles_Sync().ReturnValue.ForEach((string fileName) =>
+            (DeviceShell.Shell.GetLoadedFiles_Sync().ReturnValue ?? new List<string>()).ForEach((string fileName) =>
             {
                 MainWindow.ConnectionPanel.AppendLog(fileName);
             });
