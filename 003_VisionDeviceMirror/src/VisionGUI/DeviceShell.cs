@@ -113,6 +113,8 @@ namespace VisionGUI
                     {
                         MainWindow.ParametersPanel.LoadRecipeData();
                         
+                        RuntimeMultipleDataRequest = new VisionMultipleDataRequest();
+                        InputROIMultipleDataRequest = new VisionMultipleDataRequest();
                         SetRuntimeMultipleData(RuntimeMultipleDataRequest);
                         SetInputROIMultipleData(InputROIMultipleDataRequest);
 
