@@ -164,7 +164,7 @@ namespace VisionGUI {
                     // The synchronous calls block the UI thread until the device answers, and the
                     // table is reloaded even when the delete fails.
                     result = DeviceShell.Shell.RecipeManager.DelRecipe.Index.SetValue_Sync(index);
-                    result = DeviceShell.Shell.RecipeManager.DelRecipe.Run_Sync();
+                    if (result.IsSuccess) result = DeviceShell.Shell.RecipeManager.DelRecipe.Run_Sync();
                     if (!result.IsSuccess) {
                         lblErrorMsg.Content = result.Message;
                         MainWindow.ConnectionPanel.AppendLog("DelRecipe failed: " + result.Message);
