@@ -163,7 +163,13 @@ namespace PSTSample
         /// </summary>
         private void setEdgeMatch()
         {
-            visionDevice.SetRealPortValue(emasr, Convert.ToDouble(txtDownsampleRatioEM.Text), delegate(OperationResult result)
+            double downsampleRatio;
+            if (!double.TryParse(txtDownsampleRatioEM.Text, out downsampleRatio))
+            {
+                MessageBox.Show("Invalid edge match value", "Error", MessageBoxButton.OK, MessageBoxImage.Error);
+                return;
+            }
+            visionDevice.SetRealPortValue(emasr, downsampleRatio, delegate(OperationResult result)
             {
                 if (!result.IsSuccess)
                 {
@@ -312,21 +318,31 @@ namespace PSTSample
         /// </summary>
         private void setTexture()
         {
-            visionDevice.SetRealPortValue(tasr, Convert.ToDouble(txtDownsampleRatioTexture.Text), delegate(OperationResult result)
+            double downsampleRatio, maxDip, peakThreshold;
+            int maxDuplicatePoints;
+            if (!double.TryParse(txtDownsampleRatioTexture.Text, out downsampleRatio)
+                || !double.TryParse(txtMaxDipTexture.Text, out maxDip)
+                || !double.TryParse(txtPeakThresholdTexture.Text, out peakThreshold)
+                || !int.TryParse(txtMaxDuplicatePointsTexture.Text, out maxDuplicatePoints))
+            {
+                MessageBox.Show("Invalid texture value", "Error", MessageBoxButton.OK, MessageBoxImage.Error);
+                return;
+            }
+            visionDevice.SetRealPortValue(tasr, downsampleRatio, delegate(OperationResult result)
             {
                 if (!result.IsSuccess)
                 {
                     MessageBox.Show("Failed to set data to " + tasr, "Error", MessageBoxButton.OK, MessageBoxImage.Error);
                 }
             });
-            visionDevice.SetRealPortValue(tatmd, Convert.ToDouble(txtMaxDipTexture.Text), delegate(OperationResult result)
+            visionDevice.SetRealPortValue(tatmd, maxDip, delegate(OperationResult result)
             {
                 if (!result.IsSuccess)
                 {
                     MessageBox.Show("Failed to set data to " + tatmd, "Error", MessageBoxButton.OK, MessageBoxImage.Error);
                 }
             });
-            visionDevice.SetRealPortValue(tatpt, Convert.ToDouble(txtPeakThresholdTexture.Text), delegate(OperationResult result)
+            visionDevice.SetRealPortValue(tatpt, peakThreshold, delegate(OperationResult result)
             {
                 if (!result.IsSuccess)
                 {
@@ -355,7 +371,7 @@ namespace PSTSample
                     }
                 });
             }
-            visionDevice.SetIntegerPortValue(tatmdk, Convert.ToInt32(txtMaxDuplicatePointsTexture.Text), delegate(OperationResult result)
+            visionDevice.SetIntegerPortValue(tatmdk, maxDuplicatePoints, delegate(OperationResult result)
             {
                 if (!result.IsSuccess)
                 {
@@ -418,28 +434,38 @@ namespace PSTSample
 
         private void setContour()
         {
-            visionDevice.SetRealPortValue(casr, Convert.ToDouble(txtDownsampleRatio.Text), delegate(OperationResult result)
+            double downsampleRatio;
+            int numOfScaleLevels, numOfClusterPerKeypoint, maxNumOfKeypoint;
+            if (!double.TryParse(txtDownsampleRatio.Text, out downsampleRatio)
+                || !int.TryParse(txtNumOfScaleLevels.Text, out numOfScaleLevels)
+                || !int.TryParse(txtNumOfClusterPerKeypoint.Text, out numOfClusterPerKeypoint)
+                || !int.TryParse(txtMaxNumOfKeypoint.Text, out maxNumOfKeypoint))
+            {
+                MessageBox.Show("Invalid contour value", "Error", MessageBoxButton.OK, MessageBoxImage.Error);
+                return;
+            }
+            visionDevice.SetRealPortValue(casr, downsampleRatio, delegate(OperationResult result)
             {
                 if (!result.IsSuccess)
                 {
                     MessageBox.Show("Failed to set data to " + casr, "Error", MessageBoxButton.OK, MessageBoxImage.Error);
                 }
             });
-            visionDevice.SetIntegerPortValue(catnosl, Convert.ToInt32(txtNumOfScaleLevels.Text), delegate(OperationResult result)
+            visionDevice.SetIntegerPortValue(catnosl, numOfScaleLevels, delegate(OperationResult result)
             {
                 if (!result.IsSuccess)
                 {
                     MessageBox.Show("Failed to set data to " + catnosl, "Error", MessageBoxButton.OK, MessageBoxImage.Error);
                 }
             });
-            visionDevice.SetIntegerPortValue(catnocpk, Convert.ToInt32(txtNumOfClusterPerKeypoint.Text), delegate(OperationResult result)
+            visionDevice.SetIntegerPortValue(catnocpk, numOfClusterPerKeypoint, delegate(OperationResult result)
             {
                 if (!result.IsSuccess)
                 {
                     MessageBox.Show("Failed to set data to " + catnocpk, "Error", MessageBoxButton.OK, MessageBoxImage.Error);
                 }
             });
-            visionDevice.SetIntegerPortValue(catmnok, Convert.ToInt32(txtMaxNumOfKeypoint.Text), delegate(OperationResult result)
+            visionDevice.SetIntegerPortValue(catmnok, maxNumOfKeypoint, delegate(OperationResult result)
             {
                 if (!result.IsSuccess)
                 {
