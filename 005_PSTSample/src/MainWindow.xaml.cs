@@ -186,7 +186,9 @@ namespace PSTSample
                             String pdName = result1.ReturnValue;
                             // An empty database name means no database is loaded on the device.
                             // The pattern controls then stay disabled, and Database and Search are
-                            // disabled further down.
+                            // disabled here.
+                            btnDatabase.IsEnabled = !pdName.Equals("");
+                            btnSearch.IsEnabled = !pdName.Equals("");
                             if (pdName.Equals("") == false)
                             {
                                 lblDatabaseName.Text = pdName;
@@ -971,6 +973,10 @@ namespace PSTSample
                     {
                         OperationResult<double> op1 = visionDevice.GetRealPortValue_Sync(VisionPort.CreateFromPath(
                         "Inspection.Image In Task.Pattern Sorting:Progress Percentage"));
+                        if (!op1.IsSuccess)
+                        {
+                            break;
+                        }
                         percente = op1.ReturnValue;
                         Thread.Sleep(20);
                     }
