@@ -233,11 +233,11 @@ namespace VisionSDK
                 // BMP stores rows bottom-up, so the last source row is written first.
                 for (int j = System.Convert.ToInt32(infoHeader.BitmapHeight) - 1; j >= 0; j--)
                 {
-                    // Copies width bytes per row, one byte per pixel, so only 8-bit input is laid
-                    // out fully. The source must hold width * height bytes.
-                    for (int i = 0; i < width; i++)
+                    // Copies width * bpp bytes per row. The source must hold width * height * bpp
+                    // bytes.
+                    for (int i = 0; i < width * bpp; i++)
                     {
-                        buff[i + k] = imageBuffer[j * width + i];
+                        buff[i + k] = imageBuffer[j * width * bpp + i];
                     }
 
                     k += System.Convert.ToInt32(BytePerLine);
@@ -259,6 +259,7 @@ namespace VisionSDK
         {
             Stream stream = CreateStreamFromByteArr(imageBuffer, width, height, bpp);
             // A null stream from a failed build makes this throw.
+            stream.Seek(0, SeekOrigin.Begin);
             Image image = Image.FromStream(stream, true);
             stream.Close();
 
