@@ -32,7 +32,7 @@ namespace VisionSDK
             {
                 // Each element is compared with its own Equals, not by a recursive Compare, so
                 // elements without value equality match only when they are the same instance.
-                if (!collectionEnumerator1.Current.Equals(collectionEnumerator2.Current))
+                if (!object.Equals(collectionEnumerator1.Current, collectionEnumerator2.Current))
                 {
                     return false;
                 }
@@ -134,6 +134,10 @@ namespace VisionSDK
                             {
                                 return false;
                             }
+                        }
+                        else
+                        {
+                            return false;
                         }
                     }
                     catch (Exception)
