@@ -39,7 +39,7 @@ namespace VisionSDK.Drawing
         {
             // Each corner gets a horizontal stub pointing away from the rectangle and a vertical
             // stub. With Rect (0,0,20,10) and length 10, the top-left stubs run from (-10,0) and
-            // from (0,10).
+            // from (0,-10).
             return
                 new GeometryGroup
                 {
@@ -52,10 +52,10 @@ namespace VisionSDK.Drawing
                         new LineGeometry(new Point(geometry.Rect.BottomRight.X + ExtensionLineLenght, geometry.Rect.BottomRight.Y), geometry.Rect.BottomRight),
 
                         //vertical lines
-                        new LineGeometry(new Point(geometry.Rect.TopLeft.X, geometry.Rect.TopLeft.Y + ExtensionLineLenght), geometry.Rect.TopLeft),
-                        new LineGeometry(new Point(geometry.Rect.TopRight.X, geometry.Rect.TopRight.Y + ExtensionLineLenght), geometry.Rect.TopRight),
-                        new LineGeometry(new Point(geometry.Rect.BottomLeft.X, geometry.Rect.BottomLeft.Y - ExtensionLineLenght), geometry.Rect.BottomLeft),
-                        new LineGeometry(new Point(geometry.Rect.BottomRight.X, geometry.Rect.BottomRight.Y - ExtensionLineLenght), geometry.Rect.BottomRight),
+                        new LineGeometry(new Point(geometry.Rect.TopLeft.X, geometry.Rect.TopLeft.Y - ExtensionLineLenght), geometry.Rect.TopLeft),
+                        new LineGeometry(new Point(geometry.Rect.TopRight.X, geometry.Rect.TopRight.Y - ExtensionLineLenght), geometry.Rect.TopRight),
+                        new LineGeometry(new Point(geometry.Rect.BottomLeft.X, geometry.Rect.BottomLeft.Y + ExtensionLineLenght), geometry.Rect.BottomLeft),
+                        new LineGeometry(new Point(geometry.Rect.BottomRight.X, geometry.Rect.BottomRight.Y + ExtensionLineLenght), geometry.Rect.BottomRight),
 
                         geometry
                     }
