@@ -43,8 +43,8 @@ namespace VisionSDK.Drawing
             // Both parts are decorated on a clone, so the geometry that was passed in is not
             // changed.
             var modifiedGeometry = geometry.Clone();
-            modifiedGeometry.Geometry1 = DecorateGeometry(geometry.Geometry1);
-            modifiedGeometry.Geometry2 = DecorateGeometry(geometry.Geometry2);
+            modifiedGeometry.Geometry1 = DecorateRightdata(geometry.Geometry1);
+            modifiedGeometry.Geometry2 = DecorateRightdata(geometry.Geometry2);
             return modifiedGeometry;
         }
         /// <summary>
@@ -68,7 +68,7 @@ namespace VisionSDK.Drawing
             {
                 // Each child is cloned before it is decorated, so the original group's children
                 // stay unchanged.
-                tmpGeometry.Children.Add(DecorateGeometry(element.Clone()));
+                tmpGeometry.Children.Add(DecorateRightdata(element.Clone()));
             }
             return tmpGeometry;
         }
