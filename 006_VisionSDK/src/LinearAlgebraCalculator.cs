@@ -49,9 +49,8 @@ namespace VisionSDK
             }
             else
             {
-                // For a vertical line Y grows by distance, which moves away from the start rather
-                // than back along the line.
-                double pointAtDistanceY = endPoint.Y + distance;
+                // For a vertical line Y steps back by distance, as x does above.
+                double pointAtDistanceY = endPoint.Y - distance;
                 return new Point(endPoint.X, pointAtDistanceY);
             }
         }

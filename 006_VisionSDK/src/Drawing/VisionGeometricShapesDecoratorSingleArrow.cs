@@ -49,9 +49,8 @@ namespace VisionSDK.Drawing
 
             //if the start point is after the end point, then trigonometric calculations will be negative
             double recomputedArrowHeight = ArrowHeight;
-            // The direction is judged by X alone, so a vertical line (equal X values) always keeps
-            // the positive height.
-            if (geometry.StartPoint.X > geometry.EndPoint.X)
+            // The direction is judged by X, and by Y for a vertical line (equal X values).
+            if (geometry.StartPoint.X > geometry.EndPoint.X || (geometry.StartPoint.X == geometry.EndPoint.X && geometry.StartPoint.Y > geometry.EndPoint.Y))
             {
                 // Flipping the sign keeps the arrow base behind the tip when the line runs right
                 // to left.

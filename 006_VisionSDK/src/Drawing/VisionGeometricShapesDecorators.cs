@@ -217,9 +217,9 @@ namespace VisionSDK.Drawing
             // Calculate the first arrow
             var lineLength = ArrowHeight;
 
-            // If the startpoint goes before the endPoint in the X axys, we put a negative value
-            // for the length in order to get a proper orientation of the arrow
-            if (geometry.StartPoint.X > geometry.EndPoint.X)
+            // If the startpoint goes before the endPoint in the X axys (in Y for a vertical line),
+            // we put a negative value for the length in order to get a proper orientation of the arrow
+            if (geometry.StartPoint.X > geometry.EndPoint.X || (geometry.StartPoint.X == geometry.EndPoint.X && geometry.StartPoint.Y > geometry.EndPoint.Y))
             {
                 // The sign is flipped when the line runs toward negative X, so the anchor stays on
                 // the inner side of the start point.
