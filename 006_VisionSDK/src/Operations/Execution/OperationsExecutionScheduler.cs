@@ -111,7 +111,7 @@ namespace VisionSDK.Operations.Execution
 			// cannot pick the same operation. Returns null on an empty queue.
 			lock (locker) {
 				// Check if I can execute more operations
-				if(OperationsToExecute.Count() > 0) {
+				if(CanPerformOperations && OperationsToExecute.Count() > 0) {
 					// Pick the first operation from the queue and execute it
 					Operation operation = OperationsToExecute.First ();
 					// Remove the operation from the queue
