@@ -14,9 +14,12 @@ namespace VisionSDK.Operations.Execution
 		/// </summary>
 		protected override void ExecuteOperation (Operation operation)
 		{
-			operation.Execute ();
-			// Update Status
-			OperationExecutionCompleted(operation);
+			try {
+				operation.Execute ();
+			} finally {
+				// Update Status
+				OperationExecutionCompleted(operation);
+			}
 		}
 
 		static public OperationsExecutionScheduler CreateOperationsExecutionScheduler(IScheduler scheduler)
