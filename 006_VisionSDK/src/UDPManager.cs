@@ -152,7 +152,8 @@ namespace VisionSDK
                 List<string> results = (List<string>)args.Argument;
                 try
                 {
-                    UdpClient BradCastUdpClient = new UdpClient();
+                    using (UdpClient BradCastUdpClient = new UdpClient())
+                    {
 
                     // Binding to port 0 on the given local address makes the broadcast leave
                     // through that adapter, with an ephemeral source port.
@@ -195,7 +196,7 @@ namespace VisionSDK
 
                     // Release the UdpClient
                     BradCastUdpClient.Close();
-
+                    }
                 }
                 catch (SocketException ex)
                 {
