@@ -67,6 +67,7 @@ namespace VisionSDK
             {
                 telnetclient = new TcpClient(network.IP, 23);
                 stream = telnetclient.GetStream();
+                stream.ReadTimeout = network.RequestTimeout;
                 // A bare CRLF asks the device to send its login text.
                 byte[] dataToSend = Encoding.ASCII.GetBytes("\r\n");
                 stream.Write(dataToSend, 0, dataToSend.Length);
