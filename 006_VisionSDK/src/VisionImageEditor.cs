@@ -1,4 +1,5 @@
 using System.Web;
+using System.Globalization;
 
 namespace VisionSDK {
     public static class VisionImageEditor {
@@ -7,16 +8,16 @@ namespace VisionSDK {
             // Options are appended only to path-based ports; any other port is returned unchanged,
             // without the option.
             if (path != null) {
-                // Values are joined with the current culture's number format, so fractional
-                // coordinates may use a comma as decimal separator.
-                return new VisionPortPath(path.Path + "&crop:x=" + region.Origin.Point.X + ",y=" + region.Origin.Point.Y + ",w=" + region.Size.Width + ",h=" + region.Size.Height);
+                // Values are joined with the invariant culture's number format, so fractional
+                // coordinates always use a period as decimal separator.
+                return new VisionPortPath(string.Format(CultureInfo.InvariantCulture, "{0}&crop:x={1},y={2},w={3},h={4}", path.Path, region.Origin.Point.X, region.Origin.Point.Y, region.Size.Width, region.Size.Height));
             }
             return port;
         }
         public static VisionPort ScaleToFit(VisionPort port, VisionSize size) {
             var path = port.AsVisionPortPath();
             if (path != null) {
-                return new VisionPortPath(path.Path + "&scaleToFit:w=" + size.Width + ",h=" + size.Height);
+                return new VisionPortPath(string.Format(CultureInfo.InvariantCulture, "{0}&scaleToFit:w={1},h={2}", path.Path, size.Width, size.Height));
             }
             return port;
         }
