@@ -169,6 +169,18 @@ namespace VisionSDK.Tests
         }
 
         [Fact]
+        public void TheChangedDataReaderHandsOnANewHistogramOnce()
+        {
+            Connect();
+            Device.SetHistogram1PortValue_Sync(Port("P.T:H"), new VisionHistogram1());
+            var request = new VisionMultipleDataRequest();
+            request.Histograms1.Add(Port("P.T:H"));
+            var reader = new VisionMultipleDataWithWriteCount(request);
+            Assert.Equal(new[] { Port("P.T:H") }, reader.RequestData_Sync(Device).Histograms1.Keys);
+            Assert.Empty(reader.RequestData_Sync(Device).Histograms1);
+        }
+
+        [Fact]
         public void PortsAreListedWithTheirType()
         {
             Connect();
