@@ -61,12 +61,12 @@ namespace VisionSDK
 
         #region GetHashCode
         /// <summary>
-        /// Keeps the reference-based hash from object, while equality below is decided by
-        /// Comparator.
+        /// Returns one constant hash for every instance, since equality below is decided by
+        /// Comparator and objects it judges equal must share a hash code.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return 0;
         }
         #endregion
 

@@ -75,7 +75,7 @@ namespace VisionSDK
 
         #region GetHashCode
         /// <summary>
-        /// Hash stays reference-based even though Equals is overridden here.
+        /// Hash comes from VisionObject, the same for every instance.
         /// </summary>
         public override int GetHashCode()
         {
