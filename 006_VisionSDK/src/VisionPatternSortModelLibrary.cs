@@ -110,10 +110,10 @@ namespace VisionSDK
             }
 
             var other = (VisionPatternSortModelLibrary)obj;
-            return compareTrainParams |
-                   PatternList.Equals(other.PatternList) |
-                   Name.Equals(other.Name) |
-                   TrainFilePath.Equals(other.TrainFilePath) |
+            return compareTrainParams &&
+                   Comparator.Compare(PatternList, other.PatternList) &&
+                   Name.Equals(other.Name) &&
+                   TrainFilePath.Equals(other.TrainFilePath) &&
                    TrainParams.Equals(other.TrainParams);
 
         }
