@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using VisionSDK.AddOn.Base.Controllers;
 using VisionSDK.AddOn.Base.Properties;
@@ -68,6 +70,26 @@ namespace VisionSDK.AddOn.Base.Tests
             device.SetStringListPortValue_Sync(Port(Resources.RecipeManagerRecipeListPort), new List<string> { "A;first", "no description" });
             Assert.False(recipes.CollectData());
             Assert.Empty(recipes.Recipes);
+        }
+
+        [Fact]
+        public void ImportWithoutAPrefixAppendsTheNamesAndAFailedUpgradeReloadsTheCurrentRecipe()
+        {
+            device = ConnectMaster();
+            device.SetIntegerPortValue_Sync(Port(Resources.RecipeManagerCurrentRecipeIndexPort), 2);
+            var recipes = new RecipeManager(Manager);
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+            var bottle = new RecipeForUpdate { FinalPath = Path.Combine(folder, "Bottle.vp") };
+            File.WriteAllText(bottle.FinalPath, "program");
+
+            Assert.True(recipes.ImportRecipes(new List<RecipeForUpdate> { bottle }));
+            Assert.Equal(new[] { "Bottle;" }, device.GetStringListPortValue_Sync(Port(Resources.RecipeManagerAppendRecipeListInput)).ReturnValue);
+
+            // No template program on the device: the upgrade fails, and the recipe that was loaded is loaded again.
+            bottle.IsVersionUpdate = true;
+            Assert.False(recipes.ImportRecipes(new List<RecipeForUpdate> { bottle }));
+            Assert.Equal(2, Number(Resources.RecipeManagerLoadRecipeIndexPort));
+            Directory.Delete(folder, true);
         }
     }
 }

@@ -287,8 +287,9 @@ namespace VisionSDK.AddOn.Base.Controllers
                         continue;
 
                     // Each name is sent with an empty description ("name;") to match the
-                    // "name;description" list format; a null RecipePrefix makes Replace throw.
-                    newRecipeNames.Add($"{Path.GetFileNameWithoutExtension(filename).Replace(RecipePrefix, string.Empty)};");
+                    // "name;description" list format; without a prefix the name is kept as is.
+                    var newName = Path.GetFileNameWithoutExtension(filename);
+                    newRecipeNames.Add($"{(string.IsNullOrEmpty(RecipePrefix) ? newName : newName.Replace(RecipePrefix, string.Empty))};");
                 }
 
                 // Upgrade delle nuove ricette software
@@ -303,50 +304,55 @@ namespace VisionSDK.AddOn.Base.Controllers
                     // Rimuovo la ricetta caricata da VS
                     _visionDevice.UnloadProgram_Sync("Recipe");
 
-                    // Cicla le ricette che sono state importate che abbiano una versione superiore alla corrente
-                    foreach (var recipesV in recipesForUpdate)
+                    try
                     {
-                        var s = Path.GetFileName(recipesV.FinalPath);
-                        // Carico la ricetta per intero
-                        _visionDevice.LoadFile_Sync(VisionFile.CreatePathRelativeToProgramsFolder(s));
+                        // Cicla le ricette che sono state importate che abbiano una versione superiore alla corrente
+                        foreach (var recipesV in recipesForUpdate)
+                        {
+                            var s = Path.GetFileName(recipesV.FinalPath);
+                            // Carico la ricetta per intero
+                            _visionDevice.LoadFile_Sync(VisionFile.CreatePathRelativeToProgramsFolder(s));
 
-                        var vr = new VisionRecipe() { Name = s };
+                            var vr = new VisionRecipe() { Name = s };
 
-                        // Salvo il values dei task presi in considerazione per l'upgrade
-                        vr.Values = Utils.ReadPropertiesFromTask(_visionDevice, "Recipe", true);
-                        visionRecipes.Add(vr);
+                            // Salvo il values dei task presi in considerazione per l'upgrade
+                            vr.Values = Utils.ReadPropertiesFromTask(_visionDevice, "Recipe", true);
+                            visionRecipes.Add(vr);
 
-                        // Rimuovo la ricetta
+                            // Rimuovo la ricetta
+                            _visionDevice.UnloadProgram_Sync("Recipe");
+                        }
+
+                        // Ricerco il template per prendere le nuove impostazioni dei task presi in considerazione
+                        var visionFiles = _visionDevice.GetProgramsFiles_Sync().ReturnValue;
+                        // SingleOrDefault throws if more than one file name contains both "Recipe" and
+                        // "Template", which ends the import with false.
+                        var currentVisionFile = visionFiles.SingleOrDefault(x => x.FileName.Contains("Recipe") && x.FileName.Contains("Template"));
+                        if (currentVisionFile == null)
+                            return false;
+
+                        // Carico il template
+                        var vfp = VisionFile.CreatePathRelativeToProgramsFolder(currentVisionFile.FileName);
+                        _visionDevice.LoadFile_Sync(vfp);
+                        var values = Utils.ReadPropertiesFromTask(_visionDevice, "Recipe", false);
+
+                        foreach (var visionRecipe in visionRecipes)
+                        {
+                            //1° reimposto i valori vecchi possibilmente compatibili
+                            //2° salvo l'upgrade
+                            Utils.CopyOldValuesToNew(_visionDevice, visionRecipe.Values, values);
+                            _visionDevice.SaveProgramToFileName_Sync(VisionPort.CreateFromPath("Recipe"), 0, VisionFile.CreatePathRelativeToProgramsFolder(visionRecipe.Name));
+                        }
+                    }
+                    finally
+                    {
                         _visionDevice.UnloadProgram_Sync("Recipe");
+
+                        // Ricarico la ricetta
+                        var i = index != null && index.IsSuccess ? index.ReturnValue : 0;
+                        _visionDevice.SetIntegerPortValue_Sync(VisionPort.CreateFromPath(Resources.RecipeManagerLoadRecipeIndexPort), i);
+                        _visionDevice.CallRunOnTask_Sync(VisionPort.CreateFromPath(Resources.RecipeManagerLoadRecipeTask));
                     }
-
-                    // Ricerco il template per prendere le nuove impostazioni dei task presi in considerazione
-                    var visionFiles = _visionDevice.GetProgramsFiles_Sync().ReturnValue;
-                    // SingleOrDefault throws if more than one file name contains both "Recipe" and
-                    // "Template", which ends the import with false.
-                    var currentVisionFile = visionFiles.SingleOrDefault(x => x.FileName.Contains("Recipe") && x.FileName.Contains("Template"));
-                    if (currentVisionFile == null)
-                        return false;
-
-                    // Carico il template
-                    var vfp = VisionFile.CreatePathRelativeToProgramsFolder(currentVisionFile.FileName);
-                    _visionDevice.LoadFile_Sync(vfp);
-                    var values = Utils.ReadPropertiesFromTask(_visionDevice, "Recipe", false);
-
-                    foreach (var visionRecipe in visionRecipes)
-                    {
-                        //1° reimposto i valori vecchi possibilmente compatibili
-                        //2° salvo l'upgrade
-                        Utils.CopyOldValuesToNew(_visionDevice, visionRecipe.Values, values);
-                        _visionDevice.SaveProgramToFileName_Sync(VisionPort.CreateFromPath("Recipe"), 0, VisionFile.CreatePathRelativeToProgramsFolder(visionRecipe.Name));
-                    }
-
-                    _visionDevice.UnloadProgram_Sync("Recipe");
-
-                    // Ricarico la ricetta
-                    var i = index != null && index.IsSuccess ? index.ReturnValue : 0;
-                    _visionDevice.SetIntegerPortValue_Sync(VisionPort.CreateFromPath(Resources.RecipeManagerLoadRecipeIndexPort), i);
-                    _visionDevice.CallRunOnTask_Sync(VisionPort.CreateFromPath(Resources.RecipeManagerLoadRecipeTask));
 
                 }
 
