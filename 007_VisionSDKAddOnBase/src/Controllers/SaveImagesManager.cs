@@ -100,8 +100,12 @@ namespace VisionSDK.AddOn.Base.Controllers
 			}
 			else if(saveImageType == SaveImageType.None)
 			{
-				_visionDevice.UnloadFile_Sync(VisionFile.CreatePathRelativeToProgramsFolder(_failBufferVp));
-				_visionDevice.UnloadFile_Sync(VisionFile.CreatePathRelativeToProgramsFolder(_passBufferVp));
+				try
+				{
+					_visionDevice.UnloadFile_Sync(VisionFile.CreatePathRelativeToProgramsFolder(_failBufferVp));
+					_visionDevice.UnloadFile_Sync(VisionFile.CreatePathRelativeToProgramsFolder(_passBufferVp));
+				}
+				catch { }
 			}
 			_saveImageType = saveImageType;
 		}
