@@ -57,7 +57,7 @@ namespace VisionSDK.AddOn.Base.Controllers
 		}
 		/// <summary>
 		/// Groups each uri by its file name, e.g. ".../de-DE.xaml" goes under "de-DE". The current
-		/// language is applied at once after adding.
+		/// language is applied at once after adding, when a dictionary for it has been added.
 		/// </summary>
 		public void AddUris(List<Uri> uris)
 		{
@@ -71,7 +71,10 @@ namespace VisionSDK.AddOn.Base.Controllers
 				_languagesUris[language].Add(uri);
 			}
 			CheckKeys(uris);
-			SetLanguage(CurrentLanguage);
+			if (_languagesUris.ContainsKey(CurrentLanguage))
+			{
+				SetLanguage(CurrentLanguage);
+			}
 		}
 		public void SetLanguage(string language)
 		{
@@ -133,8 +136,8 @@ namespace VisionSDK.AddOn.Base.Controllers
 
 		private void CheckKeys(List<Uri> uris)
 		{
-			// SingleOrDefault throws if more than one uri's language starts with "en".
-			var enUri = uris.SingleOrDefault(x => GetLanguage(x).StartsWith("en"));
+			// The first uri whose language starts with "en" is used as the reference.
+			var enUri = uris.FirstOrDefault(x => GetLanguage(x).StartsWith("en"));
 			if(enUri == null)
 			{
 				return;
