@@ -328,9 +328,11 @@ namespace VisionSDK.AddOn.Wpf.Controls
                     break;
                 case Key.Left:
                     PadAction(KeyPadCommand.LEFT, string.Empty);
+                    e.Handled = true;
                     break;
                 case Key.Right:
                     PadAction(KeyPadCommand.RIGHT, string.Empty);
+                    e.Handled = true;
                     break;
                 case Key.Enter:
                     PadAction(KeyPadCommand.RETURN, string.Empty);
