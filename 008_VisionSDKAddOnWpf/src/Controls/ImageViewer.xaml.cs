@@ -1861,15 +1861,22 @@ namespace VisionSDK.AddOn.Wpf.Controls
 
             // The selected indexes are resolved against a snapshot of the list before anything is
             // removed. Removing by instance then keeps the later indexes valid.
-            var maxIndex = MainCanvas.SelectedItems.Max(x => x.ShapeListIndex);
-            if (rectListOpResult.ReturnValue.Count < maxIndex)
+            var rectsToDelete = MainCanvas.SelectedItems.OfType<IRegion>()
+                                    .Where(x => x.ShapeListIndex != -1 &&
+                                                x.Info.ShapePort.AsVisionPortPath() == graphicInfo.ShapePort.AsVisionPortPath())
+                                    .ToList();
+            if (!rectsToDelete.Any())
+                return;
+
+            var maxIndex = rectsToDelete.Max(x => x.ShapeListIndex);
+            if (rectListOpResult.ReturnValue.Count <= maxIndex)
                 return;
 
             var currentValues = new Dictionary<int, VisionShape>();
             for (int i = 0; i < rectListOpResult.ReturnValue.Count; i++)
                 currentValues.Add(i, rectListOpResult.ReturnValue[i]);
 
-            foreach (IRegion shape in MainCanvas.SelectedItems)
+            foreach (IRegion shape in rectsToDelete)
                 rectListOpResult.ReturnValue.Remove((VisionRect)currentValues[shape.ShapeListIndex]);
 
             VisionDeviceWrapper.VisionDevice.SetRectListPortValue_Sync(graphicInfo.ShapePort, rectListOpResult.ReturnValue);
@@ -1887,7 +1894,8 @@ namespace VisionSDK.AddOn.Wpf.Controls
                 return;
 
             var shapesToDelete = from shape in MainCanvas.SelectedItems.OfType<IRegion>()
-                                 where shape.Info.BehaviorType == GraphicBehaviorType.SelectAndMove && shape.ShapeListIndex != -1
+                                 where shape.Info.BehaviorType == GraphicBehaviorType.SelectAndMove && shape.ShapeListIndex != -1 &&
+                                       shape.Info.ShapePort.AsVisionPortPath() == graphicInfo.ShapePort.AsVisionPortPath()
                                  select shape;
             if (!shapesToDelete.Any())
                 return;
@@ -1895,7 +1903,7 @@ namespace VisionSDK.AddOn.Wpf.Controls
             // Only movable list items (index other than -1) are deleted. Single shapes on the same
             // canvas are ignored.
             var maxIndex = shapesToDelete.Max(x => x.ShapeListIndex);
-            if (shapeListOpResult.ReturnValue.Count < maxIndex)
+            if (shapeListOpResult.ReturnValue.Count <= maxIndex)
                 return;
 
             var currentValues = new Dictionary<int, VisionShape>();
