@@ -59,7 +59,7 @@ namespace VisionSDK.AddOn.Wpf.Controls
         {
             if (e.Key != Key.LeftShift && e.Key != Key.RightShift)
                 return;
-            IsLock = false;
+            IsLock = _bIsCapLock;
             _bIsSHiftPressed = false;
         }
 
