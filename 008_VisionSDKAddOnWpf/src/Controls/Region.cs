@@ -194,12 +194,12 @@ namespace VisionSDK.AddOn.Wpf.Controls
 
             // If the shape list and the pass/fail list differ in length, the index cannot be
             // matched, so this falls back to the next source.
-            if (resultShape != null && resultShape.IsSuccess && resultPassFail.ReturnValue.Count != resultShape.ReturnValue.Count )
+            if (resultShape != null && resultShape.IsSuccess && resultPassFail != null && resultPassFail.IsSuccess && resultPassFail.ReturnValue.Count != resultShape.ReturnValue.Count )
                 return false;
 
-            // ShapeListIndex defaults to -1, which passes this check; a non-negative index is
-            // needed for a valid lookup.
-            if (resultPassFail != null && resultPassFail.IsSuccess && ShapeListIndex < resultPassFail.ReturnValue.Count)
+            // ShapeListIndex defaults to -1, so a non-negative index is required for a valid
+            // lookup.
+            if (resultPassFail != null && resultPassFail.IsSuccess && ShapeListIndex >= 0 && ShapeListIndex < resultPassFail.ReturnValue.Count)
             {
                 Color = resultPassFail.ReturnValue[ShapeListIndex] ? _info.PassColor : _info.FailColor;
 
