@@ -83,10 +83,15 @@ namespace VisionSDKDrawingSample
         private void Connect_Button_Click(object sender, RoutedEventArgs e)
         {
             if (!visionDevice.IsConnected) {
-                // Int32.Parse throws if the port text is not a whole number; an empty box uses the
-                // overload that takes no port.
+                // A port text that is not a whole number shows a message and does not connect; an
+                // empty box uses the overload that takes no port.
                 if (SDK_Port.Text.Length > 0) {
-                    visionDevice.SetupConnection(VisionDeviceConnectionDetails.CreateForNetworkConnection(IP_Address.Text, Int32.Parse(SDK_Port.Text)));
+                    int port;
+                    if (!Int32.TryParse(SDK_Port.Text, out port)) {
+                        System.Windows.MessageBox.Show("Error: invalid port " + SDK_Port.Text);
+                        return;
+                    }
+                    visionDevice.SetupConnection(VisionDeviceConnectionDetails.CreateForNetworkConnection(IP_Address.Text, port));
                 } else {
                     visionDevice.SetupConnection(VisionDeviceConnectionDetails.CreateForNetworkConnection(IP_Address.Text));
                 }
