@@ -142,7 +142,7 @@ namespace VisionSDK.Tests
             request.RealLists.Add(Port("P.T:RL"));
 
             // The changed-data reads come first: under Mono, once a plain bulk read has built its
-            // lists of geometric values (PLAN.md, WPF and Mono), the changed-data result no longer loads.
+            // lists of geometric values (WPF types that Mono can't load), the changed-data result no longer loads.
             var counted = new VisionMultipleDataRequestWithWriteCount(request);
             var first = Device.GetChangedMultipleDataPortValue_Sync(counted).ReturnValue;
             Assert.Equal(3, first.Integers[Port("P.T:I")].data);
