@@ -27,7 +27,7 @@ namespace VisionDeviceMirror
             // separated by dots, with the port name after the colon. If the tool or port is
             // renamed in the camera job, every string in this class must be changed to match, or
             // each call will address a port that does not exist.
-            return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Exclude Border Blobs"), newValue);
+            return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Exclude Border Blobs"), newValue);
           }
           /// <summary>
           /// Sets the value of `Exclude Border Blobs` asynchronously.
@@ -39,7 +39,7 @@ namespace VisionDeviceMirror
             // This asynchronous setter returns at once, and the outcome reaches the caller only
             // through completionHandler. Anything that depends on the new value being in place
             // must run inside that handler, not after this call.
-            _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Exclude Border Blobs"), newValue, completionHandler);
+            _device.SetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Exclude Border Blobs"), newValue, completionHandler);
           }
 
           /// <summary>
@@ -60,7 +60,7 @@ namespace VisionDeviceMirror
           /// <returns>Operation result of type bool containing a resulting value or an error.</returns>
           public OperationResult<bool> GetFillBlobHoles_Sync()
           {
-            return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Fill Blob Holes"));
+            return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Fill Blob Holes"));
           }
           /// <summary>
           /// Retrieves the value of ports `Fill Blob Holes` asynchronously.
@@ -68,7 +68,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void GetFillBlobHoles(Action<OperationResult<bool>> completionHandler)
           {
-            _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Fill Blob Holes"), completionHandler);
+            _device.GetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Fill Blob Holes"), completionHandler);
           }
           /// <summary>
           /// Sets the value of ports `Fill Blob Holes` synchronously.
@@ -77,7 +77,7 @@ namespace VisionDeviceMirror
           /// <returns>A result of the set operation.</returns>
           public OperationResult SetFillBlobHoles_Sync(bool newValue)
           {
-            return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Fill Blob Holes"), newValue);
+            return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Fill Blob Holes"), newValue);
           }
           /// <summary>
           /// Sets the value of ports `Fill Blob Holes` asynchronously.
@@ -86,7 +86,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void SetFillBlobHoles(bool newValue, Action<OperationResult> completionHandler)
           {
-            _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Fill Blob Holes"), newValue, completionHandler);
+            _device.SetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Fill Blob Holes"), newValue, completionHandler);
           }
 
           /// <summary>
@@ -105,7 +105,7 @@ namespace VisionDeviceMirror
           /// <returns>Operation result of type bool containing a resulting value or an error.</returns>
           public OperationResult<bool> GetEnableWidthFilter_Sync()
           {
-            return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Width Filter"));
+            return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Width Filter"));
           }
           /// <summary>
           /// Retrieves the value of ports `Enable Width Filter` asynchronously.
@@ -113,7 +113,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void GetEnableWidthFilter(Action<OperationResult<bool>> completionHandler)
           {
-            _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Width Filter"), completionHandler);
+            _device.GetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Width Filter"), completionHandler);
           }
           /// <summary>
           /// Sets the value of ports `Enable Width Filter` synchronously.
@@ -122,7 +122,7 @@ namespace VisionDeviceMirror
           /// <returns>A result of the set operation.</returns>
           public OperationResult SetEnableWidthFilter_Sync(bool newValue)
           {
-            return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Width Filter"), newValue);
+            return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Width Filter"), newValue);
           }
           /// <summary>
           /// Sets the value of ports `Enable Width Filter` asynchronously.
@@ -133,7 +133,7 @@ namespace VisionDeviceMirror
           {
             // The width filter is switched on and off separately from its range, so writing a new
             // Width Range has no effect on the switch.
-            _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Width Filter"), newValue, completionHandler);
+            _device.SetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Width Filter"), newValue, completionHandler);
           }
 
           /// <summary>
@@ -154,7 +154,7 @@ namespace VisionDeviceMirror
           {
             // The range value comes back as a VisionRange1D. The Sync form returns it inside the
             // OperationResult, so check that result for an error before using the value.
-            return _device.GetRange1DPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Width Range"));
+            return _device.GetRange1DPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Width Range"));
           }
           /// <summary>
           /// Retrieves the value of ports `Width Range` asynchronously.
@@ -162,7 +162,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void GetWidthRange(Action<OperationResult<VisionRange1D>> completionHandler)
           {
-            _device.GetRange1DPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Width Range"), completionHandler);
+            _device.GetRange1DPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Width Range"), completionHandler);
           }
           /// <summary>
           /// Sets the value of ports `Width Range` synchronously.
@@ -173,7 +173,7 @@ namespace VisionDeviceMirror
           {
             // The range is passed to the device as a whole. To change only one end, read the
             // current range first and then write it back with only that end changed.
-            return _device.SetRange1DPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Width Range"), newValue);
+            return _device.SetRange1DPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Width Range"), newValue);
           }
           /// <summary>
           /// Sets the value of ports `Width Range` asynchronously.
@@ -182,7 +182,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void SetWidthRange(VisionRange1D newValue, Action<OperationResult> completionHandler)
           {
-            _device.SetRange1DPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Width Range"), newValue, completionHandler);
+            _device.SetRange1DPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Width Range"), newValue, completionHandler);
           }
 
           /// <summary>
@@ -201,7 +201,7 @@ namespace VisionDeviceMirror
           /// <returns>Operation result of type bool containing a resulting value or an error.</returns>
           public OperationResult<bool> GetEnableHeightFilter_Sync()
           {
-            return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Height Filter"));
+            return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Height Filter"));
           }
           /// <summary>
           /// Retrieves the value of ports `Enable Height Filter` asynchronously.
@@ -209,7 +209,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void GetEnableHeightFilter(Action<OperationResult<bool>> completionHandler)
           {
-            _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Height Filter"), completionHandler);
+            _device.GetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Height Filter"), completionHandler);
           }
           /// <summary>
           /// Sets the value of ports `Enable Height Filter` synchronously.
@@ -218,7 +218,7 @@ namespace VisionDeviceMirror
           /// <returns>A result of the set operation.</returns>
           public OperationResult SetEnableHeightFilter_Sync(bool newValue)
           {
-            return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Height Filter"), newValue);
+            return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Height Filter"), newValue);
           }
           /// <summary>
           /// Sets the value of ports `Enable Height Filter` asynchronously.
@@ -229,7 +229,7 @@ namespace VisionDeviceMirror
           {
             // The height filter is switched on and off separately from its range, so setting
             // Height Range alone leaves the switch as it was.
-            _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Height Filter"), newValue, completionHandler);
+            _device.SetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Height Filter"), newValue, completionHandler);
           }
 
           /// <summary>
@@ -248,7 +248,7 @@ namespace VisionDeviceMirror
           /// <returns>Operation result of type VisionRange1D containing a resulting value or an error.</returns>
           public OperationResult<VisionRange1D> GetHeightRange_Sync()
           {
-            return _device.GetRange1DPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Height Range"));
+            return _device.GetRange1DPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Height Range"));
           }
           /// <summary>
           /// Retrieves the value of ports `Height Range` asynchronously.
@@ -256,7 +256,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void GetHeightRange(Action<OperationResult<VisionRange1D>> completionHandler)
           {
-            _device.GetRange1DPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Height Range"), completionHandler);
+            _device.GetRange1DPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Height Range"), completionHandler);
           }
           /// <summary>
           /// Sets the value of ports `Height Range` synchronously.
@@ -265,7 +265,7 @@ namespace VisionDeviceMirror
           /// <returns>A result of the set operation.</returns>
           public OperationResult SetHeightRange_Sync(VisionRange1D newValue)
           {
-            return _device.SetRange1DPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Height Range"), newValue);
+            return _device.SetRange1DPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Height Range"), newValue);
           }
           /// <summary>
           /// Sets the value of ports `Height Range` asynchronously.
@@ -274,7 +274,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void SetHeightRange(VisionRange1D newValue, Action<OperationResult> completionHandler)
           {
-            _device.SetRange1DPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Height Range"), newValue, completionHandler);
+            _device.SetRange1DPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Height Range"), newValue, completionHandler);
           }
 
           /// <summary>
@@ -293,7 +293,7 @@ namespace VisionDeviceMirror
           /// <returns>Operation result of type bool containing a resulting value or an error.</returns>
           public OperationResult<bool> GetEnableAreaFilter_Sync()
           {
-            return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Area Filter"));
+            return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Area Filter"));
           }
           /// <summary>
           /// Retrieves the value of ports `Enable Area Filter` asynchronously.
@@ -301,7 +301,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void GetEnableAreaFilter(Action<OperationResult<bool>> completionHandler)
           {
-            _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Area Filter"), completionHandler);
+            _device.GetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Area Filter"), completionHandler);
           }
           /// <summary>
           /// Sets the value of ports `Enable Area Filter` synchronously.
@@ -310,7 +310,7 @@ namespace VisionDeviceMirror
           /// <returns>A result of the set operation.</returns>
           public OperationResult SetEnableAreaFilter_Sync(bool newValue)
           {
-            return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Area Filter"), newValue);
+            return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Area Filter"), newValue);
           }
           /// <summary>
           /// Sets the value of ports `Enable Area Filter` asynchronously.
@@ -321,7 +321,7 @@ namespace VisionDeviceMirror
           {
             // The area filter is switched on and off separately from its range, so setting Area
             // Range alone leaves the switch as it was.
-            _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Area Filter"), newValue, completionHandler);
+            _device.SetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Area Filter"), newValue, completionHandler);
           }
 
           /// <summary>
@@ -340,7 +340,7 @@ namespace VisionDeviceMirror
           /// <returns>Operation result of type VisionRange1D containing a resulting value or an error.</returns>
           public OperationResult<VisionRange1D> GetAreaRange_Sync()
           {
-            return _device.GetRange1DPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Area Range"));
+            return _device.GetRange1DPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Area Range"));
           }
           /// <summary>
           /// Retrieves the value of ports `Area Range` asynchronously.
@@ -348,7 +348,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void GetAreaRange(Action<OperationResult<VisionRange1D>> completionHandler)
           {
-            _device.GetRange1DPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Area Range"), completionHandler);
+            _device.GetRange1DPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Area Range"), completionHandler);
           }
           /// <summary>
           /// Sets the value of ports `Area Range` synchronously.
@@ -357,7 +357,7 @@ namespace VisionDeviceMirror
           /// <returns>A result of the set operation.</returns>
           public OperationResult SetAreaRange_Sync(VisionRange1D newValue)
           {
-            return _device.SetRange1DPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Area Range"), newValue);
+            return _device.SetRange1DPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Area Range"), newValue);
           }
           /// <summary>
           /// Sets the value of ports `Area Range` asynchronously.
@@ -366,7 +366,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void SetAreaRange(VisionRange1D newValue, Action<OperationResult> completionHandler)
           {
-            _device.SetRange1DPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Area Range"), newValue, completionHandler);
+            _device.SetRange1DPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Area Range"), newValue, completionHandler);
           }
 
           /// <summary>
@@ -387,7 +387,7 @@ namespace VisionDeviceMirror
           {
             // Unlike the other count values in this class, this setting is a VisionRange1D and not
             // an int, so it holds both a lower and an upper bound on the blob count.
-            return _device.GetRange1DPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Required Number Of Blobs"));
+            return _device.GetRange1DPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Required Number Of Blobs"));
           }
           /// <summary>
           /// Retrieves the value of ports `Required Number Of Blobs` asynchronously.
@@ -395,7 +395,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void GetRequiredNumberOfBlobs(Action<OperationResult<VisionRange1D>> completionHandler)
           {
-            _device.GetRange1DPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Required Number Of Blobs"), completionHandler);
+            _device.GetRange1DPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Required Number Of Blobs"), completionHandler);
           }
           /// <summary>
           /// Sets the value of ports `Required Number Of Blobs` synchronously.
@@ -406,7 +406,7 @@ namespace VisionDeviceMirror
           {
             // This writes both bounds of the required count in one call. A caller that only wants
             // an exact count must give the same number for both ends.
-            return _device.SetRange1DPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Required Number Of Blobs"), newValue);
+            return _device.SetRange1DPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Required Number Of Blobs"), newValue);
           }
           /// <summary>
           /// Sets the value of ports `Required Number Of Blobs` asynchronously.
@@ -415,7 +415,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void SetRequiredNumberOfBlobs(VisionRange1D newValue, Action<OperationResult> completionHandler)
           {
-            _device.SetRange1DPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Required Number Of Blobs"), newValue, completionHandler);
+            _device.SetRange1DPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Required Number Of Blobs"), newValue, completionHandler);
           }
 
           /// <summary>
@@ -434,7 +434,7 @@ namespace VisionDeviceMirror
           /// <returns>Operation result of type bool containing a resulting value or an error.</returns>
           public OperationResult<bool> GetEnableOutputBlobList_Sync()
           {
-            return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Blob List"));
+            return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Blob List"));
           }
           /// <summary>
           /// Retrieves the value of ports `Enable Output Blob List` asynchronously.
@@ -442,7 +442,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void GetEnableOutputBlobList(Action<OperationResult<bool>> completionHandler)
           {
-            _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Blob List"), completionHandler);
+            _device.GetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Blob List"), completionHandler);
           }
           /// <summary>
           /// Sets the value of ports `Enable Output Blob List` synchronously.
@@ -452,7 +452,7 @@ namespace VisionDeviceMirror
           public OperationResult SetEnableOutputBlobList_Sync(bool newValue)
           {
             // This switch governs the list that GetOutputBlobList_Sync reads.
-            return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Blob List"), newValue);
+            return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Blob List"), newValue);
           }
           /// <summary>
           /// Sets the value of ports `Enable Output Blob List` asynchronously.
@@ -461,7 +461,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void SetEnableOutputBlobList(bool newValue, Action<OperationResult> completionHandler)
           {
-            _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Blob List"), newValue, completionHandler);
+            _device.SetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Blob List"), newValue, completionHandler);
           }
 
           /// <summary>
@@ -480,7 +480,7 @@ namespace VisionDeviceMirror
           /// <returns>Operation result of type bool containing a resulting value or an error.</returns>
           public OperationResult<bool> GetEnableOutputAreaList_Sync()
           {
-            return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Area List"));
+            return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Area List"));
           }
           /// <summary>
           /// Retrieves the value of ports `Enable Output Area List` asynchronously.
@@ -488,7 +488,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void GetEnableOutputAreaList(Action<OperationResult<bool>> completionHandler)
           {
-            _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Area List"), completionHandler);
+            _device.GetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Area List"), completionHandler);
           }
           /// <summary>
           /// Sets the value of ports `Enable Output Area List` synchronously.
@@ -497,7 +497,7 @@ namespace VisionDeviceMirror
           /// <returns>A result of the set operation.</returns>
           public OperationResult SetEnableOutputAreaList_Sync(bool newValue)
           {
-            return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Area List"), newValue);
+            return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Area List"), newValue);
           }
           /// <summary>
           /// Sets the value of ports `Enable Output Area List` asynchronously.
@@ -506,7 +506,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void SetEnableOutputAreaList(bool newValue, Action<OperationResult> completionHandler)
           {
-            _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Area List"), newValue, completionHandler);
+            _device.SetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Area List"), newValue, completionHandler);
           }
 
           /// <summary>
@@ -525,7 +525,7 @@ namespace VisionDeviceMirror
           /// <returns>Operation result of type bool containing a resulting value or an error.</returns>
           public OperationResult<bool> GetEnableOutputHeightWidthLists_Sync()
           {
-            return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Height Width Lists"));
+            return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Height Width Lists"));
           }
           /// <summary>
           /// Retrieves the value of ports `Enable Output Height Width Lists` asynchronously.
@@ -533,7 +533,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void GetEnableOutputHeightWidthLists(Action<OperationResult<bool>> completionHandler)
           {
-            _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Height Width Lists"), completionHandler);
+            _device.GetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Height Width Lists"), completionHandler);
           }
           /// <summary>
           /// Sets the value of ports `Enable Output Height Width Lists` synchronously.
@@ -542,7 +542,7 @@ namespace VisionDeviceMirror
           /// <returns>A result of the set operation.</returns>
           public OperationResult SetEnableOutputHeightWidthLists_Sync(bool newValue)
           {
-            return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Height Width Lists"), newValue);
+            return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Height Width Lists"), newValue);
           }
           /// <summary>
           /// Sets the value of ports `Enable Output Height Width Lists` asynchronously.
@@ -551,7 +551,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void SetEnableOutputHeightWidthLists(bool newValue, Action<OperationResult> completionHandler)
           {
-            _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Height Width Lists"), newValue, completionHandler);
+            _device.SetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Height Width Lists"), newValue, completionHandler);
           }
 
           /// <summary>
@@ -570,7 +570,7 @@ namespace VisionDeviceMirror
           /// <returns>Operation result of type bool containing a resulting value or an error.</returns>
           public OperationResult<bool> GetEnableOutputCentroidList_Sync()
           {
-            return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Centroid List"));
+            return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Centroid List"));
           }
           /// <summary>
           /// Retrieves the value of ports `Enable Output Centroid List` asynchronously.
@@ -578,7 +578,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void GetEnableOutputCentroidList(Action<OperationResult<bool>> completionHandler)
           {
-            _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Centroid List"), completionHandler);
+            _device.GetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Centroid List"), completionHandler);
           }
           /// <summary>
           /// Sets the value of ports `Enable Output Centroid List` synchronously.
@@ -587,7 +587,7 @@ namespace VisionDeviceMirror
           /// <returns>A result of the set operation.</returns>
           public OperationResult SetEnableOutputCentroidList_Sync(bool newValue)
           {
-            return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Centroid List"), newValue);
+            return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Centroid List"), newValue);
           }
           /// <summary>
           /// Sets the value of ports `Enable Output Centroid List` asynchronously.
@@ -596,7 +596,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void SetEnableOutputCentroidList(bool newValue, Action<OperationResult> completionHandler)
           {
-            _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Centroid List"), newValue, completionHandler);
+            _device.SetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Output Centroid List"), newValue, completionHandler);
           }
 
           /// <summary>
@@ -615,7 +615,7 @@ namespace VisionDeviceMirror
           /// <returns>Operation result of type bool containing a resulting value or an error.</returns>
           public OperationResult<bool> GetEnableFailingBlobList_Sync()
           {
-            return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Failing Blob List"));
+            return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Failing Blob List"));
           }
           /// <summary>
           /// Retrieves the value of ports `Enable Failing Blob List` asynchronously.
@@ -623,7 +623,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void GetEnableFailingBlobList(Action<OperationResult<bool>> completionHandler)
           {
-            _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Failing Blob List"), completionHandler);
+            _device.GetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Failing Blob List"), completionHandler);
           }
           /// <summary>
           /// Sets the value of ports `Enable Failing Blob List` synchronously.
@@ -632,7 +632,7 @@ namespace VisionDeviceMirror
           /// <returns>A result of the set operation.</returns>
           public OperationResult SetEnableFailingBlobList_Sync(bool newValue)
           {
-            return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Failing Blob List"), newValue);
+            return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Failing Blob List"), newValue);
           }
           /// <summary>
           /// Sets the value of ports `Enable Failing Blob List` asynchronously.
@@ -641,7 +641,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void SetEnableFailingBlobList(bool newValue, Action<OperationResult> completionHandler)
           {
-            _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Failing Blob List"), newValue, completionHandler);
+            _device.SetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Enable Failing Blob List"), newValue, completionHandler);
           }
 
           /// <summary>
@@ -662,7 +662,7 @@ namespace VisionDeviceMirror
           {
             // Output Origin Type is carried as a plain int. Which number selects which origin is
             // decided by the camera job, not here, so only pass values the job accepts.
-            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Output Origin Type"));
+            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Output Origin Type"));
           }
           /// <summary>
           /// Retrieves the value of ports `Output Origin Type` asynchronously.
@@ -670,7 +670,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void GetOutputOriginType(Action<OperationResult<int>> completionHandler)
           {
-            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Output Origin Type"), completionHandler);
+            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Output Origin Type"), completionHandler);
           }
           /// <summary>
           /// Sets the value of ports `Output Origin Type` synchronously.
@@ -681,7 +681,7 @@ namespace VisionDeviceMirror
           {
             // No range check is done here. A value the job rejects comes back as an error inside
             // the returned OperationResult, not as an exception thrown by this method.
-            return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Output Origin Type"), newValue);
+            return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Output Origin Type"), newValue);
           }
           /// <summary>
           /// Sets the value of ports `Output Origin Type` asynchronously.
@@ -690,7 +690,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void SetOutputOriginType(int newValue, Action<OperationResult> completionHandler)
           {
-            _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Output Origin Type"), newValue, completionHandler);
+            _device.SetIntegerPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Output Origin Type"), newValue, completionHandler);
           }
 
           /// <summary>
@@ -709,7 +709,7 @@ namespace VisionDeviceMirror
           /// <returns>Operation result of type int containing a resulting value or an error.</returns>
           public OperationResult<int> GetNumberOfHistogramBins_Sync()
           {
-            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Number of Histogram Bins"));
+            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Number of Histogram Bins"));
           }
           /// <summary>
           /// Retrieves the value of ports `Number of Histogram Bins` asynchronously.
@@ -717,7 +717,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void GetNumberOfHistogramBins(Action<OperationResult<int>> completionHandler)
           {
-            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Number of Histogram Bins"), completionHandler);
+            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Number of Histogram Bins"), completionHandler);
           }
           /// <summary>
           /// Sets the value of ports `Number of Histogram Bins` synchronously.
@@ -728,7 +728,7 @@ namespace VisionDeviceMirror
           {
             // The bin count is passed to the device unchecked, so zero or negative values are not
             // stopped on this side.
-            return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Number of Histogram Bins"), newValue);
+            return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Number of Histogram Bins"), newValue);
           }
           /// <summary>
           /// Sets the value of ports `Number of Histogram Bins` asynchronously.
@@ -737,7 +737,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void SetNumberOfHistogramBins(int newValue, Action<OperationResult> completionHandler)
           {
-            _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Number of Histogram Bins"), newValue, completionHandler);
+            _device.SetIntegerPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Number of Histogram Bins"), newValue, completionHandler);
           }
 
           /// <summary>
@@ -756,7 +756,7 @@ namespace VisionDeviceMirror
           /// <returns>Operation result of type int containing a resulting value or an error.</returns>
           public OperationResult<int> GetHistogramSamplingStep_Sync()
           {
-            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Histogram Sampling Step"));
+            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Histogram Sampling Step"));
           }
           /// <summary>
           /// Retrieves the value of ports `Histogram Sampling Step` asynchronously.
@@ -764,7 +764,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void GetHistogramSamplingStep(Action<OperationResult<int>> completionHandler)
           {
-            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Histogram Sampling Step"), completionHandler);
+            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Histogram Sampling Step"), completionHandler);
           }
           /// <summary>
           /// Sets the value of ports `Histogram Sampling Step` synchronously.
@@ -773,7 +773,7 @@ namespace VisionDeviceMirror
           /// <returns>A result of the set operation.</returns>
           public OperationResult SetHistogramSamplingStep_Sync(int newValue)
           {
-            return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Histogram Sampling Step"), newValue);
+            return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Histogram Sampling Step"), newValue);
           }
           /// <summary>
           /// Sets the value of ports `Histogram Sampling Step` asynchronously.
@@ -782,7 +782,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void SetHistogramSamplingStep(int newValue, Action<OperationResult> completionHandler)
           {
-            _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Histogram Sampling Step"), newValue, completionHandler);
+            _device.SetIntegerPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Histogram Sampling Step"), newValue, completionHandler);
           }
 
           /// <summary>
@@ -801,7 +801,7 @@ namespace VisionDeviceMirror
           /// <returns>Operation result of type int containing a resulting value or an error.</returns>
           public OperationResult<int> GetFilterSingleBlob_Sync()
           {
-            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Filter Single Blob"));
+            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Filter Single Blob"));
           }
           /// <summary>
           /// Retrieves the value of ports `Filter Single Blob` asynchronously.
@@ -809,7 +809,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void GetFilterSingleBlob(Action<OperationResult<int>> completionHandler)
           {
-            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Filter Single Blob"), completionHandler);
+            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Filter Single Blob"), completionHandler);
           }
           /// <summary>
           /// Sets the value of ports `Filter Single Blob` synchronously.
@@ -820,7 +820,7 @@ namespace VisionDeviceMirror
           {
             // Filter Single Blob is an int and not a bool, so the device may accept more than the
             // two values 0 and 1.
-            return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Filter Single Blob"), newValue);
+            return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Filter Single Blob"), newValue);
           }
           /// <summary>
           /// Sets the value of ports `Filter Single Blob` asynchronously.
@@ -829,7 +829,7 @@ namespace VisionDeviceMirror
           /// <param name="completionHandler">Completion handler block to register a closure to be called when the operation is complete.</param>
           public void SetFilterSingleBlob(int newValue, Action<OperationResult> completionHandler)
           {
-            _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Filter Single Blob"), newValue, completionHandler);
+            _device.SetIntegerPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Filter Single Blob"), newValue, completionHandler);
           }
 
           /// <summary>
@@ -850,7 +850,7 @@ namespace VisionDeviceMirror
           {
             // Process Time is a result of the tool and has no setter in this class. It can only be
             // read.
-            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Process Time"));
+            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Process Time"));
           }
           /// <summary>
           /// Retrieves the value of ports `Process Time` asynchronously.
@@ -860,7 +860,7 @@ namespace VisionDeviceMirror
           {
             // This asynchronous read passes its value only to completionHandler, and that includes
             // any error.
-            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Process Time"), completionHandler);
+            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Process Time"), completionHandler);
           }
 
           /// <summary>
@@ -881,7 +881,7 @@ namespace VisionDeviceMirror
           {
             // Error Status is read as a string. Whether it is empty or null when the tool has no
             // error is up to the device, so the caller should handle both cases.
-            return _device.GetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Error Status"));
+            return _device.GetStringPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Error Status"));
           }
           /// <summary>
           /// Retrieves the value of ports `Error Status` asynchronously.
@@ -891,7 +891,7 @@ namespace VisionDeviceMirror
           {
             // This asynchronous read passes the status string, or an error, only to
             // completionHandler.
-            _device.GetStringPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Error Status"), completionHandler);
+            _device.GetStringPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Error Status"), completionHandler);
           }
 
           /// <summary>
@@ -912,7 +912,7 @@ namespace VisionDeviceMirror
           {
             // Number of Blobs Found is a read-only result, unlike Required Number Of Blobs. It is
             // an int, while the required count is a range.
-            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Number of Blobs Found"));
+            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Number of Blobs Found"));
           }
           /// <summary>
           /// Retrieves the value of ports `Number of Blobs Found` asynchronously.
@@ -921,7 +921,7 @@ namespace VisionDeviceMirror
           public void GetNumberOfBlobsFound(Action<OperationResult<int>> completionHandler)
           {
             // This asynchronous read passes the count, or an error, only to completionHandler.
-            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Number of Blobs Found"), completionHandler);
+            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Number of Blobs Found"), completionHandler);
           }
 
           /// <summary>
@@ -942,7 +942,7 @@ namespace VisionDeviceMirror
           {
             // Output Blob List can only be read synchronously, because there is no asynchronous
             // getter for it. This call blocks the caller until the device answers.
-            return _device.GetBlobListPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Output Blob List"));
+            return _device.GetBlobListPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob LOT:Output Blob List"));
           }
         }
       }

@@ -34,11 +34,11 @@ namespace VisionDeviceMirror
                         // RoiFinderEnabledPort. Renaming the port means editing every copy of the
                         // string in this group, or the getter and setters will address different
                         // ports.
-                        return VisionDeviceMirrored._device.GetBooleanPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Roi Finder Enabled"));
+                        return VisionDeviceMirrored._device.GetBooleanPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Roi Finder Enabled"));
                     }
                     public void GetRoiFinderEnabled(System.Action<VisionSDK.OperationResult<bool>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetBooleanPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Roi Finder Enabled"), completionHandler);
+                        VisionDeviceMirrored._device.GetBooleanPortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Roi Finder Enabled"), completionHandler);
                     }
                     /// <summary>
                     /// No value is checked on the client side. The device decides whether the write
@@ -47,7 +47,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult SetRoiFinderEnabled_Sync(bool newValue)
                     {
-                        return VisionDeviceMirrored._device.SetBooleanPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Roi Finder Enabled"), newValue);
+                        return VisionDeviceMirrored._device.SetBooleanPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Roi Finder Enabled"), newValue);
                     }
                     /// <summary>
                     /// The completion handler receives the same OperationResult that the _Sync form
@@ -56,7 +56,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void SetRoiFinderEnabled(bool newValue, System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.SetBooleanPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Roi Finder Enabled"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetBooleanPortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Roi Finder Enabled"), newValue, completionHandler);
                     }
                     /// <summary>
                     /// The expansion percentages are plain integers. No range or sign is enforced
@@ -71,11 +71,11 @@ namespace VisionDeviceMirror
                     }
                     public VisionSDK.OperationResult<int> GetRoiExpansionWidthPercentage_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Roi Expansion Width Percentage"));
+                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Roi Expansion Width Percentage"));
                     }
                     public void GetRoiExpansionWidthPercentage(System.Action<VisionSDK.OperationResult<int>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Roi Expansion Width Percentage"), completionHandler);
+                        VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Roi Expansion Width Percentage"), completionHandler);
                     }
                     /// <summary>
                     /// A rejected value shows up only in the OperationResult, so the caller must
@@ -83,11 +83,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult SetRoiExpansionWidthPercentage_Sync(int newValue)
                     {
-                        return VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Roi Expansion Width Percentage"), newValue);
+                        return VisionDeviceMirrored._device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Roi Expansion Width Percentage"), newValue);
                     }
                     public void SetRoiExpansionWidthPercentage(int newValue, System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.SetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Roi Expansion Width Percentage"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Roi Expansion Width Percentage"), newValue, completionHandler);
                     }
                     /// <summary>
                     /// This is kept separate from the width percentage, so the search area can be
@@ -102,19 +102,19 @@ namespace VisionDeviceMirror
                     }
                     public VisionSDK.OperationResult<int> GetRoiExpansionHeightPercentage_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Roi Expansion Height Percentage"));
+                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Roi Expansion Height Percentage"));
                     }
                     public void GetRoiExpansionHeightPercentage(System.Action<VisionSDK.OperationResult<int>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Roi Expansion Height Percentage"), completionHandler);
+                        VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Roi Expansion Height Percentage"), completionHandler);
                     }
                     public VisionSDK.OperationResult SetRoiExpansionHeightPercentage_Sync(int newValue)
                     {
-                        return VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Roi Expansion Height Percentage"), newValue);
+                        return VisionDeviceMirrored._device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Roi Expansion Height Percentage"), newValue);
                     }
                     public void SetRoiExpansionHeightPercentage(int newValue, System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.SetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Roi Expansion Height Percentage"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Roi Expansion Height Percentage"), newValue, completionHandler);
                     }
                     /// <summary>
                     /// Output ports from here down have getters only. They are results the device
@@ -133,11 +133,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult<int> GetProcessTime_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Process Time"));
+                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Process Time"));
                     }
                     public void GetProcessTime(System.Action<VisionSDK.OperationResult<int>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Process Time"), completionHandler);
+                        VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Process Time"), completionHandler);
                     }
                     /// <summary>
                     /// This is an integer code whose meaning is defined by the device. It is passed
@@ -152,11 +152,11 @@ namespace VisionDeviceMirror
                     }
                     public VisionSDK.OperationResult<int> GetActionErrorStatus_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Action Error Status"));
+                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Action Error Status"));
                     }
                     public void GetActionErrorStatus(System.Action<VisionSDK.OperationResult<int>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Action Error Status"), completionHandler);
+                        VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Action Error Status"), completionHandler);
                     }
                     /// <summary>
                     /// The port name ends in a lowercase "completed", unlike the other names. The
@@ -171,11 +171,11 @@ namespace VisionDeviceMirror
                     }
                     public VisionSDK.OperationResult<bool> GetActionCompleted_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetBooleanPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Action completed"));
+                        return VisionDeviceMirrored._device.GetBooleanPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Action completed"));
                     }
                     public void GetActionCompleted(System.Action<VisionSDK.OperationResult<bool>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetBooleanPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Action completed"), completionHandler);
+                        VisionDeviceMirrored._device.GetBooleanPortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Action completed"), completionHandler);
                     }
                     public VisionSDK.VisionPortPath SearchImagePort
                     {
@@ -190,11 +190,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult<VisionSDK.VisionImage> GetSearchImage_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetImagePortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Search Image"));
+                        return VisionDeviceMirrored._device.GetImagePortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Search Image"));
                     }
                     public void GetSearchImage(System.Action<VisionSDK.OperationResult<VisionSDK.VisionImage>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetImagePortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Search Image"), completionHandler);
+                        VisionDeviceMirrored._device.GetImagePortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Search Image"), completionHandler);
                     }
                     public VisionSDK.VisionPortPath OutputStringPort
                     {
@@ -205,11 +205,11 @@ namespace VisionDeviceMirror
                     }
                     public VisionSDK.OperationResult<string> GetOutputString_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetStringPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Output String"));
+                        return VisionDeviceMirrored._device.GetStringPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Output String"));
                     }
                     public void GetOutputString(System.Action<VisionSDK.OperationResult<string>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetStringPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Output String"), completionHandler);
+                        VisionDeviceMirrored._device.GetStringPortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Output String"), completionHandler);
                     }
                     public VisionSDK.VisionPortPath OutputStringListPort
                     {
@@ -225,11 +225,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult<System.Collections.Generic.List<string>> GetOutputStringList_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetStringListPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Output String List"));
+                        return VisionDeviceMirrored._device.GetStringListPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Output String List"));
                     }
                     public void GetOutputStringList(System.Action<VisionSDK.OperationResult<System.Collections.Generic.List<string>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetStringListPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Output String List"), completionHandler);
+                        VisionDeviceMirrored._device.GetStringListPortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Output String List"), completionHandler);
                     }
                     public VisionSDK.VisionPortPath AllCharactersBoundingBoxPort
                     {
@@ -244,11 +244,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult<VisionSDK.VisionRect> GetAllCharactersBoundingBox_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetRectPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:All Characters Bounding Box"));
+                        return VisionDeviceMirrored._device.GetRectPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:All Characters Bounding Box"));
                     }
                     public void GetAllCharactersBoundingBox(System.Action<VisionSDK.OperationResult<VisionSDK.VisionRect>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetRectPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:All Characters Bounding Box"), completionHandler);
+                        VisionDeviceMirrored._device.GetRectPortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:All Characters Bounding Box"), completionHandler);
                     }
                     public VisionSDK.VisionPortPath AllCharactersBoundingBoxOriginPort
                     {
@@ -259,11 +259,11 @@ namespace VisionDeviceMirror
                     }
                     public VisionSDK.OperationResult<VisionSDK.VisionOrigin> GetAllCharactersBoundingBoxOrigin_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetOriginPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:All Characters Bounding Box Origin"));
+                        return VisionDeviceMirrored._device.GetOriginPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:All Characters Bounding Box Origin"));
                     }
                     public void GetAllCharactersBoundingBoxOrigin(System.Action<VisionSDK.OperationResult<VisionSDK.VisionOrigin>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetOriginPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:All Characters Bounding Box Origin"), completionHandler);
+                        VisionDeviceMirrored._device.GetOriginPortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:All Characters Bounding Box Origin"), completionHandler);
                     }
                     public VisionSDK.VisionPortPath CharacterBoxesPort
                     {
@@ -278,11 +278,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionRect>> GetCharacterBoxes_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetRectListPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Character Boxes"));
+                        return VisionDeviceMirrored._device.GetRectListPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Character Boxes"));
                     }
                     public void GetCharacterBoxes(System.Action<VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionRect>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetRectListPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Character Boxes"), completionHandler);
+                        VisionDeviceMirrored._device.GetRectListPortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Character Boxes"), completionHandler);
                     }
                     /// <summary>
                     /// This reports the area found by the ROI finder. It is separate from the
@@ -297,11 +297,11 @@ namespace VisionDeviceMirror
                     }
                     public VisionSDK.OperationResult<VisionSDK.VisionRect> GetROIFinderBoundingBox_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetRectPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:ROI Finder Bounding Box"));
+                        return VisionDeviceMirrored._device.GetRectPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:ROI Finder Bounding Box"));
                     }
                     public void GetROIFinderBoundingBox(System.Action<VisionSDK.OperationResult<VisionSDK.VisionRect>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetRectPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:ROI Finder Bounding Box"), completionHandler);
+                        VisionDeviceMirrored._device.GetRectPortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:ROI Finder Bounding Box"), completionHandler);
                     }
                     /// <summary>
                     /// These per-character lists are separate reads. Code that pairs them by index
@@ -316,11 +316,11 @@ namespace VisionDeviceMirror
                     }
                     public VisionSDK.OperationResult<System.Collections.Generic.List<bool>> GetCharacterSuccessList_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetBooleanListPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Character Success List"));
+                        return VisionDeviceMirrored._device.GetBooleanListPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Character Success List"));
                     }
                     public void GetCharacterSuccessList(System.Action<VisionSDK.OperationResult<System.Collections.Generic.List<bool>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetBooleanListPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Character Success List"), completionHandler);
+                        VisionDeviceMirrored._device.GetBooleanListPortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Character Success List"), completionHandler);
                     }
                     public VisionSDK.VisionPortPath MatchScoresPort
                     {
@@ -334,11 +334,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult<System.Collections.Generic.List<double>> GetMatchScores_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetRealListPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Match Scores"));
+                        return VisionDeviceMirrored._device.GetRealListPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Match Scores"));
                     }
                     public void GetMatchScores(System.Action<VisionSDK.OperationResult<System.Collections.Generic.List<double>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetRealListPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Match Scores"), completionHandler);
+                        VisionDeviceMirrored._device.GetRealListPortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Match Scores"), completionHandler);
                     }
                     public VisionSDK.VisionPortPath SuccessfulReadPort
                     {
@@ -349,11 +349,11 @@ namespace VisionDeviceMirror
                     }
                     public VisionSDK.OperationResult<bool> GetSuccessfulRead_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetBooleanPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Successful Read"));
+                        return VisionDeviceMirrored._device.GetBooleanPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Successful Read"));
                     }
                     public void GetSuccessfulRead(System.Action<VisionSDK.OperationResult<bool>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetBooleanPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Successful Read"), completionHandler);
+                        VisionDeviceMirrored._device.GetBooleanPortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Successful Read"), completionHandler);
                     }
                     /// <summary>
                     /// This is read-only. Training is triggered through the Basic LOT Char List
@@ -368,11 +368,11 @@ namespace VisionDeviceMirror
                     }
                     public VisionSDK.OperationResult<int> GetNumberOfLinesTrained_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Number of Lines Trained"));
+                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Number of Lines Trained"));
                     }
                     public void GetNumberOfLinesTrained(System.Action<VisionSDK.OperationResult<int>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Number of Lines Trained"), completionHandler);
+                        VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Number of Lines Trained"), completionHandler);
                     }
                     public VisionSDK.VisionPortPath FieldStringErrorPort
                     {
@@ -388,11 +388,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult<System.Collections.Generic.List<bool>> GetFieldStringError_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetBooleanListPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Field String Error"));
+                        return VisionDeviceMirrored._device.GetBooleanListPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Field String Error"));
                     }
                     public void GetFieldStringError(System.Action<VisionSDK.OperationResult<System.Collections.Generic.List<bool>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetBooleanListPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Field String Error"), completionHandler);
+                        VisionDeviceMirrored._device.GetBooleanListPortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Field String Error"), completionHandler);
                     }
                     public VisionSDK.VisionPortPath FieldStringErrorCodePort
                     {
@@ -407,11 +407,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult<System.Collections.Generic.List<int>> GetFieldStringErrorCode_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetIntegerListPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Field String Error Code"));
+                        return VisionDeviceMirrored._device.GetIntegerListPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Field String Error Code"));
                     }
                     public void GetFieldStringErrorCode(System.Action<VisionSDK.OperationResult<System.Collections.Generic.List<int>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetIntegerListPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Field String Error Code"), completionHandler);
+                        VisionDeviceMirrored._device.GetIntegerListPortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Field String Error Code"), completionHandler);
                     }
                     public VisionSDK.VisionPortPath FieldStringErrorPositionPort
                     {
@@ -426,11 +426,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult<System.Collections.Generic.List<int>> GetFieldStringErrorPosition_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetIntegerListPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Field String Error Position"));
+                        return VisionDeviceMirrored._device.GetIntegerListPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Field String Error Position"));
                     }
                     public void GetFieldStringErrorPosition(System.Action<VisionSDK.OperationResult<System.Collections.Generic.List<int>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetIntegerListPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Field String Error Position"), completionHandler);
+                        VisionDeviceMirrored._device.GetIntegerListPortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Advanced OCR LOT:Field String Error Position"), completionHandler);
                     }
                 }
                 public partial class _BasicLOTCharList
@@ -442,11 +442,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult Run_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallRunOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"));
+                        return VisionDeviceMirrored._device.CallRunOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"));
                     }
                     public void Run(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallRunOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), completionHandler);
+                        VisionDeviceMirrored._device.CallRunOnTool(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), completionHandler);
                     }
                     /// <summary>
                     /// Training changes the stored model on the device. Its effect persists beyond
@@ -454,11 +454,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult Train_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"));
+                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"));
                     }
                     public void Train(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallTrainOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), completionHandler);
+                        VisionDeviceMirrored._device.CallTrainOnTool(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), completionHandler);
                     }
                     /// <summary>
                     /// Reset is sent as a separate device command. It has no local state to clear
@@ -466,11 +466,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult Reset_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"));
+                        return VisionDeviceMirrored._device.CallResetOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"));
                     }
                     public void Reset(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallResetOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), completionHandler);
+                        VisionDeviceMirrored._device.CallResetOnTool(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), completionHandler);
                     }
                     /// <summary>
                     /// This reads the tool's status and can be polled after an action to see how
@@ -478,19 +478,19 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult<VisionSDK.VisionToolStatus> GetToolStatus_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"));
+                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"));
                     }
                     public void GetToolStatus(System.Action<VisionSDK.OperationResult<VisionSDK.VisionToolStatus>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetToolStatusPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), completionHandler);
+                        VisionDeviceMirrored._device.GetToolStatusPortValue(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), completionHandler);
                     }
                     public VisionSDK.OperationResult CallLoad_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"));
+                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"));
                     }
                     public void CallLoad(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallLoadOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), completionHandler);
+                        VisionDeviceMirrored._device.CallLoadOnTool(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), completionHandler);
                     }
                     /// <summary>
                     /// CallAdd, CallUpdate, CallDelete and CallDeleteAll take no arguments here.
@@ -499,51 +499,51 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult CallAdd_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"));
+                        return VisionDeviceMirrored._device.CallAddOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"));
                     }
                     public void CallAdd(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallAddOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), completionHandler);
+                        VisionDeviceMirrored._device.CallAddOnTool(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), completionHandler);
                     }
                     public VisionSDK.OperationResult CallUpdate_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"));
+                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"));
                     }
                     public void CallUpdate(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallUpdateOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), completionHandler);
+                        VisionDeviceMirrored._device.CallUpdateOnTool(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), completionHandler);
                     }
                     public VisionSDK.OperationResult CallStop_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"));
+                        return VisionDeviceMirrored._device.CallStopOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"));
                     }
                     public void CallStop(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallStopOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), completionHandler);
+                        VisionDeviceMirrored._device.CallStopOnTool(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), completionHandler);
                     }
                     public VisionSDK.OperationResult CallRead_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"));
+                        return VisionDeviceMirrored._device.CallReadOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"));
                     }
                     public void CallRead(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallReadOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), completionHandler);
+                        VisionDeviceMirrored._device.CallReadOnTool(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), completionHandler);
                     }
                     public VisionSDK.OperationResult CallWrite_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"));
+                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"));
                     }
                     public void CallWrite(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallWriteOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), completionHandler);
+                        VisionDeviceMirrored._device.CallWriteOnTool(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), completionHandler);
                     }
                     public VisionSDK.OperationResult CallDelete_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"));
+                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"));
                     }
                     public void CallDelete(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteOnTool(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), completionHandler);
                     }
                     /// <summary>
                     /// This clears the whole stored list on the device with no confirmation step in
@@ -551,11 +551,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult CallDeleteAll_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"));
+                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"));
                     }
                     public void CallDeleteAll(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteAllOnTool(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), completionHandler);
                     }
                     /// <summary>
                     /// The index is forwarded without a bounds check. An out-of-range index is
@@ -563,11 +563,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult<VisionSDK.VisionImage> CallGetImageByIndex_Sync(int index)
                     {
-                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), index);
+                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), index);
                     }
                     public void CallGetImageByIndex(int index, System.Action<VisionSDK.OperationResult<VisionSDK.VisionImage>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), index, completionHandler);
+                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), index, completionHandler);
                     }
                     /// <summary>
                     /// This lists every port under the tool. It can be used to check that the
@@ -575,11 +575,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>> GetAllPorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllPorts_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"));
+                        return VisionDeviceMirrored._device.GetAllPorts_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"));
                     }
                     public void GetAllPorts(System.Action<VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllPorts((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllPorts(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Basic LOT Char List"), completionHandler);
                     }
                 }
             }

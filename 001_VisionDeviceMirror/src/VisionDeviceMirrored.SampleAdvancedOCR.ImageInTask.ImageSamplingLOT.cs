@@ -22,7 +22,7 @@ namespace VisionDeviceMirror
 						// so the text before the colon must match the tool's path on the device
 						// exactly and the text after it must match the port name, or the call
 						// addresses nothing.
-						_device.SetIntegerPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Sampling Resolution Type"), newValue, completionHandler);
+						_device.SetIntegerPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Sampling Resolution Type"), newValue, completionHandler);
 					}
 				
 					/// <summary>
@@ -37,11 +37,11 @@ namespace VisionDeviceMirror
 					/// an OperationResult, while the members without _Sync hand the same result to
 					/// the completion handler.
 					/// </summary>
-					public OperationResult<double> GetSamplingResolution_Sync() { return _device.GetRealPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Sampling Resolution")); }
+					public OperationResult<double> GetSamplingResolution_Sync() { return _device.GetRealPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Sampling Resolution")); }
 				
 					public void GetSamplingResolution (Action<OperationResult<double>> completionHandler)
 					{	
-						_device.GetRealPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Sampling Resolution"), completionHandler);
+						_device.GetRealPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Sampling Resolution"), completionHandler);
 					}
 				
 					/// <summary>
@@ -49,11 +49,11 @@ namespace VisionDeviceMirror
 					/// enforced by the device, and a rejection shows up only in the returned
 					/// OperationResult.
 					/// </summary>
-					public OperationResult SetSamplingResolution_Sync (double newValue) { return _device.SetRealPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Sampling Resolution"), newValue); }
+					public OperationResult SetSamplingResolution_Sync (double newValue) { return _device.SetRealPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Sampling Resolution"), newValue); }
 				
 					public void SetSamplingResolution (double newValue, Action<OperationResult> completionHandler)
 					{	
-						_device.SetRealPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Sampling Resolution"), newValue, completionHandler);
+						_device.SetRealPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Sampling Resolution"), newValue, completionHandler);
 					}
 				
 					/// <summary>
@@ -62,18 +62,18 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public VisionPortPath YSamplingResolutionPort { get { return VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Y Sampling Resolution") ;} }
 				
-					public OperationResult<double> GetYSamplingResolution_Sync() { return _device.GetRealPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Y Sampling Resolution")); }
+					public OperationResult<double> GetYSamplingResolution_Sync() { return _device.GetRealPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Y Sampling Resolution")); }
 				
 					public void GetYSamplingResolution (Action<OperationResult<double>> completionHandler)
 					{	
-						_device.GetRealPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Y Sampling Resolution"), completionHandler);
+						_device.GetRealPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Y Sampling Resolution"), completionHandler);
 					}
 				
-					public OperationResult SetYSamplingResolution_Sync (double newValue) { return _device.SetRealPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Y Sampling Resolution"), newValue); }
+					public OperationResult SetYSamplingResolution_Sync (double newValue) { return _device.SetRealPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Y Sampling Resolution"), newValue); }
 				
 					public void SetYSamplingResolution (double newValue, Action<OperationResult> completionHandler)
 					{	
-						_device.SetRealPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Y Sampling Resolution"), newValue, completionHandler);
+						_device.SetRealPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Y Sampling Resolution"), newValue, completionHandler);
 					}
 				
 					public VisionPortPath AntiAliasFlagPort { get { return VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Anti Alias Flag") ;} }
@@ -82,18 +82,18 @@ namespace VisionDeviceMirror
 					/// Anti Alias Flag is a boolean port, so it goes through the Boolean port calls
 					/// rather than the integer ones.
 					/// </summary>
-					public OperationResult<bool> GetAntiAliasFlag_Sync() { return _device.GetBooleanPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Anti Alias Flag")); }
+					public OperationResult<bool> GetAntiAliasFlag_Sync() { return _device.GetBooleanPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Anti Alias Flag")); }
 				
 					public void GetAntiAliasFlag (Action<OperationResult<bool>> completionHandler)
 					{	
-						_device.GetBooleanPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Anti Alias Flag"), completionHandler);
+						_device.GetBooleanPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Anti Alias Flag"), completionHandler);
 					}
 				
-					public OperationResult SetAntiAliasFlag_Sync (bool newValue) { return _device.SetBooleanPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Anti Alias Flag"), newValue); }
+					public OperationResult SetAntiAliasFlag_Sync (bool newValue) { return _device.SetBooleanPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Anti Alias Flag"), newValue); }
 				
 					public void SetAntiAliasFlag (bool newValue, Action<OperationResult> completionHandler)
 					{	
-						_device.SetBooleanPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Anti Alias Flag"), newValue, completionHandler);
+						_device.SetBooleanPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Anti Alias Flag"), newValue, completionHandler);
 					}
 				
 					public VisionPortPath SamplingRotationPort { get { return VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Sampling Rotation") ;} }
@@ -102,34 +102,34 @@ namespace VisionDeviceMirror
 					/// Sampling Rotation and Mirror are integer ports, and the meaning of each
 					/// integer value is set by the device.
 					/// </summary>
-					public OperationResult<int> GetSamplingRotation_Sync() { return _device.GetIntegerPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Sampling Rotation")); }
+					public OperationResult<int> GetSamplingRotation_Sync() { return _device.GetIntegerPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Sampling Rotation")); }
 				
 					public void GetSamplingRotation (Action<OperationResult<int>> completionHandler)
 					{	
-						_device.GetIntegerPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Sampling Rotation"), completionHandler);
+						_device.GetIntegerPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Sampling Rotation"), completionHandler);
 					}
 				
-					public OperationResult SetSamplingRotation_Sync (int newValue) { return _device.SetIntegerPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Sampling Rotation"), newValue); }
+					public OperationResult SetSamplingRotation_Sync (int newValue) { return _device.SetIntegerPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Sampling Rotation"), newValue); }
 				
 					public void SetSamplingRotation (int newValue, Action<OperationResult> completionHandler)
 					{	
-						_device.SetIntegerPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Sampling Rotation"), newValue, completionHandler);
+						_device.SetIntegerPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Sampling Rotation"), newValue, completionHandler);
 					}
 				
 					public VisionPortPath MirrorPort { get { return VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Mirror") ;} }
 				
-					public OperationResult<int> GetMirror_Sync() { return _device.GetIntegerPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Mirror")); }
+					public OperationResult<int> GetMirror_Sync() { return _device.GetIntegerPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Mirror")); }
 				
 					public void GetMirror (Action<OperationResult<int>> completionHandler)
 					{	
-						_device.GetIntegerPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Mirror"), completionHandler);
+						_device.GetIntegerPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Mirror"), completionHandler);
 					}
 				
-					public OperationResult SetMirror_Sync (int newValue) { return _device.SetIntegerPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Mirror"), newValue); }
+					public OperationResult SetMirror_Sync (int newValue) { return _device.SetIntegerPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Mirror"), newValue); }
 				
 					public void SetMirror (int newValue, Action<OperationResult> completionHandler)
 					{	
-						_device.SetIntegerPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Mirror"), newValue, completionHandler);
+						_device.SetIntegerPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Mirror"), newValue, completionHandler);
 					}
 				
 					/// <summary>
@@ -138,11 +138,11 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public VisionPortPath ProcessTimePort { get { return VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Process Time") ;} }
 				
-					public OperationResult<int> GetProcessTime_Sync() { return _device.GetIntegerPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Process Time")); }
+					public OperationResult<int> GetProcessTime_Sync() { return _device.GetIntegerPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Process Time")); }
 				
 					public void GetProcessTime (Action<OperationResult<int>> completionHandler)
 					{	
-						_device.GetIntegerPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Process Time"), completionHandler);
+						_device.GetIntegerPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Process Time"), completionHandler);
 					}
 				
 					/// <summary>
@@ -151,11 +151,11 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public VisionPortPath OutputImagePort { get { return VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Output Image") ;} }
 				
-					public OperationResult<VisionImage> GetOutputImage_Sync() { return _device.GetImagePortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Output Image")); }
+					public OperationResult<VisionImage> GetOutputImage_Sync() { return _device.GetImagePortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Output Image")); }
 				
 					public void GetOutputImage (Action<OperationResult<VisionImage>> completionHandler)
 					{	
-						_device.GetImagePortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Output Image"), completionHandler);
+						_device.GetImagePortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Image In Task.Image Sampling LOT:Output Image"), completionHandler);
 					}
 				
 				}

@@ -32,7 +32,7 @@ public partial class VisionDeviceMirrored
 				// task, then tool, with the setting after the colon. The string is the only link
 				// to the camera setting, so it must match the tool's path on the device character
 				// for character. Every get and set for one setting must use the same path.
-				return _device.GetRange1DPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Primary Valid Image Range"));
+				return _device.GetRange1DPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Primary Valid Image Range"));
 			}
 
 			/// <summary>
@@ -41,7 +41,7 @@ public partial class VisionDeviceMirrored
 			/// </summary>
 			public void GetPrimaryValidImageRange(Action<OperationResult<VisionRange1D>> completionHandler)
 			{
-				_device.GetRange1DPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Primary Valid Image Range"), completionHandler);
+				_device.GetRange1DPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Primary Valid Image Range"), completionHandler);
 			}
 
 			/// <summary>
@@ -51,7 +51,7 @@ public partial class VisionDeviceMirrored
 			/// </summary>
 			public OperationResult SetPrimaryValidImageRange_Sync(VisionRange1D newValue)
 			{
-				return _device.SetRange1DPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Primary Valid Image Range"), newValue);
+				return _device.SetRange1DPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Primary Valid Image Range"), newValue);
 			}
 
 			/// <summary>
@@ -60,7 +60,7 @@ public partial class VisionDeviceMirrored
 			/// </summary>
 			public void SetPrimaryValidImageRange(VisionRange1D newValue, Action<OperationResult> completionHandler)
 			{
-				_device.SetRange1DPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Primary Valid Image Range"), newValue, completionHandler);
+				_device.SetRange1DPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Primary Valid Image Range"), newValue, completionHandler);
 			}
 
 			#endregion 
@@ -88,12 +88,12 @@ public partial class VisionDeviceMirrored
 			/// </summary>
 			public OperationResult<Double> GetRobustnessLevel_Sync()
 			{
-				return _device.GetRealPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Robustness Level"));
+				return _device.GetRealPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Robustness Level"));
 			}
 
 			public void GetRobustnessLevel(Action<OperationResult<Double>> completionHandler)
 			{
-				_device.GetRealPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Robustness Level"), completionHandler);
+				_device.GetRealPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Robustness Level"), completionHandler);
 			}
 
 			/// <summary>
@@ -102,12 +102,12 @@ public partial class VisionDeviceMirrored
 			/// </summary>
 			public OperationResult SetRobustnessLevel_Sync(Double newValue)
 			{
-				return _device.SetRealPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Robustness Level"), newValue);
+				return _device.SetRealPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Robustness Level"), newValue);
 			}
 
 			public void SetRobustnessLevel(Double newValue, Action<OperationResult> completionHandler)
 			{
-				_device.SetRealPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Robustness Level"), newValue, completionHandler);
+				_device.SetRealPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Robustness Level"), newValue, completionHandler);
 			}
 
 			#endregion 
@@ -132,12 +132,12 @@ public partial class VisionDeviceMirrored
 			/// </summary>
 			public OperationResult<VisionWideLineSegment> GetSecondaryROI_Sync()
 			{
-				return _device.GetWideLineSegmentPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary ROI"));
+				return _device.GetWideLineSegmentPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary ROI"));
 			}
 
 			public void GetSecondaryROI(Action<OperationResult<VisionWideLineSegment>> completionHandler)
 			{
-				_device.GetWideLineSegmentPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary ROI"), completionHandler);
+				_device.GetWideLineSegmentPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary ROI"), completionHandler);
 			}
 
 			/// <summary>
@@ -146,12 +146,12 @@ public partial class VisionDeviceMirrored
 			/// </summary>
 			public OperationResult SetSecondaryROI_Sync(VisionWideLineSegment newValue)
 			{
-				return _device.SetWideLineSegmentPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary ROI"), newValue);
+				return _device.SetWideLineSegmentPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary ROI"), newValue);
 			}
 
 			public void SetSecondaryROI(VisionWideLineSegment newValue, Action<OperationResult> completionHandler)
 			{
-				_device.SetWideLineSegmentPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary ROI"), newValue, completionHandler);
+				_device.SetWideLineSegmentPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary ROI"), newValue, completionHandler);
 			}
 
 			#endregion 
@@ -173,22 +173,22 @@ public partial class VisionDeviceMirrored
 
 			public OperationResult<Boolean> GetSecondaryUsesPrimaryThresholdSettings_Sync()
 			{
-				return _device.GetBooleanPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Uses Primary Threshold Settings"));
+				return _device.GetBooleanPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Uses Primary Threshold Settings"));
 			}
 
 			public void GetSecondaryUsesPrimaryThresholdSettings(Action<OperationResult<Boolean>> completionHandler)
 			{
-				_device.GetBooleanPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Uses Primary Threshold Settings"), completionHandler);
+				_device.GetBooleanPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Uses Primary Threshold Settings"), completionHandler);
 			}
 
 			public OperationResult SetSecondaryUsesPrimaryThresholdSettings_Sync(Boolean newValue)
 			{
-				return _device.SetBooleanPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Uses Primary Threshold Settings"), newValue);
+				return _device.SetBooleanPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Uses Primary Threshold Settings"), newValue);
 			}
 
 			public void SetSecondaryUsesPrimaryThresholdSettings(Boolean newValue, Action<OperationResult> completionHandler)
 			{
-				_device.SetBooleanPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Uses Primary Threshold Settings"), newValue, completionHandler);
+				_device.SetBooleanPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Uses Primary Threshold Settings"), newValue, completionHandler);
 			}
 
 			#endregion 
@@ -209,22 +209,22 @@ public partial class VisionDeviceMirrored
 
 			public OperationResult<Int32> GetSecondaryObjectColorToFind_Sync()
 			{
-				return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Object Color To Find"));
+				return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Object Color To Find"));
 			}
 
 			public void GetSecondaryObjectColorToFind(Action<OperationResult<Int32>> completionHandler)
 			{
-				_device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Object Color To Find"), completionHandler);
+				_device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Object Color To Find"), completionHandler);
 			}
 
 			public OperationResult SetSecondaryObjectColorToFind_Sync(Int32 newValue)
 			{
-				return _device.SetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Object Color To Find"), newValue);
+				return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Object Color To Find"), newValue);
 			}
 
 			public void SetSecondaryObjectColorToFind(Int32 newValue, Action<OperationResult> completionHandler)
 			{
-				_device.SetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Object Color To Find"), newValue, completionHandler);
+				_device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Object Color To Find"), newValue, completionHandler);
 			}
 
 			#endregion 
@@ -246,22 +246,22 @@ public partial class VisionDeviceMirrored
 
 			public OperationResult<Int32> GetSecondaryThresholdMethod_Sync()
 			{
-				return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Threshold Method"));
+				return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Threshold Method"));
 			}
 
 			public void GetSecondaryThresholdMethod(Action<OperationResult<Int32>> completionHandler)
 			{
-				_device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Threshold Method"), completionHandler);
+				_device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Threshold Method"), completionHandler);
 			}
 
 			public OperationResult SetSecondaryThresholdMethod_Sync(Int32 newValue)
 			{
-				return _device.SetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Threshold Method"), newValue);
+				return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Threshold Method"), newValue);
 			}
 
 			public void SetSecondaryThresholdMethod(Int32 newValue, Action<OperationResult> completionHandler)
 			{
-				_device.SetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Threshold Method"), newValue, completionHandler);
+				_device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Threshold Method"), newValue, completionHandler);
 			}
 
 			#endregion 
@@ -282,22 +282,22 @@ public partial class VisionDeviceMirrored
 
 			public OperationResult<Double> GetSecondaryFixedThresholdPercentage_Sync()
 			{
-				return _device.GetRealPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Fixed Threshold Percentage"));
+				return _device.GetRealPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Fixed Threshold Percentage"));
 			}
 
 			public void GetSecondaryFixedThresholdPercentage(Action<OperationResult<Double>> completionHandler)
 			{
-				_device.GetRealPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Fixed Threshold Percentage"), completionHandler);
+				_device.GetRealPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Fixed Threshold Percentage"), completionHandler);
 			}
 
 			public OperationResult SetSecondaryFixedThresholdPercentage_Sync(Double newValue)
 			{
-				return _device.SetRealPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Fixed Threshold Percentage"), newValue);
+				return _device.SetRealPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Fixed Threshold Percentage"), newValue);
 			}
 
 			public void SetSecondaryFixedThresholdPercentage(Double newValue, Action<OperationResult> completionHandler)
 			{
-				_device.SetRealPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Fixed Threshold Percentage"), newValue, completionHandler);
+				_device.SetRealPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Fixed Threshold Percentage"), newValue, completionHandler);
 			}
 
 			#endregion 
@@ -318,22 +318,22 @@ public partial class VisionDeviceMirrored
 
 			public OperationResult<Double> GetSecondaryAdaptiveThresholdOffset_Sync()
 			{
-				return _device.GetRealPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Adaptive Threshold Offset"));
+				return _device.GetRealPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Adaptive Threshold Offset"));
 			}
 
 			public void GetSecondaryAdaptiveThresholdOffset(Action<OperationResult<Double>> completionHandler)
 			{
-				_device.GetRealPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Adaptive Threshold Offset"), completionHandler);
+				_device.GetRealPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Adaptive Threshold Offset"), completionHandler);
 			}
 
 			public OperationResult SetSecondaryAdaptiveThresholdOffset_Sync(Double newValue)
 			{
-				return _device.SetRealPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Adaptive Threshold Offset"), newValue);
+				return _device.SetRealPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Adaptive Threshold Offset"), newValue);
 			}
 
 			public void SetSecondaryAdaptiveThresholdOffset(Double newValue, Action<OperationResult> completionHandler)
 			{
-				_device.SetRealPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Adaptive Threshold Offset"), newValue, completionHandler);
+				_device.SetRealPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Adaptive Threshold Offset"), newValue, completionHandler);
 			}
 
 			#endregion 
@@ -353,22 +353,22 @@ public partial class VisionDeviceMirrored
 
 			public OperationResult<Int32> GetSecondaryNoiseLevel_Sync()
 			{
-				return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Noise Level"));
+				return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Noise Level"));
 			}
 
 			public void GetSecondaryNoiseLevel(Action<OperationResult<Int32>> completionHandler)
 			{
-				_device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Noise Level"), completionHandler);
+				_device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Noise Level"), completionHandler);
 			}
 
 			public OperationResult SetSecondaryNoiseLevel_Sync(Int32 newValue)
 			{
-				return _device.SetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Noise Level"), newValue);
+				return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Noise Level"), newValue);
 			}
 
 			public void SetSecondaryNoiseLevel(Int32 newValue, Action<OperationResult> completionHandler)
 			{
-				_device.SetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Noise Level"), newValue, completionHandler);
+				_device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Noise Level"), newValue, completionHandler);
 			}
 
 			#endregion 
@@ -388,22 +388,22 @@ public partial class VisionDeviceMirrored
 
 			public OperationResult<Int32> GetSecondaryCenteringMethod_Sync()
 			{
-				return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Centering Method"));
+				return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Centering Method"));
 			}
 
 			public void GetSecondaryCenteringMethod(Action<OperationResult<Int32>> completionHandler)
 			{
-				_device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Centering Method"), completionHandler);
+				_device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Centering Method"), completionHandler);
 			}
 
 			public OperationResult SetSecondaryCenteringMethod_Sync(Int32 newValue)
 			{
-				return _device.SetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Centering Method"), newValue);
+				return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Centering Method"), newValue);
 			}
 
 			public void SetSecondaryCenteringMethod(Int32 newValue, Action<OperationResult> completionHandler)
 			{
-				_device.SetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Centering Method"), newValue, completionHandler);
+				_device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Centering Method"), newValue, completionHandler);
 			}
 
 			#endregion 
@@ -424,22 +424,22 @@ public partial class VisionDeviceMirrored
 
 			public OperationResult<Int32> GetSecondaryPointNumber_Sync()
 			{
-				return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Point Number"));
+				return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Point Number"));
 			}
 
 			public void GetSecondaryPointNumber(Action<OperationResult<Int32>> completionHandler)
 			{
-				_device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Point Number"), completionHandler);
+				_device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Point Number"), completionHandler);
 			}
 
 			public OperationResult SetSecondaryPointNumber_Sync(Int32 newValue)
 			{
-				return _device.SetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Point Number"), newValue);
+				return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Point Number"), newValue);
 			}
 
 			public void SetSecondaryPointNumber(Int32 newValue, Action<OperationResult> completionHandler)
 			{
-				_device.SetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Point Number"), newValue, completionHandler);
+				_device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Point Number"), newValue, completionHandler);
 			}
 
 			#endregion 
@@ -460,22 +460,22 @@ public partial class VisionDeviceMirrored
 
 			public OperationResult<Int32> GetSecondaryPointNumberForCentering_Sync()
 			{
-				return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Point Number For Centering"));
+				return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Point Number For Centering"));
 			}
 
 			public void GetSecondaryPointNumberForCentering(Action<OperationResult<Int32>> completionHandler)
 			{
-				_device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Point Number For Centering"), completionHandler);
+				_device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Point Number For Centering"), completionHandler);
 			}
 
 			public OperationResult SetSecondaryPointNumberForCentering_Sync(Int32 newValue)
 			{
-				return _device.SetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Point Number For Centering"), newValue);
+				return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Point Number For Centering"), newValue);
 			}
 
 			public void SetSecondaryPointNumberForCentering(Int32 newValue, Action<OperationResult> completionHandler)
 			{
-				_device.SetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Point Number For Centering"), newValue, completionHandler);
+				_device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Point Number For Centering"), newValue, completionHandler);
 			}
 
 			#endregion 
@@ -495,22 +495,22 @@ public partial class VisionDeviceMirrored
 
 			public OperationResult<Int32> GetSecondaryEdgePattern_Sync()
 			{
-				return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Edge Pattern"));
+				return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Edge Pattern"));
 			}
 
 			public void GetSecondaryEdgePattern(Action<OperationResult<Int32>> completionHandler)
 			{
-				_device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Edge Pattern"), completionHandler);
+				_device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Edge Pattern"), completionHandler);
 			}
 
 			public OperationResult SetSecondaryEdgePattern_Sync(Int32 newValue)
 			{
-				return _device.SetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Edge Pattern"), newValue);
+				return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Edge Pattern"), newValue);
 			}
 
 			public void SetSecondaryEdgePattern(Int32 newValue, Action<OperationResult> completionHandler)
 			{
-				_device.SetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Edge Pattern"), newValue, completionHandler);
+				_device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Secondary Edge Pattern"), newValue, completionHandler);
 			}
 
 			#endregion 
@@ -531,12 +531,12 @@ public partial class VisionDeviceMirrored
 
 			public OperationResult<VisionWideLineSegment> GetPerpendicularROI_Sync()
 			{
-				return _device.GetWideLineSegmentPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular ROI"));
+				return _device.GetWideLineSegmentPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular ROI"));
 			}
 
 			public void GetPerpendicularROI(Action<OperationResult<VisionWideLineSegment>> completionHandler)
 			{
-				_device.GetWideLineSegmentPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular ROI"), completionHandler);
+				_device.GetWideLineSegmentPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular ROI"), completionHandler);
 			}
 
 			/// <summary>
@@ -544,12 +544,12 @@ public partial class VisionDeviceMirrored
 			/// </summary>
 			public OperationResult SetPerpendicularROI_Sync(VisionWideLineSegment newValue)
 			{
-				return _device.SetWideLineSegmentPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular ROI"), newValue);
+				return _device.SetWideLineSegmentPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular ROI"), newValue);
 			}
 
 			public void SetPerpendicularROI(VisionWideLineSegment newValue, Action<OperationResult> completionHandler)
 			{
-				_device.SetWideLineSegmentPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular ROI"), newValue, completionHandler);
+				_device.SetWideLineSegmentPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular ROI"), newValue, completionHandler);
 			}
 
 			#endregion 
@@ -570,22 +570,22 @@ public partial class VisionDeviceMirrored
 
 			public OperationResult<Boolean> GetPerpendicularUsesPrimaryThresholdSettings_Sync()
 			{
-				return _device.GetBooleanPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Uses Primary Threshold Settings"));
+				return _device.GetBooleanPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Uses Primary Threshold Settings"));
 			}
 
 			public void GetPerpendicularUsesPrimaryThresholdSettings(Action<OperationResult<Boolean>> completionHandler)
 			{
-				_device.GetBooleanPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Uses Primary Threshold Settings"), completionHandler);
+				_device.GetBooleanPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Uses Primary Threshold Settings"), completionHandler);
 			}
 
 			public OperationResult SetPerpendicularUsesPrimaryThresholdSettings_Sync(Boolean newValue)
 			{
-				return _device.SetBooleanPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Uses Primary Threshold Settings"), newValue);
+				return _device.SetBooleanPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Uses Primary Threshold Settings"), newValue);
 			}
 
 			public void SetPerpendicularUsesPrimaryThresholdSettings(Boolean newValue, Action<OperationResult> completionHandler)
 			{
-				_device.SetBooleanPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Uses Primary Threshold Settings"), newValue, completionHandler);
+				_device.SetBooleanPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Uses Primary Threshold Settings"), newValue, completionHandler);
 			}
 
 			#endregion 
@@ -606,22 +606,22 @@ public partial class VisionDeviceMirrored
 
 			public OperationResult<Int32> GetPerpendicularObjectColorToFind_Sync()
 			{
-				return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Object Color To Find"));
+				return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Object Color To Find"));
 			}
 
 			public void GetPerpendicularObjectColorToFind(Action<OperationResult<Int32>> completionHandler)
 			{
-				_device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Object Color To Find"), completionHandler);
+				_device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Object Color To Find"), completionHandler);
 			}
 
 			public OperationResult SetPerpendicularObjectColorToFind_Sync(Int32 newValue)
 			{
-				return _device.SetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Object Color To Find"), newValue);
+				return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Object Color To Find"), newValue);
 			}
 
 			public void SetPerpendicularObjectColorToFind(Int32 newValue, Action<OperationResult> completionHandler)
 			{
-				_device.SetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Object Color To Find"), newValue, completionHandler);
+				_device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Object Color To Find"), newValue, completionHandler);
 			}
 
 			#endregion 
@@ -642,22 +642,22 @@ public partial class VisionDeviceMirrored
 
 			public OperationResult<Int32> GetPerpendicularThresholdMethod_Sync()
 			{
-				return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Threshold Method"));
+				return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Threshold Method"));
 			}
 
 			public void GetPerpendicularThresholdMethod(Action<OperationResult<Int32>> completionHandler)
 			{
-				_device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Threshold Method"), completionHandler);
+				_device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Threshold Method"), completionHandler);
 			}
 
 			public OperationResult SetPerpendicularThresholdMethod_Sync(Int32 newValue)
 			{
-				return _device.SetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Threshold Method"), newValue);
+				return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Threshold Method"), newValue);
 			}
 
 			public void SetPerpendicularThresholdMethod(Int32 newValue, Action<OperationResult> completionHandler)
 			{
-				_device.SetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Threshold Method"), newValue, completionHandler);
+				_device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Threshold Method"), newValue, completionHandler);
 			}
 
 			#endregion 
@@ -678,12 +678,12 @@ public partial class VisionDeviceMirrored
 
 			public OperationResult<Double> GetPerpendicularFixedThresholdPercentage_Sync()
 			{
-				return _device.GetRealPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Fixed Threshold Percentage"));
+				return _device.GetRealPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Fixed Threshold Percentage"));
 			}
 
 			public void GetPerpendicularFixedThresholdPercentage(Action<OperationResult<Double>> completionHandler)
 			{
-				_device.GetRealPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Fixed Threshold Percentage"), completionHandler);
+				_device.GetRealPortValue(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Fixed Threshold Percentage"), completionHandler);
 			}
 
 			/// <summary>
@@ -692,7 +692,7 @@ public partial class VisionDeviceMirrored
 			/// </summary>
 			public OperationResult SetPerpendicularFixedThresholdPercentage_Sync(Double newValue)
 			{
-				return _device.SetRealPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Fixed Threshold Percentage"), newValue);
+				return _device.SetRealPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Sample Advanced OCR.Image In Task.Origin LOT:Perpendicular Fixed Threshold Percentage"), newValue);
 			}
 
 			#endregion 

@@ -14,7 +14,7 @@ namespace VisionDeviceMirror
 				/// This blocks until the device has run the Refine H CharBoxes task, and it returns
 				/// that run's outcome.
 				/// </summary>
-				public OperationResult Run_Sync() { return _device.CallRunOnTask_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes")); }
+				public OperationResult Run_Sync() { return _device.CallRunOnTask_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes")); }
 				
 				/// <summary>
 				/// This starts the same task run as Run_Sync, but reports the outcome through the
@@ -22,18 +22,18 @@ namespace VisionDeviceMirror
 				/// </summary>
 				public void Run (Action<OperationResult> completionHandler)
 				{	
-					_device.CallRunOnTask ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes"), completionHandler);
+					_device.CallRunOnTask (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes"), completionHandler);
 				}
 				
 				/// <summary>
 				/// This path names the task itself, with no port after a colon, so the device lists
 				/// every port of the tool.
 				/// </summary>
-				public OperationResult<List<VisionPort>> GetAllPorts_Sync() { return _device.GetAllToolsPorts_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes")); }
+				public OperationResult<List<VisionPort>> GetAllPorts_Sync() { return _device.GetAllToolsPorts_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes")); }
 				
 				public void GetAllPorts (Action<OperationResult<List<VisionPort>>> completionHandler)
 				{	
-					_device.GetAllToolsPorts ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes"), completionHandler);
+					_device.GetAllToolsPorts (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes"), completionHandler);
 				}
 				
 				/// <summary>
@@ -48,62 +48,62 @@ namespace VisionDeviceMirror
 				/// </summary>
 				public VisionPortPath InImagePort { get { return VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in Image") ;} }
 				
-				public OperationResult<VisionImage> GetInImage_Sync() { return _device.GetImagePortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in Image")); }
+				public OperationResult<VisionImage> GetInImage_Sync() { return _device.GetImagePortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in Image")); }
 				
 				public void GetInImage (Action<OperationResult<VisionImage>> completionHandler)
 				{	
-					_device.GetImagePortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in Image"), completionHandler);
+					_device.GetImagePortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in Image"), completionHandler);
 				}
 				
 				/// <summary>
 				/// Writing an input port only stores the value on the device, so a caller who wants
 				/// the result must then call Run or Run_Sync to use it.
 				/// </summary>
-				public OperationResult SetInImage_Sync (VisionImage newValue) { return _device.SetImagePortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in Image"), newValue); }
+				public OperationResult SetInImage_Sync (VisionImage newValue) { return _device.SetImagePortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in Image"), newValue); }
 				
 				public void SetInImage (VisionImage newValue, Action<OperationResult> completionHandler)
 				{	
-					_device.SetImagePortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in Image"), newValue, completionHandler);
+					_device.SetImagePortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in Image"), newValue, completionHandler);
 				}
 				
 				public VisionPortPath InCharacterBoxesPort { get { return VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in Character Boxes") ;} }
 				
-				public OperationResult<List<VisionRect>> GetInCharacterBoxes_Sync() { return _device.GetRectListPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in Character Boxes")); }
+				public OperationResult<List<VisionRect>> GetInCharacterBoxes_Sync() { return _device.GetRectListPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in Character Boxes")); }
 				
 				public void GetInCharacterBoxes (Action<OperationResult<List<VisionRect>>> completionHandler)
 				{	
-					_device.GetRectListPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in Character Boxes"), completionHandler);
+					_device.GetRectListPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in Character Boxes"), completionHandler);
 				}
 				
 				/// <summary>
 				/// The whole list is sent as the port's new value, which means an empty list writes
 				/// an empty box list and does not leave the old one in place.
 				/// </summary>
-				public OperationResult SetInCharacterBoxes_Sync (List<VisionRect> newValue) { return _device.SetRectListPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in Character Boxes"), newValue); }
+				public OperationResult SetInCharacterBoxes_Sync (List<VisionRect> newValue) { return _device.SetRectListPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in Character Boxes"), newValue); }
 				
 				public void SetInCharacterBoxes (List<VisionRect> newValue, Action<OperationResult> completionHandler)
 				{	
-					_device.SetRectListPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in Character Boxes"), newValue, completionHandler);
+					_device.SetRectListPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in Character Boxes"), newValue, completionHandler);
 				}
 				
 				public VisionPortPath InAllCharBoundingBoxPort { get { return VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in All Char Bounding Box") ;} }
 				
-				public OperationResult<VisionRect> GetInAllCharBoundingBox_Sync() { return _device.GetRectPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in All Char Bounding Box")); }
+				public OperationResult<VisionRect> GetInAllCharBoundingBox_Sync() { return _device.GetRectPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in All Char Bounding Box")); }
 				
 				public void GetInAllCharBoundingBox (Action<OperationResult<VisionRect>> completionHandler)
 				{	
-					_device.GetRectPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in All Char Bounding Box"), completionHandler);
+					_device.GetRectPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in All Char Bounding Box"), completionHandler);
 				}
 				
 				/// <summary>
 				/// In All Char Bounding Box holds a single rectangle, so it uses the Rect calls,
 				/// not the RectList calls.
 				/// </summary>
-				public OperationResult SetInAllCharBoundingBox_Sync (VisionRect newValue) { return _device.SetRectPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in All Char Bounding Box"), newValue); }
+				public OperationResult SetInAllCharBoundingBox_Sync (VisionRect newValue) { return _device.SetRectPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in All Char Bounding Box"), newValue); }
 				
 				public void SetInAllCharBoundingBox (VisionRect newValue, Action<OperationResult> completionHandler)
 				{	
-					_device.SetRectPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in All Char Bounding Box"), newValue, completionHandler);
+					_device.SetRectPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:in All Char Bounding Box"), newValue, completionHandler);
 				}
 				
 				/// <summary>
@@ -113,56 +113,56 @@ namespace VisionDeviceMirror
 				/// </summary>
 				public VisionPortPath UsecsSinceRunPort { get { return VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:UsecsSinceRun") ;} }
 				
-				public OperationResult<int> GetUsecsSinceRun_Sync() { return _device.GetIntegerPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:UsecsSinceRun")); }
+				public OperationResult<int> GetUsecsSinceRun_Sync() { return _device.GetIntegerPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:UsecsSinceRun")); }
 				
 				public void GetUsecsSinceRun (Action<OperationResult<int>> completionHandler)
 				{	
-					_device.GetIntegerPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:UsecsSinceRun"), completionHandler);
+					_device.GetIntegerPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:UsecsSinceRun"), completionHandler);
 				}
 				
 				public VisionPortPath AverageUsecsSinceRunPort { get { return VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Average UsecsSinceRun") ;} }
 				
-				public OperationResult<int> GetAverageUsecsSinceRun_Sync() { return _device.GetIntegerPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Average UsecsSinceRun")); }
+				public OperationResult<int> GetAverageUsecsSinceRun_Sync() { return _device.GetIntegerPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Average UsecsSinceRun")); }
 				
 				public void GetAverageUsecsSinceRun (Action<OperationResult<int>> completionHandler)
 				{	
-					_device.GetIntegerPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Average UsecsSinceRun"), completionHandler);
+					_device.GetIntegerPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Average UsecsSinceRun"), completionHandler);
 				}
 				
 				public VisionPortPath MaxUsecsSinceRunPort { get { return VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Max UsecsSinceRun") ;} }
 				
-				public OperationResult<int> GetMaxUsecsSinceRun_Sync() { return _device.GetIntegerPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Max UsecsSinceRun")); }
+				public OperationResult<int> GetMaxUsecsSinceRun_Sync() { return _device.GetIntegerPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Max UsecsSinceRun")); }
 				
 				public void GetMaxUsecsSinceRun (Action<OperationResult<int>> completionHandler)
 				{	
-					_device.GetIntegerPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Max UsecsSinceRun"), completionHandler);
+					_device.GetIntegerPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Max UsecsSinceRun"), completionHandler);
 				}
 				
 				public VisionPortPath UsecsSinceTriggerPort { get { return VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:UsecsSinceTrigger") ;} }
 				
-				public OperationResult<int> GetUsecsSinceTrigger_Sync() { return _device.GetIntegerPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:UsecsSinceTrigger")); }
+				public OperationResult<int> GetUsecsSinceTrigger_Sync() { return _device.GetIntegerPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:UsecsSinceTrigger")); }
 				
 				public void GetUsecsSinceTrigger (Action<OperationResult<int>> completionHandler)
 				{	
-					_device.GetIntegerPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:UsecsSinceTrigger"), completionHandler);
+					_device.GetIntegerPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:UsecsSinceTrigger"), completionHandler);
 				}
 				
 				public VisionPortPath AverageUsecsSinceTriggerPort { get { return VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Average UsecsSinceTrigger") ;} }
 				
-				public OperationResult<int> GetAverageUsecsSinceTrigger_Sync() { return _device.GetIntegerPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Average UsecsSinceTrigger")); }
+				public OperationResult<int> GetAverageUsecsSinceTrigger_Sync() { return _device.GetIntegerPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Average UsecsSinceTrigger")); }
 				
 				public void GetAverageUsecsSinceTrigger (Action<OperationResult<int>> completionHandler)
 				{	
-					_device.GetIntegerPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Average UsecsSinceTrigger"), completionHandler);
+					_device.GetIntegerPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Average UsecsSinceTrigger"), completionHandler);
 				}
 				
 				public VisionPortPath MaxUsecsSinceTriggerPort { get { return VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Max UsecsSinceTrigger") ;} }
 				
-				public OperationResult<int> GetMaxUsecsSinceTrigger_Sync() { return _device.GetIntegerPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Max UsecsSinceTrigger")); }
+				public OperationResult<int> GetMaxUsecsSinceTrigger_Sync() { return _device.GetIntegerPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Max UsecsSinceTrigger")); }
 				
 				public void GetMaxUsecsSinceTrigger (Action<OperationResult<int>> completionHandler)
 				{	
-					_device.GetIntegerPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Max UsecsSinceTrigger"), completionHandler);
+					_device.GetIntegerPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Max UsecsSinceTrigger"), completionHandler);
 				}
 				
 				/// <summary>
@@ -171,38 +171,38 @@ namespace VisionDeviceMirror
 				/// </summary>
 				public VisionPortPath RunCountPort { get { return VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Run Count") ;} }
 				
-				public OperationResult<int> GetRunCount_Sync() { return _device.GetIntegerPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Run Count")); }
+				public OperationResult<int> GetRunCount_Sync() { return _device.GetIntegerPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Run Count")); }
 				
 				public void GetRunCount (Action<OperationResult<int>> completionHandler)
 				{	
-					_device.GetIntegerPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Run Count"), completionHandler);
+					_device.GetIntegerPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Run Count"), completionHandler);
 				}
 				
 				public VisionPortPath PassCountPort { get { return VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Pass Count") ;} }
 				
-				public OperationResult<int> GetPassCount_Sync() { return _device.GetIntegerPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Pass Count")); }
+				public OperationResult<int> GetPassCount_Sync() { return _device.GetIntegerPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Pass Count")); }
 				
 				public void GetPassCount (Action<OperationResult<int>> completionHandler)
 				{	
-					_device.GetIntegerPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Pass Count"), completionHandler);
+					_device.GetIntegerPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Pass Count"), completionHandler);
 				}
 				
 				public VisionPortPath FailCountPort { get { return VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Fail Count") ;} }
 				
-				public OperationResult<int> GetFailCount_Sync() { return _device.GetIntegerPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Fail Count")); }
+				public OperationResult<int> GetFailCount_Sync() { return _device.GetIntegerPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Fail Count")); }
 				
 				public void GetFailCount (Action<OperationResult<int>> completionHandler)
 				{	
-					_device.GetIntegerPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Fail Count"), completionHandler);
+					_device.GetIntegerPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Fail Count"), completionHandler);
 				}
 				
 				public VisionPortPath AbortCountPort { get { return VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Abort Count") ;} }
 				
-				public OperationResult<int> GetAbortCount_Sync() { return _device.GetIntegerPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Abort Count")); }
+				public OperationResult<int> GetAbortCount_Sync() { return _device.GetIntegerPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Abort Count")); }
 				
 				public void GetAbortCount (Action<OperationResult<int>> completionHandler)
 				{	
-					_device.GetIntegerPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Abort Count"), completionHandler);
+					_device.GetIntegerPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Abort Count"), completionHandler);
 				}
 				
 				/// <summary>
@@ -211,20 +211,20 @@ namespace VisionDeviceMirror
 				/// </summary>
 				public VisionPortPath ImageInputQueueOverrunCountPort { get { return VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Image Input Queue Overrun Count") ;} }
 				
-				public OperationResult<int> GetImageInputQueueOverrunCount_Sync() { return _device.GetIntegerPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Image Input Queue Overrun Count")); }
+				public OperationResult<int> GetImageInputQueueOverrunCount_Sync() { return _device.GetIntegerPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Image Input Queue Overrun Count")); }
 				
 				public void GetImageInputQueueOverrunCount (Action<OperationResult<int>> completionHandler)
 				{	
-					_device.GetIntegerPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Image Input Queue Overrun Count"), completionHandler);
+					_device.GetIntegerPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Image Input Queue Overrun Count"), completionHandler);
 				}
 				
 				public VisionPortPath QueuedImageInCountPort { get { return VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Queued Image In Count") ;} }
 				
-				public OperationResult<int> GetQueuedImageInCount_Sync() { return _device.GetIntegerPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Queued Image In Count")); }
+				public OperationResult<int> GetQueuedImageInCount_Sync() { return _device.GetIntegerPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Queued Image In Count")); }
 				
 				public void GetQueuedImageInCount (Action<OperationResult<int>> completionHandler)
 				{	
-					_device.GetIntegerPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Queued Image In Count"), completionHandler);
+					_device.GetIntegerPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Queued Image In Count"), completionHandler);
 				}
 				
 				/// <summary>
@@ -232,11 +232,11 @@ namespace VisionDeviceMirror
 				/// </summary>
 				public VisionPortPath TriggerTimestampUsecsPort { get { return VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Trigger Timestamp Usecs") ;} }
 				
-				public OperationResult<double> GetTriggerTimestampUsecs_Sync() { return _device.GetRealPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Trigger Timestamp Usecs")); }
+				public OperationResult<double> GetTriggerTimestampUsecs_Sync() { return _device.GetRealPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Trigger Timestamp Usecs")); }
 				
 				public void GetTriggerTimestampUsecs (Action<OperationResult<double>> completionHandler)
 				{	
-					_device.GetRealPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Trigger Timestamp Usecs"), completionHandler);
+					_device.GetRealPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:Trigger Timestamp Usecs"), completionHandler);
 				}
 				
 				/// <summary>
@@ -244,11 +244,11 @@ namespace VisionDeviceMirror
 				/// </summary>
 				public VisionPortPath OutCharacterBoxesPort { get { return VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:out Character Boxes") ;} }
 				
-				public OperationResult<List<VisionRect>> GetOutCharacterBoxes_Sync() { return _device.GetRectListPortValue_Sync ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:out Character Boxes")); }
+				public OperationResult<List<VisionRect>> GetOutCharacterBoxes_Sync() { return _device.GetRectListPortValue_Sync (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:out Character Boxes")); }
 				
 				public void GetOutCharacterBoxes (Action<OperationResult<List<VisionRect>>> completionHandler)
 				{	
-					_device.GetRectListPortValue ((VisionPort)VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:out Character Boxes"), completionHandler);
+					_device.GetRectListPortValue (VisionPort.CreateFromPath ("Sample Advanced OCR.Refine H CharBoxes:out Character Boxes"), completionHandler);
 				}
 
 				/// <summary>

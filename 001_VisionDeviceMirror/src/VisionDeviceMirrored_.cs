@@ -40,7 +40,7 @@ public partial class VisionDeviceMirrored
 				/// </summary>
 				public OperationResult<VisionImage> GetInputImage_Sync()
 				{
-					return _device.GetImagePortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Input Image"));
+					return _device.GetImagePortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Input Image"));
 				}
 				
 				/// <summary>
@@ -49,7 +49,7 @@ public partial class VisionDeviceMirrored
 				/// </summary>
 				public void GetInputImage(Action<OperationResult<VisionImage>> completionHandler)
 				{
-					_device.GetImagePortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Input Image"), completionHandler );
+					_device.GetImagePortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Input Image"), completionHandler );
 				}
 
 				/// <summary>
@@ -58,7 +58,7 @@ public partial class VisionDeviceMirrored
 				/// </summary>
 				public OperationResult SetInputImage_Sync(VisionImage newValue)
 				{
-					return _device.SetImagePortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Input Image"), newValue);
+					return _device.SetImagePortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Input Image"), newValue);
 				}
 				
 				/// <summary>
@@ -67,7 +67,7 @@ public partial class VisionDeviceMirrored
 				/// </summary>
 				public void SetInputImage(VisionImage newValue, Action<OperationResult> completionHandler)
 				{
-					_device.SetImagePortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Input Image"), newValue, completionHandler );
+					_device.SetImagePortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Input Image"), newValue, completionHandler );
 				}
 				
 				/// <summary>
@@ -86,12 +86,12 @@ public partial class VisionDeviceMirrored
 				/// </summary>
 				public OperationResult<VisionOrigin> GetToolOrigin_Sync()
 				{
-					return _device.GetOriginPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Tool Origin"));
+					return _device.GetOriginPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Tool Origin"));
 				}
 				
 				public void GetToolOrigin(Action<OperationResult<VisionOrigin>> completionHandler)
 				{
-					_device.GetOriginPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Tool Origin"), completionHandler );
+					_device.GetOriginPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Tool Origin"), completionHandler );
 				}
 
 				/// <summary>
@@ -100,12 +100,12 @@ public partial class VisionDeviceMirrored
 				/// </summary>
 				public OperationResult SetToolOrigin_Sync(VisionOrigin newValue)
 				{
-					return _device.SetOriginPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Tool Origin"), newValue);
+					return _device.SetOriginPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Tool Origin"), newValue);
 				}
 				
 				public void SetToolOrigin(VisionOrigin newValue, Action<OperationResult> completionHandler)
 				{
-					_device.SetOriginPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Tool Origin"), newValue, completionHandler );
+					_device.SetOriginPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Tool Origin"), newValue, completionHandler );
 				}
 				
 				/// <summary>
@@ -119,12 +119,12 @@ public partial class VisionDeviceMirrored
 
 				public OperationResult<List<VisionShape>> GetShapeList_Sync()
 				{
-					return _device.GetShapeListPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Shape List"));
+					return _device.GetShapeListPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Shape List"));
 				}
 				
 				public void GetShapeList(Action<OperationResult<List<VisionShape>>> completionHandler)
 				{
-					_device.GetShapeListPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Shape List"), completionHandler );
+					_device.GetShapeListPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Shape List"), completionHandler );
 				}
 
 				/// <summary>
@@ -133,12 +133,12 @@ public partial class VisionDeviceMirrored
 				/// </summary>
 				public OperationResult SetShapeList_Sync(List<VisionShape> newValue)
 				{
-					return _device.SetShapeListPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Shape List"), newValue);
+					return _device.SetShapeListPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Shape List"), newValue);
 				}
 				
 				public void SetShapeList(List<VisionShape> newValue, Action<OperationResult> completionHandler)
 				{
-					_device.SetShapeListPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Shape List"), newValue, completionHandler );
+					_device.SetShapeListPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Shape List"), newValue, completionHandler );
 				}
 				
 				/// <summary>
@@ -156,22 +156,22 @@ public partial class VisionDeviceMirrored
 				/// </summary>
 				public OperationResult<int> GetShapeListROIType_Sync()
 				{
-					return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Shape List ROI Type"));
+					return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Shape List ROI Type"));
 				}
 				
 				public void GetShapeListROIType(Action<OperationResult<int>> completionHandler)
 				{
-					_device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Shape List ROI Type"), completionHandler );
+					_device.GetIntegerPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Shape List ROI Type"), completionHandler );
 				}
 
 				public OperationResult SetShapeListROIType_Sync(int newValue)
 				{
-					return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Shape List ROI Type"), newValue);
+					return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Shape List ROI Type"), newValue);
 				}
 				
 				public void SetShapeListROIType(int newValue, Action<OperationResult> completionHandler)
 				{
-					_device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Shape List ROI Type"), newValue, completionHandler );
+					_device.SetIntegerPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Shape List ROI Type"), newValue, completionHandler );
 				}
 				
 				/// <summary>
@@ -185,22 +185,22 @@ public partial class VisionDeviceMirrored
 
 				public OperationResult<bool> GetAllowRoiOffImage_Sync()
 				{
-					return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Allow Roi Off Image"));
+					return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Allow Roi Off Image"));
 				}
 				
 				public void GetAllowRoiOffImage(Action<OperationResult<bool>> completionHandler)
 				{
-					_device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Allow Roi Off Image"), completionHandler );
+					_device.GetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Allow Roi Off Image"), completionHandler );
 				}
 
 				public OperationResult SetAllowRoiOffImage_Sync(bool newValue)
 				{
-					return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Allow Roi Off Image"), newValue);
+					return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Allow Roi Off Image"), newValue);
 				}
 				
 				public void SetAllowRoiOffImage(bool newValue, Action<OperationResult> completionHandler)
 				{
-					_device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Allow Roi Off Image"), newValue, completionHandler );
+					_device.SetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Allow Roi Off Image"), newValue, completionHandler );
 				}
 				
 				/// <summary>
@@ -213,22 +213,22 @@ public partial class VisionDeviceMirrored
 
 				public OperationResult<int> GetGreyLevelThresholdType_Sync()
 				{
-					return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Grey Level Threshold Type"));
+					return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Grey Level Threshold Type"));
 				}
 				
 				public void GetGreyLevelThresholdType(Action<OperationResult<int>> completionHandler)
 				{
-					_device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Grey Level Threshold Type"), completionHandler );
+					_device.GetIntegerPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Grey Level Threshold Type"), completionHandler );
 				}
 
 				public OperationResult SetGreyLevelThresholdType_Sync(int newValue)
 				{
-					return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Grey Level Threshold Type"), newValue);
+					return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Grey Level Threshold Type"), newValue);
 				}
 				
 				public void SetGreyLevelThresholdType(int newValue, Action<OperationResult> completionHandler)
 				{
-					_device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Grey Level Threshold Type"), newValue, completionHandler );
+					_device.SetIntegerPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Grey Level Threshold Type"), newValue, completionHandler );
 				}
 				
 				/// <summary>
@@ -242,22 +242,22 @@ public partial class VisionDeviceMirrored
 
 				public OperationResult<int> GetBlobDetectType_Sync()
 				{
-					return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Blob Detect Type"));
+					return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Blob Detect Type"));
 				}
 				
 				public void GetBlobDetectType(Action<OperationResult<int>> completionHandler)
 				{
-					_device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Blob Detect Type"), completionHandler );
+					_device.GetIntegerPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Blob Detect Type"), completionHandler );
 				}
 
 				public OperationResult SetBlobDetectType_Sync(int newValue)
 				{
-					return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Blob Detect Type"), newValue);
+					return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Blob Detect Type"), newValue);
 				}
 				
 				public void SetBlobDetectType(int newValue, Action<OperationResult> completionHandler)
 				{
-					_device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Blob Detect Type"), newValue, completionHandler );
+					_device.SetIntegerPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Blob Detect Type"), newValue, completionHandler );
 				}
 				
 				/// <summary>
@@ -274,12 +274,12 @@ public partial class VisionDeviceMirrored
 				/// </summary>
 				public OperationResult<double> GetMinimumBlobContrast_Sync()
 				{
-					return _device.GetRealPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Minimum Blob Contrast"));
+					return _device.GetRealPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Minimum Blob Contrast"));
 				}
 				
 				public void GetMinimumBlobContrast(Action<OperationResult<double>> completionHandler)
 				{
-					_device.GetRealPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Minimum Blob Contrast"), completionHandler );
+					_device.GetRealPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Minimum Blob Contrast"), completionHandler );
 				}
 
 				/// <summary>
@@ -287,12 +287,12 @@ public partial class VisionDeviceMirrored
 				/// </summary>
 				public OperationResult SetMinimumBlobContrast_Sync(double newValue)
 				{
-					return _device.SetRealPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Minimum Blob Contrast"), newValue);
+					return _device.SetRealPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Minimum Blob Contrast"), newValue);
 				}
 				
 				public void SetMinimumBlobContrast(double newValue, Action<OperationResult> completionHandler)
 				{
-					_device.SetRealPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Minimum Blob Contrast"), newValue, completionHandler );
+					_device.SetRealPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Minimum Blob Contrast"), newValue, completionHandler );
 				}
 				
 				/// <summary>
@@ -306,22 +306,22 @@ public partial class VisionDeviceMirrored
 
 				public OperationResult<VisionRange1D> GetValidImageRange_Sync()
 				{
-					return _device.GetRange1DPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Valid Image Range"));
+					return _device.GetRange1DPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Valid Image Range"));
 				}
 				
 				public void GetValidImageRange(Action<OperationResult<VisionRange1D>> completionHandler)
 				{
-					_device.GetRange1DPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Valid Image Range"), completionHandler );
+					_device.GetRange1DPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Valid Image Range"), completionHandler );
 				}
 
 				public OperationResult SetValidImageRange_Sync(VisionRange1D newValue)
 				{
-					return _device.SetRange1DPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Valid Image Range"), newValue);
+					return _device.SetRange1DPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Valid Image Range"), newValue);
 				}
 				
 				public void SetValidImageRange(VisionRange1D newValue, Action<OperationResult> completionHandler)
 				{
-					_device.SetRange1DPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Valid Image Range"), newValue, completionHandler );
+					_device.SetRange1DPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Valid Image Range"), newValue, completionHandler );
 				}
 				
 				/// <summary>
@@ -335,22 +335,22 @@ public partial class VisionDeviceMirrored
 
 				public OperationResult<VisionRange1D> GetFixedThresholdRange_Sync()
 				{
-					return _device.GetRange1DPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Fixed Threshold Range"));
+					return _device.GetRange1DPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Fixed Threshold Range"));
 				}
 				
 				public void GetFixedThresholdRange(Action<OperationResult<VisionRange1D>> completionHandler)
 				{
-					_device.GetRange1DPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Fixed Threshold Range"), completionHandler );
+					_device.GetRange1DPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Fixed Threshold Range"), completionHandler );
 				}
 
 				public OperationResult SetFixedThresholdRange_Sync(VisionRange1D newValue)
 				{
-					return _device.SetRange1DPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Fixed Threshold Range"), newValue);
+					return _device.SetRange1DPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Fixed Threshold Range"), newValue);
 				}
 				
 				public void SetFixedThresholdRange(VisionRange1D newValue, Action<OperationResult> completionHandler)
 				{
-					_device.SetRange1DPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Fixed Threshold Range"), newValue, completionHandler );
+					_device.SetRange1DPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Fixed Threshold Range"), newValue, completionHandler );
 				}
 				
 				/// <summary>
@@ -364,22 +364,22 @@ public partial class VisionDeviceMirrored
 
 				public OperationResult<bool> GetExcludeBorderBlobs_Sync()
 				{
-					return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Exclude Border Blobs"));
+					return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Exclude Border Blobs"));
 				}
 				
 				public void GetExcludeBorderBlobs(Action<OperationResult<bool>> completionHandler)
 				{
-					_device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Exclude Border Blobs"), completionHandler );
+					_device.GetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Exclude Border Blobs"), completionHandler );
 				}
 
 				public OperationResult SetExcludeBorderBlobs_Sync(bool newValue)
 				{
-					return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Exclude Border Blobs"), newValue);
+					return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Exclude Border Blobs"), newValue);
 				}
 				
 				public void SetExcludeBorderBlobs(bool newValue, Action<OperationResult> completionHandler)
 				{
-					_device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Exclude Border Blobs"), newValue, completionHandler );
+					_device.SetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Exclude Border Blobs"), newValue, completionHandler );
 				}
 				
 				/// <summary>
@@ -393,22 +393,22 @@ public partial class VisionDeviceMirrored
 
 				public OperationResult<bool> GetFillBlobHoles_Sync()
 				{
-					return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Fill Blob Holes"));
+					return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Fill Blob Holes"));
 				}
 				
 				public void GetFillBlobHoles(Action<OperationResult<bool>> completionHandler)
 				{
-					_device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Fill Blob Holes"), completionHandler );
+					_device.GetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Fill Blob Holes"), completionHandler );
 				}
 
 				public OperationResult SetFillBlobHoles_Sync(bool newValue)
 				{
-					return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Fill Blob Holes"), newValue);
+					return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Fill Blob Holes"), newValue);
 				}
 				
 				public void SetFillBlobHoles(bool newValue, Action<OperationResult> completionHandler)
 				{
-					_device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Fill Blob Holes"), newValue, completionHandler );
+					_device.SetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Fill Blob Holes"), newValue, completionHandler );
 				}
 				
 				/// <summary>
@@ -422,22 +422,22 @@ public partial class VisionDeviceMirrored
 
 				public OperationResult<bool> GetEnableWidthFilter_Sync()
 				{
-					return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Enable Width Filter"));
+					return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Enable Width Filter"));
 				}
 				
 				public void GetEnableWidthFilter(Action<OperationResult<bool>> completionHandler)
 				{
-					_device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Enable Width Filter"), completionHandler );
+					_device.GetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Enable Width Filter"), completionHandler );
 				}
 
 				public OperationResult SetEnableWidthFilter_Sync(bool newValue)
 				{
-					return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Enable Width Filter"), newValue);
+					return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Enable Width Filter"), newValue);
 				}
 				
 				public void SetEnableWidthFilter(bool newValue, Action<OperationResult> completionHandler)
 				{
-					_device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Enable Width Filter"), newValue, completionHandler );
+					_device.SetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Enable Width Filter"), newValue, completionHandler );
 				}
 				
 				/// <summary>
@@ -451,22 +451,22 @@ public partial class VisionDeviceMirrored
 
 				public OperationResult<VisionRange1D> GetWidthRange_Sync()
 				{
-					return _device.GetRange1DPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Width Range"));
+					return _device.GetRange1DPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Width Range"));
 				}
 				
 				public void GetWidthRange(Action<OperationResult<VisionRange1D>> completionHandler)
 				{
-					_device.GetRange1DPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Width Range"), completionHandler );
+					_device.GetRange1DPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Width Range"), completionHandler );
 				}
 
 				public OperationResult SetWidthRange_Sync(VisionRange1D newValue)
 				{
-					return _device.SetRange1DPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Width Range"), newValue);
+					return _device.SetRange1DPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Width Range"), newValue);
 				}
 				
 				public void SetWidthRange(VisionRange1D newValue, Action<OperationResult> completionHandler)
 				{
-					_device.SetRange1DPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Width Range"), newValue, completionHandler );
+					_device.SetRange1DPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Width Range"), newValue, completionHandler );
 				}
 				
 				/// <summary>
@@ -480,22 +480,22 @@ public partial class VisionDeviceMirrored
 
 				public OperationResult<bool> GetEnableHeightFilter_Sync()
 				{
-					return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Enable Height Filter"));
+					return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Enable Height Filter"));
 				}
 				
 				public void GetEnableHeightFilter(Action<OperationResult<bool>> completionHandler)
 				{
-					_device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Enable Height Filter"), completionHandler );
+					_device.GetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Enable Height Filter"), completionHandler );
 				}
 
 				public OperationResult SetEnableHeightFilter_Sync(bool newValue)
 				{
-					return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Enable Height Filter"), newValue);
+					return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Enable Height Filter"), newValue);
 				}
 				
 				public void SetEnableHeightFilter(bool newValue, Action<OperationResult> completionHandler)
 				{
-					_device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Enable Height Filter"), newValue, completionHandler );
+					_device.SetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Enable Height Filter"), newValue, completionHandler );
 				}
 				
 				/// <summary>
@@ -509,22 +509,22 @@ public partial class VisionDeviceMirrored
 
 				public OperationResult<VisionRange1D> GetHeightRange_Sync()
 				{
-					return _device.GetRange1DPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Height Range"));
+					return _device.GetRange1DPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Height Range"));
 				}
 				
 				public void GetHeightRange(Action<OperationResult<VisionRange1D>> completionHandler)
 				{
-					_device.GetRange1DPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Height Range"), completionHandler );
+					_device.GetRange1DPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Height Range"), completionHandler );
 				}
 
 				public OperationResult SetHeightRange_Sync(VisionRange1D newValue)
 				{
-					return _device.SetRange1DPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Height Range"), newValue);
+					return _device.SetRange1DPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Height Range"), newValue);
 				}
 				
 				public void SetHeightRange(VisionRange1D newValue, Action<OperationResult> completionHandler)
 				{
-					_device.SetRange1DPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Height Range"), newValue, completionHandler );
+					_device.SetRange1DPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Height Range"), newValue, completionHandler );
 				}
 				
 				/// <summary>
@@ -538,22 +538,22 @@ public partial class VisionDeviceMirrored
 
 				public OperationResult<bool> GetEnableAreaFilter_Sync()
 				{
-					return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Enable Area Filter"));
+					return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Enable Area Filter"));
 				}
 				
 				public void GetEnableAreaFilter(Action<OperationResult<bool>> completionHandler)
 				{
-					_device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Enable Area Filter"), completionHandler );
+					_device.GetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Enable Area Filter"), completionHandler );
 				}
 
 				public OperationResult SetEnableAreaFilter_Sync(bool newValue)
 				{
-					return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Enable Area Filter"), newValue);
+					return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Enable Area Filter"), newValue);
 				}
 				
 				public void SetEnableAreaFilter(bool newValue, Action<OperationResult> completionHandler)
 				{
-					_device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Enable Area Filter"), newValue, completionHandler );
+					_device.SetBooleanPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Enable Area Filter"), newValue, completionHandler );
 				}
 				
 				/// <summary>
@@ -567,22 +567,22 @@ public partial class VisionDeviceMirrored
 
 				public OperationResult<VisionRange1D> GetAreaRange_Sync()
 				{
-					return _device.GetRange1DPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Area Range"));
+					return _device.GetRange1DPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Area Range"));
 				}
 				
 				public void GetAreaRange(Action<OperationResult<VisionRange1D>> completionHandler)
 				{
-					_device.GetRange1DPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Area Range"), completionHandler );
+					_device.GetRange1DPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Area Range"), completionHandler );
 				}
 
 				public OperationResult SetAreaRange_Sync(VisionRange1D newValue)
 				{
-					return _device.SetRange1DPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Area Range"), newValue);
+					return _device.SetRange1DPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Area Range"), newValue);
 				}
 				
 				public void SetAreaRange(VisionRange1D newValue, Action<OperationResult> completionHandler)
 				{
-					_device.SetRange1DPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Area Range"), newValue, completionHandler );
+					_device.SetRange1DPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Area Range"), newValue, completionHandler );
 				}
 				
 				/// <summary>
@@ -599,7 +599,7 @@ public partial class VisionDeviceMirrored
 				/// </summary>
 				public OperationResult<VisionRange1D> GetRequiredNumberOfBlobs_Sync()
 				{
-					return _device.GetRange1DPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Required Number Of Blobs"));
+					return _device.GetRange1DPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Required Number Of Blobs"));
 				}
 				
 				/// <summary>
@@ -607,7 +607,7 @@ public partial class VisionDeviceMirrored
 				/// </summary>
 				public void GetRequiredNumberOfBlobs(Action<OperationResult<VisionRange1D>> completionHandler)
 				{
-					_device.GetRange1DPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Required Number Of Blobs"), completionHandler );
+					_device.GetRange1DPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Blob:Required Number Of Blobs"), completionHandler );
 				}
 
 			}

@@ -28,7 +28,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="newValue">The new value to set on the port.</param>
                     /// <returns>An OperationResult instance containing information about the attempt to set the value.</returns>
-                    public OperationResult SetShapeList_Sync(List<VisionShape> newValue) => VisionDeviceMirrored._device.SetShapeListPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Sampling On ROI Finder:Shape List"), newValue);
+                    public OperationResult SetShapeList_Sync(List<VisionShape> newValue) => VisionDeviceMirrored._device.SetShapeListPortValue_Sync(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Sampling On ROI Finder:Shape List"), newValue);
 
                     /// <summary>
                     /// Attempts to set the value for the "SetShapeList" port of the "Sampling On ROI Finder" VPL diagram tool.<br/>
@@ -38,7 +38,7 @@ namespace VisionDeviceMirror
                     /// <param name="newValue">The new value to set on the port.</param>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance containing information about the attempt to set the value.</returns>
-                    public void SetShapeList(List<VisionShape> newValue, Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.SetShapeListPortValue((VisionPort)VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Sampling On ROI Finder:Shape List"), newValue, completionHandler);
+                    public void SetShapeList(List<VisionShape> newValue, Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.SetShapeListPortValue(VisionPort.CreateFromPath("Sample Advanced OCR.Image In Task.Sampling On ROI Finder:Shape List"), newValue, completionHandler);
 
                     /// <summary>
                     /// Represents the tree path of the ToolOrigin port of the "Sampling On ROI Finder" VPL diagram tool.
@@ -52,7 +52,7 @@ namespace VisionDeviceMirror
                     ///     This port's default value = 0 degrees, 0 scale, offset (0, 0).<br/>
                     /// </summary>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public OperationResult<VisionOrigin> GetToolOrigin_Sync() => VisionDeviceMirrored._device.GetOriginPortValue_Sync((VisionPort)ToolOriginPort);
+                    public OperationResult<VisionOrigin> GetToolOrigin_Sync() => VisionDeviceMirrored._device.GetOriginPortValue_Sync(ToolOriginPort);
 
                     /// <summary>
                     /// Attempts to get the value for the "ToolOrigin" port of the "Sampling On ROI Finder" VPL diagram tool.<br/>
@@ -62,7 +62,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public void GetToolOrigin(Action<OperationResult<VisionOrigin>> completionHandler) => VisionDeviceMirrored._device.GetOriginPortValue((VisionPort)ToolOriginPort, completionHandler);
+                    public void GetToolOrigin(Action<OperationResult<VisionOrigin>> completionHandler) => VisionDeviceMirrored._device.GetOriginPortValue(ToolOriginPort, completionHandler);
 
                     /// <summary>
                     /// Synchronously sets the value for the "SetToolOrigin" port of the "Sampling On ROI Finder" VPL diagram tool.<br/>
@@ -72,7 +72,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="newValue">The new value to set on the port.</param>
                     /// <returns>An OperationResult instance containing information about the attempt to set the value.</returns>
-                    public OperationResult SetToolOrigin_Sync(VisionOrigin newValue) => VisionDeviceMirrored._device.SetOriginPortValue_Sync((VisionPort)ToolOriginPort, newValue);
+                    public OperationResult SetToolOrigin_Sync(VisionOrigin newValue) => VisionDeviceMirrored._device.SetOriginPortValue_Sync(ToolOriginPort, newValue);
 
                     /// <summary>
                     /// Attempts to set the value for the "SetToolOrigin" port of the "Sampling On ROI Finder" VPL diagram tool.<br/>
@@ -83,7 +83,7 @@ namespace VisionDeviceMirror
                     /// <param name="newValue">The new value to set on the port.</param>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance containing information about the attempt to set the value.</returns>
-                    public void SetToolOrigin(VisionOrigin newValue, Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.SetOriginPortValue((VisionPort)ToolOriginPort, newValue, completionHandler);
+                    public void SetToolOrigin(VisionOrigin newValue, Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.SetOriginPortValue(ToolOriginPort, newValue, completionHandler);
 
                     /// <summary>
                     /// Represents the tree path of the SamplingResolutionType port of the "Sampling On ROI Finder" VPL diagram tool.
@@ -100,7 +100,7 @@ namespace VisionDeviceMirror
                     ///     This port's default value = 0.<br/>
                     /// </summary>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public OperationResult<int> GetSamplingResolutionType_Sync() => VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)SamplingResolutionTypePort);
+                    public OperationResult<int> GetSamplingResolutionType_Sync() => VisionDeviceMirrored._device.GetIntegerPortValue_Sync(SamplingResolutionTypePort);
 
                     /// <summary>
                     /// Attempts to get the value for the "SamplingResolutionType" port of the "Sampling On ROI Finder" VPL diagram tool.<br/>
@@ -113,7 +113,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public void GetSamplingResolutionType(Action<OperationResult<int>> completionHandler) => VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)SamplingResolutionTypePort, completionHandler);
+                    public void GetSamplingResolutionType(Action<OperationResult<int>> completionHandler) => VisionDeviceMirrored._device.GetIntegerPortValue(SamplingResolutionTypePort, completionHandler);
 
                     /// <summary>
                     /// Synchronously sets the value for the "SamplingResolutionType" port of the "Sampling On ROI Finder" VPL diagram tool.<br/>
@@ -126,7 +126,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="newValue">The new value to set on the port.</param>
                     /// <returns>An OperationResult instance containing information about the attempt to set the value.</returns>
-                    public OperationResult SetSamplingResolutionType_Sync(int newValue) => VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionPort)SamplingResolutionTypePort, newValue);
+                    public OperationResult SetSamplingResolutionType_Sync(int newValue) => VisionDeviceMirrored._device.SetIntegerPortValue_Sync(SamplingResolutionTypePort, newValue);
 
                     /// <summary>
                     /// Attempts to set the value for the "SamplingResolutionType" port of the "Sampling On ROI Finder" VPL diagram tool.<br/>
@@ -140,7 +140,7 @@ namespace VisionDeviceMirror
                     /// <param name="newValue">The new value to set on the port.</param>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance containing information about the attempt to set the value.</returns>
-                    public void SetSamplingResolutionType(int newValue, Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.SetIntegerPortValue((VisionPort)SamplingResolutionTypePort, newValue, completionHandler);
+                    public void SetSamplingResolutionType(int newValue, Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.SetIntegerPortValue(SamplingResolutionTypePort, newValue, completionHandler);
 
                     /// <summary>
                     /// Represents the tree path of the SamplingResolution port of the "Sampling On ROI Finder" VPL diagram tool.
@@ -156,7 +156,7 @@ namespace VisionDeviceMirror
                     ///     This port's default value = 0.00000.<br/>
                     /// </summary>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public OperationResult<double> GetSamplingResolution_Sync() => VisionDeviceMirrored._device.GetRealPortValue_Sync((VisionPort)SamplingResolutionPort);
+                    public OperationResult<double> GetSamplingResolution_Sync() => VisionDeviceMirrored._device.GetRealPortValue_Sync(SamplingResolutionPort);
 
                     /// <summary>
                     /// Attempts to get the value for the "SamplingResolution" port of the "Sampling On ROI Finder" VPL diagram tool.<br/>
@@ -168,7 +168,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public void GetSamplingResolution(Action<OperationResult<double>> completionHandler) => VisionDeviceMirrored._device.GetRealPortValue((VisionPort)SamplingResolutionPort, completionHandler);
+                    public void GetSamplingResolution(Action<OperationResult<double>> completionHandler) => VisionDeviceMirrored._device.GetRealPortValue(SamplingResolutionPort, completionHandler);
 
                     /// <summary>
                     /// Synchronously sets the value for the "SamplingResolution" port of the "Sampling On ROI Finder" VPL diagram tool.<br/>
@@ -180,7 +180,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="newValue">The new value to set on the port.</param>
                     /// <returns>An OperationResult instance containing information about the attempt to set the value.</returns>
-                    public OperationResult SetSamplingResolution_Sync(double newValue) => VisionDeviceMirrored._device.SetRealPortValue_Sync((VisionPort)SamplingResolutionPort, newValue);
+                    public OperationResult SetSamplingResolution_Sync(double newValue) => VisionDeviceMirrored._device.SetRealPortValue_Sync(SamplingResolutionPort, newValue);
 
                     /// <summary>
                     /// Attempts to set the value for the "SamplingResolution" port of the "Sampling On ROI Finder" VPL diagram tool.<br/>
@@ -193,7 +193,7 @@ namespace VisionDeviceMirror
                     /// <param name="newValue">The new value to set on the port.</param>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance containing information about the attempt to set the value.</returns>
-                    public void SetSamplingResolution(double newValue, Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.SetRealPortValue((VisionPort)SamplingResolutionPort, newValue, completionHandler);
+                    public void SetSamplingResolution(double newValue, Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.SetRealPortValue(SamplingResolutionPort, newValue, completionHandler);
 
                     /// <summary>
                     /// Represents the tree path of the YSamplingResolution port of the "Sampling On ROI Finder" VPL diagram tool.
@@ -209,7 +209,7 @@ namespace VisionDeviceMirror
                     ///     This port's default value = 0.00000.<br/>
                     /// </summary>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public OperationResult<double> GetYSamplingResolution_Sync() => VisionDeviceMirrored._device.GetRealPortValue_Sync((VisionPort)YSamplingResolutionPort);
+                    public OperationResult<double> GetYSamplingResolution_Sync() => VisionDeviceMirrored._device.GetRealPortValue_Sync(YSamplingResolutionPort);
 
                     /// <summary>
                     /// Attempts to get the value for the "YSamplingResolution" port of the "Sampling On ROI Finder" VPL diagram tool.<br/>
@@ -221,7 +221,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public void GetYSamplingResolution(Action<OperationResult<double>> completionHandler) => VisionDeviceMirrored._device.GetRealPortValue((VisionPort)YSamplingResolutionPort, completionHandler);
+                    public void GetYSamplingResolution(Action<OperationResult<double>> completionHandler) => VisionDeviceMirrored._device.GetRealPortValue(YSamplingResolutionPort, completionHandler);
 
                     /// <summary>
                     /// Synchronously sets the value for the "YSamplingResolution" port of the "Sampling On ROI Finder" VPL diagram tool.<br/>
@@ -233,7 +233,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="newValue">The new value to set on the port.</param>
                     /// <returns>An OperationResult instance containing information about the attempt to set the value.</returns>
-                    public OperationResult SetYSamplingResolution_Sync(double newValue) => VisionDeviceMirrored._device.SetRealPortValue_Sync((VisionPort)YSamplingResolutionPort, newValue);
+                    public OperationResult SetYSamplingResolution_Sync(double newValue) => VisionDeviceMirrored._device.SetRealPortValue_Sync(YSamplingResolutionPort, newValue);
 
                     /// <summary>
                     /// Attempts to set the value for the "YSamplingResolution" port of the "Sampling On ROI Finder" VPL diagram tool.<br/>
@@ -246,7 +246,7 @@ namespace VisionDeviceMirror
                     /// <param name="newValue">The new value to set on the port.</param>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance containing information about the attempt to set the value.</returns>
-                    public void SetYSamplingResolution(double newValue, Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.SetRealPortValue((VisionPort)YSamplingResolutionPort, newValue, completionHandler);
+                    public void SetYSamplingResolution(double newValue, Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.SetRealPortValue(YSamplingResolutionPort, newValue, completionHandler);
 
                     /// <summary>
                     /// Represents the tree path of the AntiAliasFlag port of the "Sampling On ROI Finder" VPL diagram tool.
@@ -260,7 +260,7 @@ namespace VisionDeviceMirror
                     ///     This port's default value = True.<br/>
                     /// </summary>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public OperationResult<bool> GetAntiAliasFlag_Sync() => VisionDeviceMirrored._device.GetBooleanPortValue_Sync((VisionPort)AntiAliasFlagPort);
+                    public OperationResult<bool> GetAntiAliasFlag_Sync() => VisionDeviceMirrored._device.GetBooleanPortValue_Sync(AntiAliasFlagPort);
 
                     /// <summary>
                     /// Attempts to get the value for the "AntiAliasFlag" port of the "Sampling On ROI Finder" VPL diagram tool.<br/>
@@ -270,7 +270,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public void GetAntiAliasFlag(Action<OperationResult<bool>> completionHandler) => VisionDeviceMirrored._device.GetBooleanPortValue((VisionPort)AntiAliasFlagPort, completionHandler);
+                    public void GetAntiAliasFlag(Action<OperationResult<bool>> completionHandler) => VisionDeviceMirrored._device.GetBooleanPortValue(AntiAliasFlagPort, completionHandler);
 
                     /// <summary>
                     /// Synchronously sets the value for the "AntiAliasFlag" port of the "Sampling On ROI Finder" VPL diagram tool.<br/>
@@ -280,7 +280,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="newValue">The new value to set on the port.</param>
                     /// <returns>An OperationResult instance containing information about the attempt to set the value.</returns>
-                    public OperationResult SetAntiAliasFlag_Sync(bool newValue) => VisionDeviceMirrored._device.SetBooleanPortValue_Sync((VisionPort)AntiAliasFlagPort, newValue);
+                    public OperationResult SetAntiAliasFlag_Sync(bool newValue) => VisionDeviceMirrored._device.SetBooleanPortValue_Sync(AntiAliasFlagPort, newValue);
 
                     /// <summary>
                     /// Attempts to set the value for the "AntiAliasFlag" port of the "Sampling On ROI Finder" VPL diagram tool.<br/>
@@ -291,7 +291,7 @@ namespace VisionDeviceMirror
                     /// <param name="newValue">The new value to set on the port.</param>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance containing information about the attempt to set the value.</returns>
-                    public void SetAntiAliasFlag(bool newValue, Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.SetBooleanPortValue((VisionPort)AntiAliasFlagPort, newValue, completionHandler);
+                    public void SetAntiAliasFlag(bool newValue, Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.SetBooleanPortValue(AntiAliasFlagPort, newValue, completionHandler);
 
                     /// <summary>
                     /// Represents the tree path of the SamplingRotation port of the "Sampling On ROI Finder" VPL diagram tool.
@@ -307,7 +307,7 @@ namespace VisionDeviceMirror
                     ///     This port's default value = 0.<br/>
                     /// </summary>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public OperationResult<int> GetSamplingRotation_Sync() => VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)SamplingRotationPort);
+                    public OperationResult<int> GetSamplingRotation_Sync() => VisionDeviceMirrored._device.GetIntegerPortValue_Sync(SamplingRotationPort);
 
                     /// <summary>
                     /// Attempts to get the value for the "SamplingRotation" port of the "Sampling On ROI Finder" VPL diagram tool.<br/>
@@ -319,7 +319,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public void GetSamplingRotation(Action<OperationResult<int>> completionHandler) => VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)SamplingRotationPort, completionHandler);
+                    public void GetSamplingRotation(Action<OperationResult<int>> completionHandler) => VisionDeviceMirrored._device.GetIntegerPortValue(SamplingRotationPort, completionHandler);
 
                     /// <summary>
                     /// Synchronously sets the value for the "SamplingRotation" port of the "Sampling On ROI Finder" VPL diagram tool.<br/>
@@ -331,7 +331,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="newValue">The new value to set on the port.</param>
                     /// <returns>An OperationResult instance containing information about the attempt to set the value.</returns>
-                    public OperationResult SetSamplingRotation_Sync(int newValue) => VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionPort)SamplingRotationPort, newValue);
+                    public OperationResult SetSamplingRotation_Sync(int newValue) => VisionDeviceMirrored._device.SetIntegerPortValue_Sync(SamplingRotationPort, newValue);
 
                     /// <summary>
                     /// Attempts to set the value for the "SamplingRotation" port of the "Sampling On ROI Finder" VPL diagram tool.<br/>
@@ -344,7 +344,7 @@ namespace VisionDeviceMirror
                     /// <param name="newValue">The new value to set on the port.</param>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance containing information about the attempt to set the value.</returns>
-                    public void SetSamplingRotation(int newValue, Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.SetIntegerPortValue((VisionPort)SamplingRotationPort, newValue, completionHandler);
+                    public void SetSamplingRotation(int newValue, Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.SetIntegerPortValue(SamplingRotationPort, newValue, completionHandler);
 
                     /// <summary>
                     /// Represents the tree path of the Mirror port of the "Sampling On ROI Finder" VPL diagram tool.
@@ -360,7 +360,7 @@ namespace VisionDeviceMirror
                     ///     This port's default value = 0.<br/>
                     /// </summary>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public OperationResult<int> GetMirror_Sync() => VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)MirrorPort);
+                    public OperationResult<int> GetMirror_Sync() => VisionDeviceMirrored._device.GetIntegerPortValue_Sync(MirrorPort);
 
                     /// <summary>
                     /// Attempts to get the value for the "Mirror" port of the "Sampling On ROI Finder" VPL diagram tool.<br/>
@@ -372,7 +372,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public void GetMirror(Action<OperationResult<int>> completionHandler) => VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)MirrorPort, completionHandler);
+                    public void GetMirror(Action<OperationResult<int>> completionHandler) => VisionDeviceMirrored._device.GetIntegerPortValue(MirrorPort, completionHandler);
 
                     /// <summary>
                     /// Synchronously sets the value for the "Mirror" port of the "Sampling On ROI Finder" VPL diagram tool.<br/>
@@ -384,7 +384,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="newValue">The new value to set on the port.</param>
                     /// <returns>An OperationResult instance containing information about the attempt to set the value.</returns>
-                    public OperationResult SetMirror_Sync(int newValue) => VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionPort)MirrorPort, newValue);
+                    public OperationResult SetMirror_Sync(int newValue) => VisionDeviceMirrored._device.SetIntegerPortValue_Sync(MirrorPort, newValue);
 
                     /// <summary>
                     /// Attempts to set the value for the "Mirror" port of the "Sampling On ROI Finder" VPL diagram tool.<br/>
@@ -397,7 +397,7 @@ namespace VisionDeviceMirror
                     /// <param name="newValue">The new value to set on the port.</param>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance containing information about the attempt to set the value.</returns>
-                    public void SetMirror(int newValue, Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.SetIntegerPortValue((VisionPort)MirrorPort, newValue, completionHandler);
+                    public void SetMirror(int newValue, Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.SetIntegerPortValue(MirrorPort, newValue, completionHandler);
 
                     /// <summary>
                     /// Represents the tree path of the ProcessTime port of the "Sampling On ROI Finder" VPL diagram tool.
@@ -411,7 +411,7 @@ namespace VisionDeviceMirror
                     ///     This port's default value = 0.<br/>
                     /// </summary>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public OperationResult<int> GetProcessTime_Sync() => VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)ProcessTimePort);
+                    public OperationResult<int> GetProcessTime_Sync() => VisionDeviceMirrored._device.GetIntegerPortValue_Sync(ProcessTimePort);
 
                     /// <summary>
                     /// Attempts to get the value for the "ProcessTime" port of the "Sampling On ROI Finder" VPL diagram tool.<br/>
@@ -421,7 +421,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public void GetProcessTime(Action<OperationResult<int>> completionHandler) => VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)ProcessTimePort, completionHandler);
+                    public void GetProcessTime(Action<OperationResult<int>> completionHandler) => VisionDeviceMirrored._device.GetIntegerPortValue(ProcessTimePort, completionHandler);
 
                     /// <summary>
                     /// Represents the tree path of the OutputImage port of the "Sampling On ROI Finder" VPL diagram tool.
@@ -434,7 +434,7 @@ namespace VisionDeviceMirror
                     ///     Data type = IMAGE.<br/>
                     /// </summary>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public OperationResult<VisionImage> GetOutputImage_Sync() => VisionDeviceMirrored._device.GetImagePortValue_Sync((VisionPort)OutputImagePort);
+                    public OperationResult<VisionImage> GetOutputImage_Sync() => VisionDeviceMirrored._device.GetImagePortValue_Sync(OutputImagePort);
 
                     /// <summary>
                     /// Attempts to get the value for the "OutputImage" port of the "Sampling On ROI Finder" VPL diagram tool.<br/>
@@ -443,7 +443,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public void GetOutputImage(Action<OperationResult<VisionImage>> completionHandler) => VisionDeviceMirrored._device.GetImagePortValue((VisionPort)OutputImagePort, completionHandler);
+                    public void GetOutputImage(Action<OperationResult<VisionImage>> completionHandler) => VisionDeviceMirrored._device.GetImagePortValue(OutputImagePort, completionHandler);
 
                 } // end of _SamplingOnROIFinder mirrored sub-Class definition
 
@@ -457,7 +457,7 @@ namespace VisionDeviceMirror
                     /// Waits for the method to completely return. See the "CallMethod" method for more information about how to call methods on a VPL tool asynchronously.
                     /// </summary>
                     /// <returns>An OperationResult instance containing information about the success of the call.</returns>
-                    public OperationResult Run_Sync() => VisionDeviceMirrored._device.CallRunOnTool_Sync((VisionPort)Port);
+                    public OperationResult Run_Sync() => VisionDeviceMirrored._device.CallRunOnTool_Sync(Port);
 
                     /// <summary>
                     /// Asynchronously calls the Run method on the "Image Sampling LOT" VPL diagram tool, which executes the tool using its current input port values.
@@ -466,7 +466,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance containing information about the success of the call.</returns>
-                    public void Run(Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.CallRunOnTool((VisionPort)Port, completionHandler);
+                    public void Run(Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.CallRunOnTool(Port, completionHandler);
 
                     /// <summary>
                     /// Synchronously calls the Train method on the "Image Sampling LOT" VPL diagram tool.
@@ -474,7 +474,7 @@ namespace VisionDeviceMirror
                     /// Waits for the method to completely return. See the "CallMethod" method for more information about how to call methods on a VPL tool asynchronously.
                     /// </summary>
                     /// <returns>An OperationResult instance containing information about the success of the call.</returns>
-                    public OperationResult Train_Sync() => VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionPort)Port);
+                    public OperationResult Train_Sync() => VisionDeviceMirrored._device.CallTrainOnTool_Sync(Port);
 
                     /// <summary>
                     /// Asynchronously calls the Train method on the "Image Sampling LOT" VPL diagram tool.
@@ -484,7 +484,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance containing information about the success of the call.</returns>
-                    public void Train(Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.CallTrainOnTool((VisionPort)Port, completionHandler);
+                    public void Train(Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.CallTrainOnTool(Port, completionHandler);
 
                     /// <summary>
                     /// Synchronously calls the Reset method on the "Image Sampling LOT" VPL diagram tool.
@@ -492,7 +492,7 @@ namespace VisionDeviceMirror
                     /// Waits for the method to completely return. See the "CallMethod" method for more information about how to call methods on a VPL tool asynchronously.
                     /// </summary>
                     /// <returns>An OperationResult instance containing information about the success of the call.</returns>
-                    public OperationResult Reset_Sync() => VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionPort)Port);
+                    public OperationResult Reset_Sync() => VisionDeviceMirrored._device.CallResetOnTool_Sync(Port);
 
                     /// <summary>
                     /// Asynchronously calls the Reset method on the "Image Sampling LOT" VPL diagram tool.
@@ -502,7 +502,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance containing information about the success of the call.</returns>
-                    public void Reset(Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.CallResetOnTool((VisionPort)Port, completionHandler);
+                    public void Reset(Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.CallResetOnTool(Port, completionHandler);
 
                     /// <summary>
                     /// Synchronously gets the value for the "ToolStatus" port of the "Image Sampling LOT" VPL diagram tool.<br/>
@@ -511,7 +511,7 @@ namespace VisionDeviceMirror
                     ///     This port's default value = EMPTY.<br/>
                     /// </summary>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public OperationResult<VisionToolStatus> GetToolStatus_Sync() => VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionPort)Port);
+                    public OperationResult<VisionToolStatus> GetToolStatus_Sync() => VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(Port);
 
                     /// <summary>
                     /// Attempts to get the value for the "ToolStatus" port of the "Image Sampling LOT" VPL diagram tool.<br/>
@@ -521,14 +521,14 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler) => VisionDeviceMirrored._device.GetToolStatusPortValue((VisionPort)Port, completionHandler);
+                    public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler) => VisionDeviceMirrored._device.GetToolStatusPortValue(Port, completionHandler);
 
                     /// <summary>
                     /// Synchronously calls the Load method on the "Image Sampling LOT" VPL diagram tool, which causes the tool to load an object from its object collection.
                     /// Waits for the method to completely return. See the "CallMethod" method for more information about how to call methods on a VPL tool asynchronously.
                     /// </summary>
                     /// <returns>An OperationResult instance containing information about the success of the call.</returns>
-                    public OperationResult CallLoad_Sync() => VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionPort)Port);
+                    public OperationResult CallLoad_Sync() => VisionDeviceMirrored._device.CallLoadOnTool_Sync(Port);
 
                     /// <summary>
                     /// Asynchronously calls the Load method on the "Image Sampling LOT" VPL diagram tool, which causes the tool to load an object from its object collection.
@@ -537,14 +537,14 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance containing information about the success of the call.</returns>
-                    public void CallLoad(Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.CallLoadOnTool((VisionPort)Port, completionHandler);
+                    public void CallLoad(Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.CallLoadOnTool(Port, completionHandler);
 
                     /// <summary>
                     /// Synchronously calls the Add method on the "Image Sampling LOT" VPL diagram tool.
                     /// Waits for the method to completely return. See the "CallMethod" method for more information about how to call methods on a VPL tool asynchronously.
                     /// </summary>
                     /// <returns>An OperationResult instance containing information about the success of the call.</returns>
-                    public OperationResult CallAdd_Sync() => VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionPort)Port);
+                    public OperationResult CallAdd_Sync() => VisionDeviceMirrored._device.CallAddOnTool_Sync(Port);
 
                     /// <summary>
                     /// Asynchronously calls the Add method on the "Image Sampling LOT" VPL diagram tool.
@@ -553,14 +553,14 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance containing information about the success of the call.</returns>
-                    public void CallAdd(Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.CallAddOnTool((VisionPort)Port, completionHandler);
+                    public void CallAdd(Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.CallAddOnTool(Port, completionHandler);
 
                     /// <summary>
                     /// Synchronously calls the Update method on the "Image Sampling LOT" VPL diagram tool, which saves the tool's current input port values to its current object in its object collection.
                     /// Waits for the method to completely return. See the "CallMethod" method for more information about how to call methods on a VPL tool asynchronously.
                     /// </summary>
                     /// <returns>An OperationResult instance containing information about the success of the call.</returns>
-                    public OperationResult CallUpdate_Sync() => VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionPort)Port);
+                    public OperationResult CallUpdate_Sync() => VisionDeviceMirrored._device.CallUpdateOnTool_Sync(Port);
 
                     /// <summary>
                     /// Asynchronously calls the Update method on the "Image Sampling LOT" VPL diagram tool, which saves the tool's current input port values to its current object in its object collection.
@@ -569,7 +569,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance containing information about the success of the call.</returns>
-                    public void CallUpdate(Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.CallUpdateOnTool((VisionPort)Port, completionHandler);
+                    public void CallUpdate(Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.CallUpdateOnTool(Port, completionHandler);
 
                     /// <summary>
                     /// Synchronously calls the Stop method on the "Image Sampling LOT" VPL diagram tool, which Stops the tool running on a separate thread.
@@ -577,7 +577,7 @@ namespace VisionDeviceMirror
                     /// Waits for the method to completely return. See the "CallMethod" method for more information about how to call methods on a VPL tool asynchronously.
                     /// </summary>
                     /// <returns>An OperationResult instance containing information about the success of the call.</returns>
-                    public OperationResult CallStop_Sync() => VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionPort)Port);
+                    public OperationResult CallStop_Sync() => VisionDeviceMirrored._device.CallStopOnTool_Sync(Port);
 
                     /// <summary>
                     /// Asynchronously calls the Stop method on the "Image Sampling LOT" VPL diagram tool, which Stops the tool running on a separate thread.
@@ -587,14 +587,14 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance containing information about the success of the call.</returns>
-                    public void CallStop(Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.CallStopOnTool((VisionPort)Port, completionHandler);
+                    public void CallStop(Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.CallStopOnTool(Port, completionHandler);
 
                     /// <summary>
                     /// Synchronously calls the Read method on the "Image Sampling LOT" VPL diagram tool, which causes the tool to read from a hexavision visart9 file.
                     /// Waits for the method to completely return. See the "CallMethod" method for more information about how to call methods on a VPL tool asynchronously.
                     /// </summary>
                     /// <returns>An OperationResult instance containing information about the success of the call.</returns>
-                    public OperationResult CallRead_Sync() => VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionPort)Port);
+                    public OperationResult CallRead_Sync() => VisionDeviceMirrored._device.CallReadOnTool_Sync(Port);
 
                     /// <summary>
                     /// Asynchronously calls the Read method on the "Image Sampling LOT" VPL diagram tool, which causes the tool to read from a hexavision visart9 file.
@@ -603,14 +603,14 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance containing information about the success of the call.</returns>
-                    public void CallRead(Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.CallReadOnTool((VisionPort)Port, completionHandler);
+                    public void CallRead(Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.CallReadOnTool(Port, completionHandler);
 
                     /// <summary>
                     /// Synchronously calls the Write method on the "Image Sampling LOT" VPL diagram tool, which causes the tool to write its object collection to a hexavision visart9 file.
                     /// Waits for the method to completely return. See the "CallMethod" method for more information about how to call methods on a VPL tool asynchronously.
                     /// </summary>
                     /// <returns>An OperationResult instance containing information about the success of the call.</returns>
-                    public OperationResult CallWrite_Sync() => VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionPort)Port);
+                    public OperationResult CallWrite_Sync() => VisionDeviceMirrored._device.CallWriteOnTool_Sync(Port);
 
                     /// <summary>
                     /// Asynchronously calls the Write method on the "Image Sampling LOT" VPL diagram tool, which causes the tool to write its object collection to a hexavision visart9 file.
@@ -619,14 +619,14 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance containing information about the success of the call.</returns>
-                    public void CallWrite(Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.CallWriteOnTool((VisionPort)Port, completionHandler);
+                    public void CallWrite(Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.CallWriteOnTool(Port, completionHandler);
 
                     /// <summary>
                     /// Synchronously calls the Delete method on the "Image Sampling LOT" VPL diagram tool, which removes the tool's current input port values from its current object's ports.
                     /// Waits for the method to completely return. See the "CallMethod" method for more information about how to call methods on a VPL tool asynchronously.
                     /// </summary>
                     /// <returns>An OperationResult instance containing information about the success of the call.</returns>
-                    public OperationResult CallDelete_Sync() => VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionPort)Port);
+                    public OperationResult CallDelete_Sync() => VisionDeviceMirrored._device.CallDeleteOnTool_Sync(Port);
 
                     /// <summary>
                     /// Asynchronously calls the Delete method on the "Image Sampling LOT" VPL diagram tool, which removes the tool's current input port values from its current object's ports.
@@ -635,14 +635,14 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance containing information about the success of the call.</returns>
-                    public void CallDelete(Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.CallDeleteOnTool((VisionPort)Port, completionHandler);
+                    public void CallDelete(Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.CallDeleteOnTool(Port, completionHandler);
 
                     /// <summary>
                     /// Synchronously calls the DeleteAll method on the "Image Sampling LOT" VPL diagram tool, which causes the tool to remove all objects from its object collection.
                     /// Waits for the method to completely return. See the "CallMethod" method for more information about how to call methods on a VPL tool asynchronously.
                     /// </summary>
                     /// <returns>An OperationResult instance containing information about the success of the call.</returns>
-                    public OperationResult CallDeleteAll_Sync() => VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionPort)Port);
+                    public OperationResult CallDeleteAll_Sync() => VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(Port);
 
                     /// <summary>
                     /// Asynchronously calls the DeleteAll method on the "Image Sampling LOT" VPL diagram tool, which causes the tool to remove all objects from its object collection.
@@ -651,7 +651,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance containing information about the success of the call.</returns>
-                    public void CallDeleteAll(Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionPort)Port, completionHandler);
+                    public void CallDeleteAll(Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.CallDeleteAllOnTool(Port, completionHandler);
 
                     /// <summary>
                     /// Synchronously calls the GetImageByIndex method on the "Image Sampling LOT" VPL diagram tool while all input, input-output, and output ports are disconnected and use the provided input and input output port values.
@@ -664,7 +664,7 @@ namespace VisionDeviceMirror
                     /// The initial value of the port.
                     /// </param>
                     /// <returns>An OperationResult instance containing information about the success of the call and (if successful) the output value and input output values when the method returned.</returns>
-                    public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index) => VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionPort)Port, index);
+                    public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index) => VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(Port, index);
 
                     /// <summary>
                     /// Asynchronously calls the GetImageByIndex method on the "Image Sampling LOT" VPL diagram tool while all input, input-output, and output ports are disconnected and use the provided input and input output port values.
@@ -679,14 +679,14 @@ namespace VisionDeviceMirror
                     /// </param>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance containing information about the success of the call and (if successful) the output value and input output values when the method returned.</returns>
-                    public void CallGetImageByIndex(int index, Action<OperationResult<VisionImage>> completionHandler) => VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionPort)Port, index, completionHandler);
+                    public void CallGetImageByIndex(int index, Action<OperationResult<VisionImage>> completionHandler) => VisionDeviceMirrored._device.CallGetImageByIndexOnTool(Port, index, completionHandler);
 
                     /// <summary>
                     /// Synchronously gets a list of all of the ports and their names on the "Image Sampling LOT" VPL diagram tool.
                     /// Waits for the method to completely return. See the "GetAllPorts" method for more information about how to call methods on a VPL tool asynchronously.
                     /// </summary>
                     /// <returns>An OperationResult instance containing information about the success of the call.</returns>
-                    public OperationResult<List<VisionPort>> GetAllPorts_Sync() => VisionDeviceMirrored._device.GetAllPorts_Sync((VisionPort)Port);
+                    public OperationResult<List<VisionPort>> GetAllPorts_Sync() => VisionDeviceMirrored._device.GetAllPorts_Sync(Port);
 
                     /// <summary>
                     /// Asynchronously gets a list of all of the ports and their names on the "Image Sampling LOT" VPL diagram tool.
@@ -695,14 +695,14 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance containing information about the success of the call.</returns>
-                    public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler) => VisionDeviceMirrored._device.GetAllPorts((VisionPort)Port, completionHandler);
+                    public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler) => VisionDeviceMirrored._device.GetAllPorts(Port, completionHandler);
 
                     /// <summary>
                     /// Synchronously gets a list of all of the displayable ports and their names on the "Image Sampling LOT" VPL diagram tool.
                     /// Waits for the method to completely return. See the "GetAllPorts" method for more information about how to call methods on a VPL tool asynchronously.
                     /// </summary>
                     /// <returns>An OperationResult instance containing information about the success of the call.</returns>
-                    public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync() => VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync((VisionPort)Port);
+                    public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync() => VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(Port);
 
                     /// <summary>
                     /// Asynchronously gets a list of all of the displayable ports and their names on the "Image Sampling LOT" VPL diagram tool.
@@ -711,7 +711,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance containing information about the success of the call.</returns>
-                    public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler) => VisionDeviceMirrored._device.GetAllDisplayablePorts((VisionPort)Port, completionHandler);
+                    public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler) => VisionDeviceMirrored._device.GetAllDisplayablePorts(Port, completionHandler);
 
                     /// <summary>
                     /// Represents the tree path of the "Image Sampling LOT" VPL diagram tool. This VPL tool is used to retrieve sampled images.
@@ -731,7 +731,7 @@ namespace VisionDeviceMirror
                     ///     Data type = IMAGE.<br/>
                     /// </summary>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public OperationResult<VisionImage> GetInputImage_Sync() => VisionDeviceMirrored._device.GetImagePortValue_Sync((VisionPort)InputImagePort);
+                    public OperationResult<VisionImage> GetInputImage_Sync() => VisionDeviceMirrored._device.GetImagePortValue_Sync(InputImagePort);
 
                     /// <summary>
                     /// Attempts to get the value for the "InputImage" port of the "Image Sampling LOT" VPL diagram tool.<br/>
@@ -742,7 +742,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public void GetInputImage(Action<OperationResult<VisionImage>> completionHandler) => VisionDeviceMirrored._device.GetImagePortValue((VisionPort)InputImagePort, completionHandler);
+                    public void GetInputImage(Action<OperationResult<VisionImage>> completionHandler) => VisionDeviceMirrored._device.GetImagePortValue(InputImagePort, completionHandler);
 
                     /// <summary>
                     /// Synchronously sets the value for the "InputImage" port of the "Image Sampling LOT" VPL diagram tool.<br/>
@@ -753,7 +753,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="newValue">The new value to set on the port.</param>
                     /// <returns>An OperationResult instance containing information about the attempt to set the value.</returns>
-                    public OperationResult SetInputImage_Sync(VisionImage newValue) => VisionDeviceMirrored._device.SetImagePortValue_Sync((VisionPort)InputImagePort, newValue);
+                    public OperationResult SetInputImage_Sync(VisionImage newValue) => VisionDeviceMirrored._device.SetImagePortValue_Sync(InputImagePort, newValue);
 
                     /// <summary>
                     /// Attempts to set the value for the "InputImage" port of the "Image Sampling LOT" VPL diagram tool.<br/>
@@ -765,7 +765,7 @@ namespace VisionDeviceMirror
                     /// <param name="newValue">The new value to set on the port.</param>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance containing information about the attempt to set the value.</returns>
-                    public void SetInputImage(VisionImage newValue, Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.SetImagePortValue((VisionPort)InputImagePort, newValue, completionHandler);
+                    public void SetInputImage(VisionImage newValue, Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.SetImagePortValue(InputImagePort, newValue, completionHandler);
 
                     /// <summary>
                     /// Represents the tree path of the ShapeList port of the "Image Sampling LOT" VPL diagram tool.
@@ -780,7 +780,7 @@ namespace VisionDeviceMirror
                     ///     Data type = SHAPE_LIST.<br/>
                     /// </summary>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public OperationResult<List<VisionShape>> GetShapeList_Sync() => VisionDeviceMirrored._device.GetShapeListPortValue_Sync((VisionPort)ShapeListPort);
+                    public OperationResult<List<VisionShape>> GetShapeList_Sync() => VisionDeviceMirrored._device.GetShapeListPortValue_Sync(ShapeListPort);
 
                     /// <summary>
                     /// Attempts to get the value for the "ShapeList" port of the "Image Sampling LOT" VPL diagram tool.<br/>
@@ -791,7 +791,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public void GetShapeList(Action<OperationResult<List<VisionShape>>> completionHandler) => VisionDeviceMirrored._device.GetShapeListPortValue((VisionPort)ShapeListPort, completionHandler);
+                    public void GetShapeList(Action<OperationResult<List<VisionShape>>> completionHandler) => VisionDeviceMirrored._device.GetShapeListPortValue(ShapeListPort, completionHandler);
 
                     /// <summary>
                     /// Synchronously sets the value for the "ShapeList" port of the "Image Sampling LOT" VPL diagram tool.<br/>
@@ -802,7 +802,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="newValue">The new value to set on the port.</param>
                     /// <returns>An OperationResult instance containing information about the attempt to set the value.</returns>
-                    public OperationResult SetShapeList_Sync(List<VisionShape> newValue) => VisionDeviceMirrored._device.SetShapeListPortValue_Sync((VisionPort)ShapeListPort, newValue);
+                    public OperationResult SetShapeList_Sync(List<VisionShape> newValue) => VisionDeviceMirrored._device.SetShapeListPortValue_Sync(ShapeListPort, newValue);
 
                     /// <summary>
                     /// Attempts to set the value for the "ShapeList" port of the "Image Sampling LOT" VPL diagram tool.<br/>
@@ -814,7 +814,7 @@ namespace VisionDeviceMirror
                     /// <param name="newValue">The new value to set on the port.</param>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance containing information about the attempt to set the value.</returns>
-                    public void SetShapeList(List<VisionShape> newValue, Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.SetShapeListPortValue((VisionPort)ShapeListPort, newValue, completionHandler);
+                    public void SetShapeList(List<VisionShape> newValue, Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.SetShapeListPortValue(ShapeListPort, newValue, completionHandler);
 
                     /// <summary>
                     /// Represents the tree path of the ToolOrigin port of the "Image Sampling LOT" VPL diagram tool.
@@ -829,7 +829,7 @@ namespace VisionDeviceMirror
                     ///     Data type = VISION_ORIGIN.<br/>
                     /// </summary>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public OperationResult<VisionOrigin> GetToolOrigin_Sync() => VisionDeviceMirrored._device.GetOriginPortValue_Sync((VisionPort)ToolOriginPort);
+                    public OperationResult<VisionOrigin> GetToolOrigin_Sync() => VisionDeviceMirrored._device.GetOriginPortValue_Sync(ToolOriginPort);
 
                     /// <summary>
                     /// Attempts to get the value for the "ToolOrigin" port of the "Image Sampling LOT" VPL diagram tool.<br/>
@@ -840,7 +840,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public void GetToolOrigin(Action<OperationResult<VisionOrigin>> completionHandler) => VisionDeviceMirrored._device.GetOriginPortValue((VisionPort)ToolOriginPort, completionHandler);
+                    public void GetToolOrigin(Action<OperationResult<VisionOrigin>> completionHandler) => VisionDeviceMirrored._device.GetOriginPortValue(ToolOriginPort, completionHandler);
 
                     /// <summary>
                     /// Synchronously sets the value for the "ToolOrigin" port of the "Image Sampling LOT" VPL diagram tool.<br/>
@@ -851,7 +851,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="newValue">The new value to set on the port.</param>
                     /// <returns>An OperationResult instance containing information about the attempt to set the value.</returns>
-                    public OperationResult SetToolOrigin_Sync(VisionOrigin newValue) => VisionDeviceMirrored._device.SetOriginPortValue_Sync((VisionPort)ToolOriginPort, newValue);
+                    public OperationResult SetToolOrigin_Sync(VisionOrigin newValue) => VisionDeviceMirrored._device.SetOriginPortValue_Sync(ToolOriginPort, newValue);
 
                     /// <summary>
                     /// Attempts to set the value for the "ToolOrigin" port of the "Image Sampling LOT" VPL diagram tool.<br/>
@@ -863,7 +863,7 @@ namespace VisionDeviceMirror
                     /// <param name="newValue">The new value to set on the port.</param>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance containing information about the attempt to set the value.</returns>
-                    public void SetToolOrigin(VisionOrigin newValue, Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.SetOriginPortValue((VisionPort)ToolOriginPort, newValue, completionHandler);
+                    public void SetToolOrigin(VisionOrigin newValue, Action<OperationResult> completionHandler) => VisionDeviceMirrored._device.SetOriginPortValue(ToolOriginPort, newValue, completionHandler);
 
                     /// <summary>
                     /// Represents the tree path of the SamplingResolutionType port of the "Image Sampling LOT" VPL diagram tool.
@@ -880,7 +880,7 @@ namespace VisionDeviceMirror
                     ///     Fixed value = 0 = Auto Frame Resolution, 1 = Fixed Resolution, 2 = ROI Shapes.<br/>
                     /// </summary>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public OperationResult<int> GetSamplingResolutionType_Sync() => VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)SamplingResolutionTypePort);
+                    public OperationResult<int> GetSamplingResolutionType_Sync() => VisionDeviceMirrored._device.GetIntegerPortValue_Sync(SamplingResolutionTypePort);
 
                     /// <summary>
                     /// Attempts to get the value for the "SamplingResolutionType" port of the "Image Sampling LOT" VPL diagram tool.<br/>
@@ -893,7 +893,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="completionHandler">An Action that will be called (possibly from a background thread) when the operation has completed.</param>
                     /// <returns>An OperationResult instance which contains a success flag, possible error messages or warnings, and (on success) the value of the port.</returns>
-                    public void GetSamplingResolutionType(Action<OperationResult<int>> completionHandler) => VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)SamplingResolutionTypePort, completionHandler);
+                    public void GetSamplingResolutionType(Action<OperationResult<int>> completionHandler) => VisionDeviceMirrored._device.GetIntegerPortValue(SamplingResolutionTypePort, completionHandler);
 
                     /// <summary>
                     /// Synchronously sets the value for the "SamplingResolutionType" port of the "Image Sampling LOT" VPL diagram tool.<br/>
@@ -906,7 +906,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     /// <param name="newValue">The new value to set on the port.</param>
                     /// <returns>An OperationResult instance containing information about the attempt to set the value.</returns>
-                    public OperationResult SetSamplingResolutionType_Sync(int newValue) => VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionPort)SamplingResolutionTypePort, newValue);
+                    public OperationResult SetSamplingResolutionType_Sync(int newValue) => VisionDeviceMirrored._device.SetIntegerPortValue_Sync(SamplingResolutionTypePort, newValue);
 
                 } // end of _ImageSamplingLOT mirrored sub-Class definition
 

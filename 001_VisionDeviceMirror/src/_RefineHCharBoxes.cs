@@ -53,13 +53,13 @@ public VisionSDK.OperationResult<VisionSDK.VisionImage> GetValue_Sync()
 // The cast narrows the created path to a VisionPort. The image getter takes that type, not the
 // path type that the Port property exposes.
 return _device.GetImagePortValue_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image:value")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image:value")
 );
 }
 public void GetValue(Action<VisionSDK.OperationResult<VisionSDK.VisionImage>> completionHandler)
 {
 _device.GetImagePortValue(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image:value"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image:value"),
 completionHandler
 );
 }
@@ -71,7 +71,7 @@ public VisionSDK.OperationResult SetValue_Sync(
 VisionSDK.VisionImage newValue)
 {
 return _device.SetImagePortValue_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image:value"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image:value"),
 newValue
 );
 }
@@ -84,7 +84,7 @@ public void SetValue(
 VisionSDK.VisionImage newValue, Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.SetImagePortValue(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image:value"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image:value"),
 newValue,
 completionHandler
 );
@@ -96,52 +96,52 @@ completionHandler
 public VisionSDK.OperationResult Run_Sync()
 {
 return _device.CallRunOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image")
 );
 }
 public void Run(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallRunOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult Train_Sync()
 {
 return _device.CallTrainOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image")
 );
 }
 public void Train(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallTrainOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult Reset_Sync()
 {
 return _device.CallResetOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image")
 );
 }
 public void Reset(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallResetOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult<VisionSDK.VisionToolStatus> GetToolStatus_Sync()
 {
 return _device.GetToolStatusPortValue_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image")
 );
 }
 public void GetToolStatus(Action<VisionSDK.OperationResult<VisionSDK.VisionToolStatus>> completionHandler)
 {
 _device.GetToolStatusPortValue(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
 completionHandler
 );
 }
@@ -149,104 +149,104 @@ completionHandler
 public VisionSDK.OperationResult CallLoad_Sync()
 {
 return _device.CallLoadOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image")
 );
 }
 public void CallLoad(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallLoadOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult CallAdd_Sync()
 {
 return _device.CallAddOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image")
 );
 }
 public void CallAdd(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallAddOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult CallUpdate_Sync()
 {
 return _device.CallUpdateOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image")
 );
 }
 public void CallUpdate(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallUpdateOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult CallStop_Sync()
 {
 return _device.CallStopOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image")
 );
 }
 public void CallStop(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallStopOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult CallRead_Sync()
 {
 return _device.CallReadOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image")
 );
 }
 public void CallRead(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallReadOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult CallWrite_Sync()
 {
 return _device.CallWriteOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image")
 );
 }
 public void CallWrite(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallWriteOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult CallDelete_Sync()
 {
 return _device.CallDeleteOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image")
 );
 }
 public void CallDelete(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallDeleteOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult CallDeleteAll_Sync()
 {
 return _device.CallDeleteAllOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image")
 );
 }
 public void CallDeleteAll(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallDeleteAllOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
 completionHandler
 );
 }
@@ -257,14 +257,14 @@ completionHandler
 public VisionSDK.OperationResult<VisionSDK.VisionImage> CallGetImageByIndex_Sync(int index)
 {
 return _device.CallGetImageByIndexOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
 index
 );
 }
 public void CallGetImageByIndex(int index, Action<VisionSDK.OperationResult<VisionSDK.VisionImage>> completionHandler)
 {
 _device.CallGetImageByIndexOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
 index,
 completionHandler
 );
@@ -275,12 +275,12 @@ completionHandler
 /// </summary>
 public VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>> GetAllPorts_Sync()
 {
-return _device.GetAllPorts_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"));
+return _device.GetAllPorts_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"));
 }
 public void GetAllPorts(Action<VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>>> completionHandler)
 {
 _device.GetAllPorts(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
 completionHandler
 );
 }
@@ -289,12 +289,12 @@ completionHandler
 /// </summary>
 public VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>> GetAllDisplayablePorts_Sync()
 {
-return _device.GetAllDisplayablePorts_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"));
+return _device.GetAllDisplayablePorts_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"));
 }
 public void GetAllDisplayablePorts(Action<VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>>> completionHandler)
 {
 _device.GetAllDisplayablePorts(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Image"),
 completionHandler
 );
 }
@@ -311,52 +311,52 @@ public class _InCharacterBoxes
 public VisionSDK.OperationResult Run_Sync()
 {
 return _device.CallRunOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes")
 );
 }
 public void Run(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallRunOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult Train_Sync()
 {
 return _device.CallTrainOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes")
 );
 }
 public void Train(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallTrainOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult Reset_Sync()
 {
 return _device.CallResetOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes")
 );
 }
 public void Reset(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallResetOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult<VisionSDK.VisionToolStatus> GetToolStatus_Sync()
 {
 return _device.GetToolStatusPortValue_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes")
 );
 }
 public void GetToolStatus(Action<VisionSDK.OperationResult<VisionSDK.VisionToolStatus>> completionHandler)
 {
 _device.GetToolStatusPortValue(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
 completionHandler
 );
 }
@@ -364,141 +364,141 @@ completionHandler
 public VisionSDK.OperationResult CallLoad_Sync()
 {
 return _device.CallLoadOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes")
 );
 }
 public void CallLoad(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallLoadOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult CallAdd_Sync()
 {
 return _device.CallAddOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes")
 );
 }
 public void CallAdd(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallAddOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult CallUpdate_Sync()
 {
 return _device.CallUpdateOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes")
 );
 }
 public void CallUpdate(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallUpdateOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult CallStop_Sync()
 {
 return _device.CallStopOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes")
 );
 }
 public void CallStop(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallStopOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult CallRead_Sync()
 {
 return _device.CallReadOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes")
 );
 }
 public void CallRead(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallReadOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult CallWrite_Sync()
 {
 return _device.CallWriteOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes")
 );
 }
 public void CallWrite(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallWriteOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult CallDelete_Sync()
 {
 return _device.CallDeleteOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes")
 );
 }
 public void CallDelete(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallDeleteOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult CallDeleteAll_Sync()
 {
 return _device.CallDeleteAllOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes")
 );
 }
 public void CallDeleteAll(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallDeleteAllOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult<VisionSDK.VisionImage> CallGetImageByIndex_Sync(int index)
 {
 return _device.CallGetImageByIndexOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
 index
 );
 }
 public void CallGetImageByIndex(int index, Action<VisionSDK.OperationResult<VisionSDK.VisionImage>> completionHandler)
 {
 _device.CallGetImageByIndexOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
 index,
 completionHandler
 );
 }
 public VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>> GetAllPorts_Sync()
 {
-return _device.GetAllPorts_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"));
+return _device.GetAllPorts_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"));
 }
 public void GetAllPorts(Action<VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>>> completionHandler)
 {
 _device.GetAllPorts(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>> GetAllDisplayablePorts_Sync()
 {
-return _device.GetAllDisplayablePorts_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"));
+return _device.GetAllDisplayablePorts_Sync(VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"));
 }
 public void GetAllDisplayablePorts(Action<VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>>> completionHandler)
 {
 _device.GetAllDisplayablePorts(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes"),
 completionHandler
 );
 }
@@ -529,13 +529,13 @@ return VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBox
 public VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionRect>> GetValue_Sync()
 {
 return _device.GetRectListPortValue_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes:value")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes:value")
 );
 }
 public void GetValue(Action<VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionRect>>> completionHandler)
 {
 _device.GetRectListPortValue(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes:value"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes:value"),
 completionHandler
 );
 }
@@ -547,7 +547,7 @@ public VisionSDK.OperationResult SetValue_Sync(
 System.Collections.Generic.List<VisionSDK.VisionRect> newValue)
 {
 return _device.SetRectListPortValue_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes:value"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes:value"),
 newValue
 );
 }
@@ -560,7 +560,7 @@ public void SetValue(
 System.Collections.Generic.List<VisionSDK.VisionRect> newValue, Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.SetRectListPortValue(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes:value"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in Character Boxes:value"),
 newValue,
 completionHandler
 );
@@ -577,52 +577,52 @@ public partial class _InAllCharBoundingBox
 public VisionSDK.OperationResult Run_Sync()
 {
 return _device.CallRunOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box")
 );
 }
 public void Run(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallRunOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult Train_Sync()
 {
 return _device.CallTrainOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box")
 );
 }
 public void Train(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallTrainOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult Reset_Sync()
 {
 return _device.CallResetOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box")
 );
 }
 public void Reset(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallResetOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult<VisionSDK.VisionToolStatus> GetToolStatus_Sync()
 {
 return _device.GetToolStatusPortValue_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box")
 );
 }
 public void GetToolStatus(Action<VisionSDK.OperationResult<VisionSDK.VisionToolStatus>> completionHandler)
 {
 _device.GetToolStatusPortValue(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box"),
 completionHandler
 );
 }
@@ -630,52 +630,52 @@ completionHandler
 public VisionSDK.OperationResult CallLoad_Sync()
 {
 return _device.CallLoadOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box")
 );
 }
 public void CallLoad(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallLoadOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult CallAdd_Sync()
 {
 return _device.CallAddOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box")
 );
 }
 public void CallAdd(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallAddOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult CallUpdate_Sync()
 {
 return _device.CallUpdateOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box")
 );
 }
 public void CallUpdate(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallUpdateOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box"),
 completionHandler
 );
 }
 public VisionSDK.OperationResult CallStop_Sync()
 {
 return _device.CallStopOnTool_Sync(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box")
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box")
 );
 }
 public void CallStop(Action<VisionSDK.OperationResult> completionHandler)
 {
 _device.CallStopOnTool(
-(VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box"),
+VisionSDK.VisionPort.CreateFromPath("Sample Advanced OCR.Refine H CharBoxes.in All Char Bounding Box"),
 completionHandler
 );
 }

@@ -21,106 +21,106 @@ namespace VisionDeviceMirror {
                         // The explicit cast converts the VisionPortPath that CreateFromPath
                         // returns into the VisionPort type the device call takes. Port, below,
                         // hands out the same path uncast.
-                        return VisionDeviceMirrored._device.CallRunOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
+                        return VisionDeviceMirrored._device.CallRunOnTool_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
                     }
                     public void Run(Action<OperationResult> completionHandler) {
-                        VisionDeviceMirrored._device.CallRunOnTool((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
+                        VisionDeviceMirrored._device.CallRunOnTool(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
                     }
                     public OperationResult Train_Sync() {
-                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
+                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
                     }
                     public void Train(Action<OperationResult> completionHandler) {
-                        VisionDeviceMirrored._device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
+                        VisionDeviceMirrored._device.CallTrainOnTool(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
                     }
                     public OperationResult Reset_Sync() {
-                        return VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
+                        return VisionDeviceMirrored._device.CallResetOnTool_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
                     }
                     public void Reset(Action<OperationResult> completionHandler) {
-                        VisionDeviceMirrored._device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
+                        VisionDeviceMirrored._device.CallResetOnTool(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
                     }
                     /// <summary>
                     /// Tool status comes back wrapped in OperationResult, so the caller must check
                     /// the result before reading the VisionToolStatus it carries.
                     /// </summary>
                     public OperationResult<VisionToolStatus> GetToolStatus_Sync() {
-                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
+                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
                     }
                     public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler) {
-                        VisionDeviceMirrored._device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
+                        VisionDeviceMirrored._device.GetToolStatusPortValue(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
                     }
                     public OperationResult CallLoad_Sync() {
-                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
+                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
                     }
                     public void CallLoad(Action<OperationResult> completionHandler) {
-                        VisionDeviceMirrored._device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
+                        VisionDeviceMirrored._device.CallLoadOnTool(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
                     }
                     public OperationResult CallAdd_Sync() {
-                        return VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
+                        return VisionDeviceMirrored._device.CallAddOnTool_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
                     }
                     public void CallAdd(Action<OperationResult> completionHandler) {
-                        VisionDeviceMirrored._device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
+                        VisionDeviceMirrored._device.CallAddOnTool(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
                     }
                     public OperationResult CallUpdate_Sync() {
-                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
+                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
                     }
                     public void CallUpdate(Action<OperationResult> completionHandler) {
-                        VisionDeviceMirrored._device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
+                        VisionDeviceMirrored._device.CallUpdateOnTool(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
                     }
                     public OperationResult CallStop_Sync() {
-                        return VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
+                        return VisionDeviceMirrored._device.CallStopOnTool_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
                     }
                     public void CallStop(Action<OperationResult> completionHandler) {
-                        VisionDeviceMirrored._device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
+                        VisionDeviceMirrored._device.CallStopOnTool(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
                     }
                     public OperationResult CallRead_Sync() {
-                        return VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
+                        return VisionDeviceMirrored._device.CallReadOnTool_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
                     }
                     public void CallRead(Action<OperationResult> completionHandler) {
-                        VisionDeviceMirrored._device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
+                        VisionDeviceMirrored._device.CallReadOnTool(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
                     }
                     public OperationResult CallWrite_Sync() {
-                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
+                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
                     }
                     public void CallWrite(Action<OperationResult> completionHandler) {
-                        VisionDeviceMirrored._device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
+                        VisionDeviceMirrored._device.CallWriteOnTool(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
                     }
                     public OperationResult CallDelete_Sync() {
-                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
+                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
                     }
                     public void CallDelete(Action<OperationResult> completionHandler) {
-                        VisionDeviceMirrored._device.CallDeleteOnTool((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteOnTool(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
                     }
                     public OperationResult CallDeleteAll_Sync() {
-                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
+                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
                     }
                     public void CallDeleteAll(Action<OperationResult> completionHandler) {
-                        VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteAllOnTool(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
                     }
                     /// <summary>
                     /// index is passed to the device unchanged and is not checked here, so any
                     /// range rule on it is applied by the device call.
                     /// </summary>
                     public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index) {
-                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), index);
+                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), index);
                     }
                     public void CallGetImageByIndex(int index, Action<OperationResult<VisionImage>> completionHandler) {
-                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), index, completionHandler);
+                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), index, completionHandler);
                     }
                     /// <summary>
                     /// This lists every port under the tool path. GetAllDisplayablePorts, below,
                     /// asks for the displayable subset of the same path.
                     /// </summary>
                     public OperationResult<List<VisionPort>> GetAllPorts_Sync() {
-                        return VisionDeviceMirrored._device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
+                        return VisionDeviceMirrored._device.GetAllPorts_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
                     }
                     public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler) {
-                        VisionDeviceMirrored._device.GetAllPorts((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllPorts(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
                     }
                     public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync() {
-                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
+                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"));
                     }
                     public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler) {
-                        VisionDeviceMirrored._device.GetAllDisplayablePorts((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllDisplayablePorts(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process"), completionHandler);
                     }
                     /// <summary>
                     /// Port returns the bare tool path. The other *Port properties append ":" and a
@@ -143,20 +143,20 @@ namespace VisionDeviceMirror {
                         }
                     }
                     public OperationResult<VisionImage> GetImageIn_Sync() {
-                        return VisionDeviceMirrored._device.GetImagePortValue_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:ImageIn"));
+                        return VisionDeviceMirrored._device.GetImagePortValue_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:ImageIn"));
                     }
                     public void GetImageIn(Action<OperationResult<VisionImage>> completionHandler) {
-                        VisionDeviceMirrored._device.GetImagePortValue((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:ImageIn"), completionHandler);
+                        VisionDeviceMirrored._device.GetImagePortValue(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:ImageIn"), completionHandler);
                     }
                     /// <summary>
                     /// newValue is sent to the device as given. This wrapper does nothing to it
                     /// when it is null.
                     /// </summary>
                     public OperationResult SetImageIn_Sync(VisionImage newValue) {
-                        return VisionDeviceMirrored._device.SetImagePortValue_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:ImageIn"), newValue);
+                        return VisionDeviceMirrored._device.SetImagePortValue_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:ImageIn"), newValue);
                     }
                     public void SetImageIn(VisionImage newValue, Action<OperationResult> completionHandler) {
-                        VisionDeviceMirrored._device.SetImagePortValue((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:ImageIn"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetImagePortValue(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:ImageIn"), newValue, completionHandler);
                     }
                     /// <summary>
                     /// The UsecsSinceRun ports are read as int. Their "Average" and "Max" forms are
@@ -169,10 +169,10 @@ namespace VisionDeviceMirror {
                         }
                     }
                     public OperationResult<int> GetUsecsSinceRun_Sync() {
-                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:UsecsSinceRun"));
+                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:UsecsSinceRun"));
                     }
                     public void GetUsecsSinceRun(Action<OperationResult<int>> completionHandler) {
-                        VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:UsecsSinceRun"), completionHandler);
+                        VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:UsecsSinceRun"), completionHandler);
                     }
                     /// <summary>
                     /// This port name contains a space, "Average UsecsSinceRun", and the path has
@@ -184,10 +184,10 @@ namespace VisionDeviceMirror {
                         }
                     }
                     public OperationResult<int> GetAverageUsecsSinceRun_Sync() {
-                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:Average UsecsSinceRun"));
+                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:Average UsecsSinceRun"));
                     }
                     public void GetAverageUsecsSinceRun(Action<OperationResult<int>> completionHandler) {
-                        VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:Average UsecsSinceRun"), completionHandler);
+                        VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:Average UsecsSinceRun"), completionHandler);
                     }
                     /// <summary>
                     /// This port name also contains a space, "Max UsecsSinceRun", and the path must
@@ -199,10 +199,10 @@ namespace VisionDeviceMirror {
                         }
                     }
                     public OperationResult<int> GetMaxUsecsSinceRun_Sync() {
-                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:Max UsecsSinceRun"));
+                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:Max UsecsSinceRun"));
                     }
                     public void GetMaxUsecsSinceRun(Action<OperationResult<int>> completionHandler) {
-                        VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:Max UsecsSinceRun"), completionHandler);
+                        VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:Max UsecsSinceRun"), completionHandler);
                     }
                     public VisionPortPath UsecsSinceTriggerPort {
                         get {
@@ -210,10 +210,10 @@ namespace VisionDeviceMirror {
                         }
                     }
                     public OperationResult<int> GetUsecsSinceTrigger_Sync() {
-                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:UsecsSinceTrigger"));
+                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:UsecsSinceTrigger"));
                     }
                     public void GetUsecsSinceTrigger(Action<OperationResult<int>> completionHandler) {
-                        VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:UsecsSinceTrigger"), completionHandler);
+                        VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:UsecsSinceTrigger"), completionHandler);
                     }
                     /// <summary>
                     /// Same naming rule as the UsecsSinceRun group: the space in "Average
@@ -225,10 +225,10 @@ namespace VisionDeviceMirror {
                         }
                     }
                     public OperationResult<int> GetAverageUsecsSinceTrigger_Sync() {
-                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:Average UsecsSinceTrigger"));
+                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:Average UsecsSinceTrigger"));
                     }
                     public void GetAverageUsecsSinceTrigger(Action<OperationResult<int>> completionHandler) {
-                        VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:Average UsecsSinceTrigger"), completionHandler);
+                        VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:Average UsecsSinceTrigger"), completionHandler);
                     }
                     public VisionPortPath MaxUsecsSinceTriggerPort {
                         get {
@@ -236,10 +236,10 @@ namespace VisionDeviceMirror {
                         }
                     }
                     public OperationResult<int> GetMaxUsecsSinceTrigger_Sync() {
-                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:Max UsecsSinceTrigger"));
+                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:Max UsecsSinceTrigger"));
                     }
                     public void GetMaxUsecsSinceTrigger(Action<OperationResult<int>> completionHandler) {
-                        VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:Max UsecsSinceTrigger"), completionHandler);
+                        VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:Max UsecsSinceTrigger"), completionHandler);
                     }
                     public VisionPortPath RunCountPort {
                         get {
@@ -251,10 +251,10 @@ namespace VisionDeviceMirror {
                     /// client side.
                     /// </summary>
                     public OperationResult<int> GetRunCount_Sync() {
-                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:Run Count"));
+                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:Run Count"));
                     }
                     public void GetRunCount(Action<OperationResult<int>> completionHandler) {
-                        VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:Run Count"), completionHandler);
+                        VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:Run Count"), completionHandler);
                     }
                     /// <summary>
                     /// Unlike the other timing ports, which are read as int, the trigger timestamp
@@ -266,10 +266,10 @@ namespace VisionDeviceMirror {
                         }
                     }
                     public OperationResult<double> GetTriggerTimestampUsecs_Sync() {
-                        return VisionDeviceMirrored._device.GetRealPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:Trigger Timestamp Usecs"));
+                        return VisionDeviceMirrored._device.GetRealPortValue_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:Trigger Timestamp Usecs"));
                     }
                     public void GetTriggerTimestampUsecs(Action<OperationResult<double>> completionHandler) {
-                        VisionDeviceMirrored._device.GetRealPortValue((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:Trigger Timestamp Usecs"), completionHandler);
+                        VisionDeviceMirrored._device.GetRealPortValue(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:Trigger Timestamp Usecs"), completionHandler);
                     }
                     public VisionPortPath PassFailPort {
                         get {
@@ -281,84 +281,84 @@ namespace VisionDeviceMirror {
                     /// single bool.
                     /// </summary>
                     public OperationResult<bool> GetPassFail_Sync() {
-                        return VisionDeviceMirrored._device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:PassFail"));
+                        return VisionDeviceMirrored._device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:PassFail"));
                     }
                     public void GetPassFail(Action<OperationResult<bool>> completionHandler) {
-                        VisionDeviceMirrored._device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:PassFail"), completionHandler);
+                        VisionDeviceMirrored._device.GetBooleanPortValue(VisionPort.CreateFromPath("Acquisition.ImageIn.Call Process:PassFail"), completionHandler);
                     }
                 }
                 public partial class _ImageCounter {
                     public OperationResult Run_Sync() {
-                        return VisionDeviceMirrored._device.CallRunOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"));
+                        return VisionDeviceMirrored._device.CallRunOnTool_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"));
                     }
                     public void Run(Action<OperationResult> completionHandler) {
-                        VisionDeviceMirrored._device.CallRunOnTool((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"), completionHandler);
+                        VisionDeviceMirrored._device.CallRunOnTool(VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"), completionHandler);
                     }
                     public OperationResult Train_Sync() {
-                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"));
+                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"));
                     }
                     public void Train(Action<OperationResult> completionHandler) {
-                        VisionDeviceMirrored._device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"), completionHandler);
+                        VisionDeviceMirrored._device.CallTrainOnTool(VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"), completionHandler);
                     }
                     public OperationResult Reset_Sync() {
-                        return VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"));
+                        return VisionDeviceMirrored._device.CallResetOnTool_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"));
                     }
                     public void Reset(Action<OperationResult> completionHandler) {
-                        VisionDeviceMirrored._device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"), completionHandler);
+                        VisionDeviceMirrored._device.CallResetOnTool(VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"), completionHandler);
                     }
                     public OperationResult<VisionToolStatus> GetToolStatus_Sync() {
-                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"));
+                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"));
                     }
                     public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler) {
-                        VisionDeviceMirrored._device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"), completionHandler);
+                        VisionDeviceMirrored._device.GetToolStatusPortValue(VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"), completionHandler);
                     }
                     public OperationResult CallLoad_Sync() {
-                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"));
+                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"));
                     }
                     public void CallLoad(Action<OperationResult> completionHandler) {
-                        VisionDeviceMirrored._device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"), completionHandler);
+                        VisionDeviceMirrored._device.CallLoadOnTool(VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"), completionHandler);
                     }
                     public OperationResult CallAdd_Sync() {
-                        return VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"));
+                        return VisionDeviceMirrored._device.CallAddOnTool_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"));
                     }
                     public void CallAdd(Action<OperationResult> completionHandler) {
-                        VisionDeviceMirrored._device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"), completionHandler);
+                        VisionDeviceMirrored._device.CallAddOnTool(VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"), completionHandler);
                     }
                     public OperationResult CallUpdate_Sync() {
-                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"));
+                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"));
                     }
                     public void CallUpdate(Action<OperationResult> completionHandler) {
-                        VisionDeviceMirrored._device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"), completionHandler);
+                        VisionDeviceMirrored._device.CallUpdateOnTool(VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"), completionHandler);
                     }
                     public OperationResult CallStop_Sync() {
-                        return VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"));
+                        return VisionDeviceMirrored._device.CallStopOnTool_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"));
                     }
                     public void CallStop(Action<OperationResult> completionHandler) {
-                        VisionDeviceMirrored._device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"), completionHandler);
+                        VisionDeviceMirrored._device.CallStopOnTool(VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"), completionHandler);
                     }
                     public OperationResult CallRead_Sync() {
-                        return VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"));
+                        return VisionDeviceMirrored._device.CallReadOnTool_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"));
                     }
                     public void CallRead(Action<OperationResult> completionHandler) {
-                        VisionDeviceMirrored._device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"), completionHandler);
+                        VisionDeviceMirrored._device.CallReadOnTool(VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"), completionHandler);
                     }
                     public OperationResult CallWrite_Sync() {
-                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"));
+                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"));
                     }
                     public void CallWrite(Action<OperationResult> completionHandler) {
-                        VisionDeviceMirrored._device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"), completionHandler);
+                        VisionDeviceMirrored._device.CallWriteOnTool(VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"), completionHandler);
                     }
                     public OperationResult CallDelete_Sync() {
-                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"));
+                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"));
                     }
                     public void CallDelete(Action<OperationResult> completionHandler) {
-                        VisionDeviceMirrored._device.CallDeleteOnTool((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteOnTool(VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"), completionHandler);
                     }
                     public OperationResult CallDeleteAll_Sync() {
-                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"));
+                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"));
                     }
                     public void CallDeleteAll(Action<OperationResult> completionHandler) {
-                        VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteAllOnTool(VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"), completionHandler);
                     }
                     /// <summary>
                     /// This class offers only the _Sync form of get-image-by-index, so a caller
@@ -366,7 +366,7 @@ namespace VisionDeviceMirror {
                     /// class.
                     /// </summary>
                     public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index) {
-                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"), index);
+                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath("Acquisition.ImageIn.Image Counter"), index);
                     }
                 }
                 /// <summary>

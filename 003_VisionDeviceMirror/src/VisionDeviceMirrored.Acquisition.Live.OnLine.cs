@@ -18,7 +18,7 @@ namespace VisionDeviceMirror
                         // each call. The text, including the space in "Live On", must match the
                         // tool's name in the device job exactly, because nothing here checks it
                         // before the call.
-                        VisionDeviceMirrored._device.CallResetOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), completionHandler);
+                        VisionDeviceMirrored._device.CallResetOnTool(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), completionHandler);
                     }
                     /// <summary>
                     /// The _Sync variant returns the OperationResult to the caller. The variant
@@ -27,11 +27,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public  OperationResult<VisionToolStatus> GetToolStatus_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"));
+                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"));
                     }
                     public  void GetToolStatus(System.Action<OperationResult<VisionToolStatus>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetToolStatusPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), completionHandler);
+                        VisionDeviceMirrored._device.GetToolStatusPortValue(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), completionHandler);
                     }
                     /// <summary>
                     /// All the Call*_Sync members below target the same tool path and differ only
@@ -41,7 +41,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public  OperationResult CallLoad_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"));
+                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"));
                     }
                     /// <summary>
                     /// completionHandler is passed straight to the device with no null check here,
@@ -49,63 +49,63 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public  void CallLoad(System.Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallLoadOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), completionHandler);
+                        VisionDeviceMirrored._device.CallLoadOnTool(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), completionHandler);
                     }
                     public  OperationResult CallAdd_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"));
+                        return VisionDeviceMirrored._device.CallAddOnTool_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"));
                     }
                     public  void CallAdd(System.Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallAddOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), completionHandler);
+                        VisionDeviceMirrored._device.CallAddOnTool(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), completionHandler);
                     }
                     public  OperationResult CallUpdate_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"));
+                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"));
                     }
                     public  void CallUpdate(System.Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallUpdateOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), completionHandler);
+                        VisionDeviceMirrored._device.CallUpdateOnTool(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), completionHandler);
                     }
                     public  OperationResult CallStop_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"));
+                        return VisionDeviceMirrored._device.CallStopOnTool_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"));
                     }
                     public  void CallStop(System.Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallStopOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), completionHandler);
+                        VisionDeviceMirrored._device.CallStopOnTool(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), completionHandler);
                     }
                     public  OperationResult CallRead_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"));
+                        return VisionDeviceMirrored._device.CallReadOnTool_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"));
                     }
                     public  void CallRead(System.Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallReadOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), completionHandler);
+                        VisionDeviceMirrored._device.CallReadOnTool(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), completionHandler);
                     }
                     public  OperationResult CallWrite_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"));
+                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"));
                     }
                     public  void CallWrite(System.Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallWriteOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), completionHandler);
+                        VisionDeviceMirrored._device.CallWriteOnTool(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), completionHandler);
                     }
                     public  OperationResult CallDelete_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"));
+                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"));
                     }
                     public  void CallDelete(System.Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteOnTool(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), completionHandler);
                     }
                     public  OperationResult CallDeleteAll_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"));
+                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"));
                     }
                     public  void CallDeleteAll(System.Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteAllOnTool(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), completionHandler);
                     }
                     /// <summary>
                     /// index is forwarded unchanged. A negative or out-of-range value is not caught
@@ -114,7 +114,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public  OperationResult<VisionImage> CallGetImageByIndex_Sync(Int32 index)
                     {
-                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), index);
+                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), index);
                     }
                     /// <summary>
                     /// This is the asynchronous form of the image fetch. The VisionImage arrives
@@ -122,7 +122,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public  void CallGetImageByIndex(Int32 index, System.Action<OperationResult<VisionImage>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), index, completionHandler);
+                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), index, completionHandler);
                     }
                     /// <summary>
                     /// This lists the ports under the tool path itself, not under the ":value"
@@ -130,11 +130,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public  OperationResult<List<VisionPort>> GetAllPorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllPorts_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"));
+                        return VisionDeviceMirrored._device.GetAllPorts_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"));
                     }
                     public  void GetAllPorts(System.Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllPorts((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllPorts(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), completionHandler);
                     }
                     /// <summary>
                     /// This is the displayable subset of the ports, fetched by a separate device
@@ -142,11 +142,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public  OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"));
+                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"));
                     }
                     public  void GetAllDisplayablePorts(System.Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllDisplayablePorts((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllDisplayablePorts(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On"), completionHandler);
                     }
                     /// <summary>
                     /// This returns the path as a VisionPortPath without the cast to VisionPort
@@ -176,11 +176,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public  OperationResult<System.Boolean> GetValue_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetBooleanPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On:value"));
+                        return VisionDeviceMirrored._device.GetBooleanPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On:value"));
                     }
                     public  void GetValue(System.Action<OperationResult<System.Boolean>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetBooleanPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On:value"), completionHandler);
+                        VisionDeviceMirrored._device.GetBooleanPortValue(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On:value"), completionHandler);
                     }
                     /// <summary>
                     /// The write goes to the same ":value" port that GetValue reads. The result
@@ -188,7 +188,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public  OperationResult SetValue_Sync(System.Boolean newValue)
                     {
-                        return VisionDeviceMirrored._device.SetBooleanPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On:value"), newValue);
+                        return VisionDeviceMirrored._device.SetBooleanPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On:value"), newValue);
                     }
                     /// <summary>
                     /// This is the asynchronous write. The outcome is known only when
@@ -197,7 +197,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public  void SetValue(System.Boolean newValue, System.Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.SetBooleanPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On:value"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetBooleanPortValue(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live On:value"), newValue, completionHandler);
                     }
                 }
                 /// <summary>
@@ -213,33 +213,33 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public  OperationResult Run_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallRunOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
+                        return VisionDeviceMirrored._device.CallRunOnTool_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
                     }
                     public  void Run(System.Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallRunOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
+                        VisionDeviceMirrored._device.CallRunOnTool(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
                     }
                     /// <summary>
                     /// This uses the same path as Run. Only the device operation differs.
                     /// </summary>
                     public  OperationResult Train_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
+                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
                     }
                     public  void Train(System.Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallTrainOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
+                        VisionDeviceMirrored._device.CallTrainOnTool(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
                     }
                     /// <summary>
                     /// Reset is offered both as a blocking call and in callback form for this tool.
                     /// </summary>
                     public  OperationResult Reset_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
+                        return VisionDeviceMirrored._device.CallResetOnTool_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
                     }
                     public  void Reset(System.Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallResetOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
+                        VisionDeviceMirrored._device.CallResetOnTool(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
                     }
                     /// <summary>
                     /// This reads the tool's status port through the status-specific getter, not
@@ -247,102 +247,102 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public  OperationResult<VisionToolStatus> GetToolStatus_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
+                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
                     }
                     public  void GetToolStatus(System.Action<OperationResult<VisionToolStatus>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetToolStatusPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
+                        VisionDeviceMirrored._device.GetToolStatusPortValue(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
                     }
                     public  OperationResult CallLoad_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
+                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
                     }
                     public  void CallLoad(System.Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallLoadOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
+                        VisionDeviceMirrored._device.CallLoadOnTool(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
                     }
                     public  OperationResult CallAdd_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
+                        return VisionDeviceMirrored._device.CallAddOnTool_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
                     }
                     public  void CallAdd(System.Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallAddOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
+                        VisionDeviceMirrored._device.CallAddOnTool(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
                     }
                     public  OperationResult CallUpdate_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
+                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
                     }
                     public  void CallUpdate(System.Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallUpdateOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
+                        VisionDeviceMirrored._device.CallUpdateOnTool(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
                     }
                     public  OperationResult CallStop_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
+                        return VisionDeviceMirrored._device.CallStopOnTool_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
                     }
                     public  void CallStop(System.Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallStopOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
+                        VisionDeviceMirrored._device.CallStopOnTool(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
                     }
                     public  OperationResult CallRead_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
+                        return VisionDeviceMirrored._device.CallReadOnTool_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
                     }
                     public  void CallRead(System.Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallReadOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
+                        VisionDeviceMirrored._device.CallReadOnTool(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
                     }
                     public  OperationResult CallWrite_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
+                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
                     }
                     public  void CallWrite(System.Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallWriteOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
+                        VisionDeviceMirrored._device.CallWriteOnTool(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
                     }
                     public  OperationResult CallDelete_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
+                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
                     }
                     public  void CallDelete(System.Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteOnTool(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
                     }
                     public  OperationResult CallDeleteAll_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
+                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
                     }
                     public  void CallDeleteAll(System.Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteAllOnTool(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
                     }
                     /// <summary>
                     /// As in _LiveOn, the index goes to the device unchecked.
                     /// </summary>
                     public  OperationResult<VisionImage> CallGetImageByIndex_Sync(Int32 index)
                     {
-                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), index);
+                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), index);
                     }
                     public  void CallGetImageByIndex(Int32 index, System.Action<OperationResult<VisionImage>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), index, completionHandler);
+                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), index, completionHandler);
                     }
                     public  OperationResult<List<VisionPort>> GetAllPorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllPorts_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
+                        return VisionDeviceMirrored._device.GetAllPorts_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
                     }
                     public  void GetAllPorts(System.Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllPorts((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllPorts(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
                     }
                     public  OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
+                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"));
                     }
                     public  void GetAllDisplayablePorts(System.Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllDisplayablePorts((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllDisplayablePorts(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?"), completionHandler);
                     }
                     /// <summary>
                     /// The path must stay byte-for-byte equal to the one used in the methods above,
@@ -371,11 +371,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public  OperationResult<System.Boolean> GetLiveBool_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetBooleanPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?:live_bool"));
+                        return VisionDeviceMirrored._device.GetBooleanPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?:live_bool"));
                     }
                     public  void GetLiveBool(System.Action<OperationResult<System.Boolean>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetBooleanPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?:live_bool"), completionHandler);
+                        VisionDeviceMirrored._device.GetBooleanPortValue(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?:live_bool"), completionHandler);
                     }
                     /// <summary>
                     /// live_bool can be written as well as read. Only the device call's result
@@ -383,11 +383,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public  OperationResult SetLiveBool_Sync(System.Boolean newValue)
                     {
-                        return VisionDeviceMirrored._device.SetBooleanPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?:live_bool"), newValue);
+                        return VisionDeviceMirrored._device.SetBooleanPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?:live_bool"), newValue);
                     }
                     public  void SetLiveBool(System.Boolean newValue, System.Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.SetBooleanPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?:live_bool"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetBooleanPortValue(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?:live_bool"), newValue, completionHandler);
                     }
                     /// <summary>
                     /// The ":result" port is the output of this tool.
@@ -404,7 +404,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public  OperationResult<System.Boolean> GetResult_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetBooleanPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?:result"));
+                        return VisionDeviceMirrored._device.GetBooleanPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?:result"));
                     }
                     /// <summary>
                     /// This is the asynchronous read of result. The value is delivered only to
@@ -412,7 +412,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public  void GetResult(System.Action<OperationResult<System.Boolean>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetBooleanPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?:result"), completionHandler);
+                        VisionDeviceMirrored._device.GetBooleanPortValue(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.Live.Live Is On?:result"), completionHandler);
                     }
                 }
             }
@@ -425,11 +425,11 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public  OperationResult Run_Sync()
                 {
-                    return VisionDeviceMirrored._device.CallRunOnTask_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine"));
+                    return VisionDeviceMirrored._device.CallRunOnTask_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine"));
                 }
                 public  void Run(System.Action<OperationResult> completionHandler)
                 {
-                    VisionDeviceMirrored._device.CallRunOnTask((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine"), completionHandler);
+                    VisionDeviceMirrored._device.CallRunOnTask(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine"), completionHandler);
                 }
                 /// <summary>
                 /// This calls GetAllToolsPorts, not GetAllPorts, because the path names a task.
@@ -437,11 +437,11 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public  OperationResult<List<VisionPort>> GetAllPorts_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetAllToolsPorts_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine"));
+                    return VisionDeviceMirrored._device.GetAllToolsPorts_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine"));
                 }
                 public  void GetAllPorts(System.Action<OperationResult<List<VisionPort>>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetAllToolsPorts((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine"), completionHandler);
+                    VisionDeviceMirrored._device.GetAllToolsPorts(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine"), completionHandler);
                 }
                 /// <summary>
                 /// This is the task's path. The port properties below append ":name" to it in the
@@ -467,11 +467,11 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public  OperationResult<System.String> GetName_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetStringPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:name"));
+                    return VisionDeviceMirrored._device.GetStringPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:name"));
                 }
                 public  void GetName(System.Action<OperationResult<System.String>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetStringPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:name"), completionHandler);
+                    VisionDeviceMirrored._device.GetStringPortValue(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:name"), completionHandler);
                 }
                 /// <summary>
                 /// newValue is passed through unvalidated, so an empty or null name reaches the
@@ -479,11 +479,11 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public  OperationResult SetName_Sync(System.String newValue)
                 {
-                    return VisionDeviceMirrored._device.SetStringPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:name"), newValue);
+                    return VisionDeviceMirrored._device.SetStringPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:name"), newValue);
                 }
                 public  void SetName(System.String newValue, System.Action<OperationResult> completionHandler)
                 {
-                    VisionDeviceMirrored._device.SetStringPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:name"), newValue, completionHandler);
+                    VisionDeviceMirrored._device.SetStringPortValue(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:name"), newValue, completionHandler);
                 }
                 /// <summary>
                 /// onlineState is the boolean port that the app reads and sets to switch the
@@ -501,11 +501,11 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public  OperationResult<System.Boolean> GetOnlineState_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetBooleanPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:onlineState"));
+                    return VisionDeviceMirrored._device.GetBooleanPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:onlineState"));
                 }
                 public  void GetOnlineState(System.Action<OperationResult<System.Boolean>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetBooleanPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:onlineState"), completionHandler);
+                    VisionDeviceMirrored._device.GetBooleanPortValue(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:onlineState"), completionHandler);
                 }
                 /// <summary>
                 /// This is the blocking write of the online state. The returned OperationResult is
@@ -513,7 +513,7 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public  OperationResult SetOnlineState_Sync(System.Boolean newValue)
                 {
-                    return VisionDeviceMirrored._device.SetBooleanPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:onlineState"), newValue);
+                    return VisionDeviceMirrored._device.SetBooleanPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:onlineState"), newValue);
                 }
                 /// <summary>
                 /// This is the asynchronous form. Callers that need to act on the new state should
@@ -521,7 +521,7 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public  void SetOnlineState(System.Boolean newValue, System.Action<OperationResult> completionHandler)
                 {
-                    VisionDeviceMirrored._device.SetBooleanPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:onlineState"), newValue, completionHandler);
+                    VisionDeviceMirrored._device.SetBooleanPortValue(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:onlineState"), newValue, completionHandler);
                 }
                 /// <summary>
                 /// The timing and count ports from here on are read as Int32 and have getters only.
@@ -540,11 +540,11 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public  OperationResult<System.Int32> GetUsecsSinceRun_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:UsecsSinceRun"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:UsecsSinceRun"));
                 }
                 public  void GetUsecsSinceRun(System.Action<OperationResult<System.Int32>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:UsecsSinceRun"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:UsecsSinceRun"), completionHandler);
                 }
                 /// <summary>
                 /// The port name contains a space ("Average UsecsSinceRun"), which must be kept in
@@ -562,11 +562,11 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public  OperationResult<System.Int32> GetAverageUsecsSinceRun_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:Average UsecsSinceRun"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:Average UsecsSinceRun"));
                 }
                 public  void GetAverageUsecsSinceRun(System.Action<OperationResult<System.Int32>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:Average UsecsSinceRun"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:Average UsecsSinceRun"), completionHandler);
                 }
                 /// <summary>
                 /// The "Max UsecsSinceRun" path also contains a space.
@@ -584,11 +584,11 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public  OperationResult<System.Int32> GetMaxUsecsSinceRun_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:Max UsecsSinceRun"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:Max UsecsSinceRun"));
                 }
                 public  void GetMaxUsecsSinceRun(System.Action<OperationResult<System.Int32>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:Max UsecsSinceRun"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:Max UsecsSinceRun"), completionHandler);
                 }
                 /// <summary>
                 /// This is the trigger-side counterpart of the run timing ports above, using the
@@ -606,11 +606,11 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public  OperationResult<System.Int32> GetUsecsSinceTrigger_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:UsecsSinceTrigger"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:UsecsSinceTrigger"));
                 }
                 public  void GetUsecsSinceTrigger(System.Action<OperationResult<System.Int32>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:UsecsSinceTrigger"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:UsecsSinceTrigger"), completionHandler);
                 }
                 /// <summary>
                 /// The "Average UsecsSinceTrigger" path contains a space.
@@ -627,11 +627,11 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public  OperationResult<System.Int32> GetAverageUsecsSinceTrigger_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:Average UsecsSinceTrigger"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:Average UsecsSinceTrigger"));
                 }
                 public  void GetAverageUsecsSinceTrigger(System.Action<OperationResult<System.Int32>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:Average UsecsSinceTrigger"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:Average UsecsSinceTrigger"), completionHandler);
                 }
                 /// <summary>
                 /// The "Max UsecsSinceTrigger" path contains a space.
@@ -648,11 +648,11 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public  OperationResult<System.Int32> GetMaxUsecsSinceTrigger_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:Max UsecsSinceTrigger"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:Max UsecsSinceTrigger"));
                 }
                 public  void GetMaxUsecsSinceTrigger(System.Action<OperationResult<System.Int32>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:Max UsecsSinceTrigger"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:Max UsecsSinceTrigger"), completionHandler);
                 }
                 /// <summary>
                 /// The port is named "Run Count" with a space. A path without the space would name
@@ -670,11 +670,11 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public  OperationResult<System.Int32> GetRunCount_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:Run Count"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:Run Count"));
                 }
                 public  void GetRunCount(System.Action<OperationResult<System.Int32>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:Run Count"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:Run Count"), completionHandler);
                 }
                 /// <summary>
                 /// The port is named "Abort Count" with a space, like "Run Count".
@@ -692,11 +692,11 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public  OperationResult<System.Int32> GetAbortCount_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:Abort Count"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:Abort Count"));
                 }
                 public  void GetAbortCount(System.Action<OperationResult<System.Int32>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:Abort Count"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath(@"Acquisition.OnLine:Abort Count"), completionHandler);
                 }
             }
         }

@@ -14,7 +14,7 @@ namespace VisionDeviceMirror{
                     /// completionHandler.
                     /// </summary>
                     public void GetValue(Action<OperationResult<Int32>> completionHandler) { 
-                        _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Max Length:value"), completionHandler);
+                        _device.GetIntegerPortValue(VisionPort.CreateFromPath("ImageBuffer.AddImage.Max Length:value"), completionHandler);
                     }
                 
                     /// <summary>
@@ -23,7 +23,7 @@ namespace VisionDeviceMirror{
                     /// device unchanged.
                     /// </summary>
                     public OperationResult SetValue_Sync(Int32 newValue) { 
-                        return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Max Length:value"), newValue); 
+                        return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Max Length:value"), newValue); 
                     }
                     /// <summary>
                     /// Callback form of SetValue_Sync. completionHandler is passed straight
@@ -31,7 +31,7 @@ namespace VisionDeviceMirror{
                     /// shows up only in the result handed to the handler, never as a return value.
                     /// </summary>
                     public void SetValue(Int32 newValue, Action<OperationResult> completionHandler) { 
-                        _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Max Length:value"), newValue, completionHandler); 
+                        _device.SetIntegerPortValue(VisionPort.CreateFromPath("ImageBuffer.AddImage.Max Length:value"), newValue, completionHandler); 
                     }
                 }
                 /// <summary>
@@ -46,7 +46,7 @@ namespace VisionDeviceMirror{
                     /// is used only for the integer get and set calls elsewhere in this file.
                     /// </summary>
                     public OperationResult Run_Sync() { 
-                        return _device.CallRunOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
+                        return _device.CallRunOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
                     } 
                     /// <summary>
                     /// Each operation comes as a pair. The _Sync form blocks and returns an
@@ -55,31 +55,31 @@ namespace VisionDeviceMirror{
                     /// when editing.
                     /// </summary>
                     public void Run(Action<OperationResult> completionHandler) { 
-                        _device.CallRunOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
+                        _device.CallRunOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
                     } 
             
                     public OperationResult Train_Sync() { 
-                        return _device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
+                        return _device.CallTrainOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
                     } 
                     public void Train(Action<OperationResult> completionHandler) { 
-                        _device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
+                        _device.CallTrainOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
                     } 
             
                     public OperationResult Reset_Sync() { 
-                        return _device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
+                        return _device.CallResetOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
                     } 
                     public void Reset(Action<OperationResult> completionHandler) { 
-                        _device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
+                        _device.CallResetOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
                     } 
             
                     /// <summary>
                     /// The status is read from the tool path itself, not from a ":value" port.
                     /// </summary>
                     public OperationResult<VisionToolStatus> GetToolStatus_Sync() { 
-                        return _device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
+                        return _device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
                     } 
                     public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler) { 
-                        _device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
+                        _device.GetToolStatusPortValue(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
                     } 
             
                     /// <summary>
@@ -88,59 +88,59 @@ namespace VisionDeviceMirror{
                     /// order is up to the caller.
                     /// </summary>
                     public OperationResult CallLoad_Sync() { 
-                        return _device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
+                        return _device.CallLoadOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
                     } 
                     public void CallLoad(Action<OperationResult> completionHandler) { 
-                        _device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
+                        _device.CallLoadOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
                     } 
             
                     public OperationResult CallAdd_Sync() { 
-                        return _device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
+                        return _device.CallAddOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
                     } 
                     public void CallAdd(Action<OperationResult> completionHandler) { 
-                        _device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
+                        _device.CallAddOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
                     } 
             
                     public OperationResult CallUpdate_Sync() { 
-                        return _device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
+                        return _device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
                     } 
                     public void CallUpdate(Action<OperationResult> completionHandler) { 
-                        _device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
+                        _device.CallUpdateOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
                     } 
             
                     public OperationResult CallStop_Sync() { 
-                        return _device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
+                        return _device.CallStopOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
                     } 
                     public void CallStop(Action<OperationResult> completionHandler) { 
-                        _device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
+                        _device.CallStopOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
                     } 
             
                     public OperationResult CallRead_Sync() { 
-                        return _device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
+                        return _device.CallReadOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
                     } 
                     public void CallRead(Action<OperationResult> completionHandler) { 
-                        _device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
+                        _device.CallReadOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
                     } 
             
                     public OperationResult CallWrite_Sync() { 
-                        return _device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
+                        return _device.CallWriteOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
                     } 
                     public void CallWrite(Action<OperationResult> completionHandler) { 
-                        _device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
+                        _device.CallWriteOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
                     } 
             	
                     public OperationResult CallDelete_Sync() { 
-                        return _device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
+                        return _device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
                     } 
                     public void CallDelete(Action<OperationResult> completionHandler) { 
-                        _device.CallDeleteOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
+                        _device.CallDeleteOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
                     } 
             	
                     public OperationResult CallDeleteAll_Sync() { 
-                        return _device.CallDeleteAllOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
+                        return _device.CallDeleteAllOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
                     } 
                     public void CallDeleteAll(Action<OperationResult> completionHandler) { 
-                        _device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
+                        _device.CallDeleteAllOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
                     } 
             	
                     /// <summary>
@@ -148,10 +148,10 @@ namespace VisionDeviceMirror{
                     /// here. Any range validation is left to the device call.
                     /// </summary>
                     public OperationResult<VisionImage> CallGetImageByIndex_Sync(Int32 index) { 
-                        return _device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), index); 
+                        return _device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), index); 
                     } 
                     public void CallGetImageByIndex(Int32 index, Action<OperationResult<VisionImage>> completionHandler) { 
-                        _device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), index, completionHandler); 
+                        _device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), index, completionHandler); 
                     } 
             	
                     /// <summary>
@@ -159,20 +159,20 @@ namespace VisionDeviceMirror{
                     /// inside an OperationResult rather than directly.
                     /// </summary>
                     public OperationResult<List<VisionPort>> GetAllPorts_Sync() { 
-                        return _device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
+                        return _device.GetAllPorts_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
                     } 
                     public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler) { 
-                        _device.GetAllPorts((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
+                        _device.GetAllPorts(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
                     } 
             	
                     /// <summary>
                     /// Same scope as GetAllPorts, but through the device's displayable-port query.
                     /// </summary>
                     public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync() { 
-                        return _device.GetAllDisplayablePorts_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
+                        return _device.GetAllDisplayablePorts_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input")); 
                     } 
                     public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler) { 
-                        _device.GetAllDisplayablePorts((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
+                        _device.GetAllDisplayablePorts(VisionPort.CreateFromPath("ImageBuffer.AddImage.Input"), completionHandler); 
                     } 
             	
                     /// <summary>
@@ -194,111 +194,111 @@ namespace VisionDeviceMirror{
                     /// The tool path is bare, and the value accessors further down add ":value".
                     /// </summary>
                     public OperationResult Run_Sync() { 
-                        return _device.CallRunOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
+                        return _device.CallRunOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
                     } 
                     public void Run(Action<OperationResult> completionHandler) { 
-                        _device.CallRunOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
+                        _device.CallRunOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
                     } 
             
                     public OperationResult Train_Sync() { 
-                        return _device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
+                        return _device.CallTrainOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
                     } 
                     public void Train(Action<OperationResult> completionHandler) { 
-                        _device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
+                        _device.CallTrainOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
                     } 
             
                     public OperationResult Reset_Sync() { 
-                        return _device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
+                        return _device.CallResetOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
                     } 
                     public void Reset(Action<OperationResult> completionHandler) { 
-                        _device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
+                        _device.CallResetOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
                     } 
             
                     public OperationResult<VisionToolStatus> GetToolStatus_Sync() { 
-                        return _device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
+                        return _device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
                     } 
                     public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler) { 
-                        _device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
+                        _device.GetToolStatusPortValue(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
                     } 
             
                     public OperationResult CallLoad_Sync() { 
-                        return _device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
+                        return _device.CallLoadOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
                     } 
                     public void CallLoad(Action<OperationResult> completionHandler) { 
-                        _device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
+                        _device.CallLoadOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
                     } 
             
                     public OperationResult CallAdd_Sync() { 
-                        return _device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
+                        return _device.CallAddOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
                     } 
                     public void CallAdd(Action<OperationResult> completionHandler) { 
-                        _device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
+                        _device.CallAddOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
                     } 
             
                     public OperationResult CallUpdate_Sync() { 
-                        return _device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
+                        return _device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
                     } 
                     public void CallUpdate(Action<OperationResult> completionHandler) { 
-                        _device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
+                        _device.CallUpdateOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
                     } 
             
                     public OperationResult CallStop_Sync() { 
-                        return _device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
+                        return _device.CallStopOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
                     } 
                     public void CallStop(Action<OperationResult> completionHandler) { 
-                        _device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
+                        _device.CallStopOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
                     } 
             
                     public OperationResult CallRead_Sync() { 
-                        return _device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
+                        return _device.CallReadOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
                     } 
                     public void CallRead(Action<OperationResult> completionHandler) { 
-                        _device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
+                        _device.CallReadOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
                     } 
             
                     public OperationResult CallWrite_Sync() { 
-                        return _device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
+                        return _device.CallWriteOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
                     } 
                     public void CallWrite(Action<OperationResult> completionHandler) { 
-                        _device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
+                        _device.CallWriteOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
                     } 
             	
                     public OperationResult CallDelete_Sync() { 
-                        return _device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
+                        return _device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
                     } 
                     public void CallDelete(Action<OperationResult> completionHandler) { 
-                        _device.CallDeleteOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
+                        _device.CallDeleteOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
                     } 
             	
                     public OperationResult CallDeleteAll_Sync() { 
-                        return _device.CallDeleteAllOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
+                        return _device.CallDeleteAllOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
                     } 
                     public void CallDeleteAll(Action<OperationResult> completionHandler) { 
-                        _device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
+                        _device.CallDeleteAllOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
                     } 
             	
                     /// <summary>
                     /// index is passed through without a bounds check, as in _Input.
                     /// </summary>
                     public OperationResult<VisionImage> CallGetImageByIndex_Sync(Int32 index) { 
-                        return _device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), index); 
+                        return _device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), index); 
                     } 
                     public void CallGetImageByIndex(Int32 index, Action<OperationResult<VisionImage>> completionHandler) { 
-                        _device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), index, completionHandler); 
+                        _device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), index, completionHandler); 
                     } 
             	
                     public OperationResult<List<VisionPort>> GetAllPorts_Sync() { 
-                        return _device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
+                        return _device.GetAllPorts_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
                     } 
                     public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler) { 
-                        _device.GetAllPorts((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
+                        _device.GetAllPorts(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
                     } 
             	
                     public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync() { 
-                        return _device.GetAllDisplayablePorts_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
+                        return _device.GetAllDisplayablePorts_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght")); 
                     } 
                     public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler) { 
-                        _device.GetAllDisplayablePorts((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
+                        _device.GetAllDisplayablePorts(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght"), completionHandler); 
                     } 
             	
                     /// <summary>
@@ -313,14 +313,14 @@ namespace VisionDeviceMirror{
                     /// SetMaxLenght.
                     /// </summary>
                     public OperationResult<Int32> GetValue_Sync() { 
-                        return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght:value")); 
+                        return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght:value")); 
                     } 
                     /// <summary>
                     /// Callback form of GetValue_Sync. The value is available only inside
                     /// completionHandler.
                     /// </summary>
                     public void GetValue(Action<OperationResult<Int32>> completionHandler) { 
-                        _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght:value"), completionHandler); 
+                        _device.GetIntegerPortValue(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght:value"), completionHandler); 
                     } 
             
                     /// <summary>
@@ -328,14 +328,14 @@ namespace VisionDeviceMirror{
                     /// the device.
                     /// </summary>
                     public OperationResult SetValue_Sync(Int32 newValue) { 
-                        return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght:value"), newValue); 
+                        return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght:value"), newValue); 
                     } 
                     /// <summary>
                     /// Callback form of SetValue_Sync. The outcome is reported only through
                     /// completionHandler.
                     /// </summary>
                     public void SetValue(Int32 newValue, Action<OperationResult> completionHandler) { 
-                        _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght:value"), newValue, completionHandler); 
+                        _device.SetIntegerPortValue(VisionPort.CreateFromPath("ImageBuffer.AddImage.SetMaxLenght:value"), newValue, completionHandler); 
                     } 
                 }
                 public partial class _SetImageListIndex{
@@ -345,24 +345,24 @@ namespace VisionDeviceMirror{
                     /// Tool operations use the bare path, like the other tool classes here.
                     /// </summary>
                     public OperationResult Run_Sync() { 
-                        return _device.CallRunOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
+                        return _device.CallRunOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
                     } 
                     public void Run(Action<OperationResult> completionHandler) { 
-                        _device.CallRunOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
+                        _device.CallRunOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
                     } 
             
                     public OperationResult Train_Sync() { 
-                        return _device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
+                        return _device.CallTrainOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
                     } 
                     public void Train(Action<OperationResult> completionHandler) { 
-                        _device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
+                        _device.CallTrainOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
                     } 
             
                     public OperationResult Reset_Sync() { 
-                        return _device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
+                        return _device.CallResetOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
                     } 
                     public void Reset(Action<OperationResult> completionHandler) { 
-                        _device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
+                        _device.CallResetOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
                     } 
             
                     /// <summary>
@@ -370,90 +370,90 @@ namespace VisionDeviceMirror{
                     /// ValuePort.
                     /// </summary>
                     public OperationResult<VisionToolStatus> GetToolStatus_Sync() { 
-                        return _device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
+                        return _device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
                     } 
                     public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler) { 
-                        _device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
+                        _device.GetToolStatusPortValue(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
                     } 
             
                     public OperationResult CallLoad_Sync() { 
-                        return _device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
+                        return _device.CallLoadOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
                     } 
                     public void CallLoad(Action<OperationResult> completionHandler) { 
-                        _device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
+                        _device.CallLoadOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
                     } 
             
                     public OperationResult CallAdd_Sync() { 
-                        return _device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
+                        return _device.CallAddOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
                     } 
                     public void CallAdd(Action<OperationResult> completionHandler) { 
-                        _device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
+                        _device.CallAddOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
                     } 
             
                     public OperationResult CallUpdate_Sync() { 
-                        return _device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
+                        return _device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
                     } 
                     public void CallUpdate(Action<OperationResult> completionHandler) { 
-                        _device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
+                        _device.CallUpdateOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
                     } 
             
                     public OperationResult CallStop_Sync() { 
-                        return _device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
+                        return _device.CallStopOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
                     } 
                     public void CallStop(Action<OperationResult> completionHandler) { 
-                        _device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
+                        _device.CallStopOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
                     } 
             
                     public OperationResult CallRead_Sync() { 
-                        return _device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
+                        return _device.CallReadOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
                     } 
                     public void CallRead(Action<OperationResult> completionHandler) { 
-                        _device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
+                        _device.CallReadOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
                     } 
             
                     public OperationResult CallWrite_Sync() { 
-                        return _device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
+                        return _device.CallWriteOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
                     } 
                     public void CallWrite(Action<OperationResult> completionHandler) { 
-                        _device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
+                        _device.CallWriteOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
                     } 
             	
                     public OperationResult CallDelete_Sync() { 
-                        return _device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
+                        return _device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
                     } 
                     public void CallDelete(Action<OperationResult> completionHandler) { 
-                        _device.CallDeleteOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
+                        _device.CallDeleteOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
                     } 
             	
                     public OperationResult CallDeleteAll_Sync() { 
-                        return _device.CallDeleteAllOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
+                        return _device.CallDeleteAllOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
                     } 
                     public void CallDeleteAll(Action<OperationResult> completionHandler) { 
-                        _device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
+                        _device.CallDeleteAllOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
                     } 
             	
                     /// <summary>
                     /// index is not checked here before it reaches the device.
                     /// </summary>
                     public OperationResult<VisionImage> CallGetImageByIndex_Sync(Int32 index) { 
-                        return _device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), index); 
+                        return _device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), index); 
                     } 
                     public void CallGetImageByIndex(Int32 index, Action<OperationResult<VisionImage>> completionHandler) { 
-                        _device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), index, completionHandler); 
+                        _device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), index, completionHandler); 
                     } 
             	
                     public OperationResult<List<VisionPort>> GetAllPorts_Sync() { 
-                        return _device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
+                        return _device.GetAllPorts_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
                     } 
                     public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler) { 
-                        _device.GetAllPorts((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
+                        _device.GetAllPorts(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
                     } 
             	
                     public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync() { 
-                        return _device.GetAllDisplayablePorts_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
+                        return _device.GetAllDisplayablePorts_Sync(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex")); 
                     } 
                     public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler) { 
-                        _device.GetAllDisplayablePorts((VisionPort)VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
+                        _device.GetAllDisplayablePorts(VisionPort.CreateFromPath("ImageBuffer.AddImage.Set ImageListIndex"), completionHandler); 
                     } 
             	
                     /// <summary>

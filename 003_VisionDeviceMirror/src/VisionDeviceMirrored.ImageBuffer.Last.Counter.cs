@@ -30,7 +30,7 @@ namespace VisionDeviceMirror
 	                // The text after the colon names a port on the "ImageBuffer.Last" node rather
 	                // than a tool. The value is read as a real number, and the result only arrives
 	                // through the callback.
-	                _device.GetRealPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last:Trigger Timestamp Usecs"), completionHandler);
+	                _device.GetRealPortValue(VisionPort.CreateFromPath("ImageBuffer.Last:Trigger Timestamp Usecs"), completionHandler);
 	            }
 	
 	            /// <summary>
@@ -86,12 +86,12 @@ namespace VisionDeviceMirror
 	                    // to VisionPort. The same text appears in each member below, so renaming
 	                    // the tool on the device means changing every copy, or some calls will
 	                    // address a path that no longer exists.
-	                    return _device.CallRunOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
+	                    return _device.CallRunOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
 	                }
 	
 	                public void Run(Action<OperationResult> completionHandler)
 	                {
-	                    _device.CallRunOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
+	                    _device.CallRunOnTool(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
 	                }
 	
 	                /// <summary>
@@ -100,12 +100,12 @@ namespace VisionDeviceMirror
 	                /// </summary>
 	                public OperationResult Train_Sync()
 	                {
-	                    return _device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
+	                    return _device.CallTrainOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
 	                }
 	
 	                public void Train(Action<OperationResult> completionHandler)
 	                {
-	                    _device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
+	                    _device.CallTrainOnTool(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
 	                }
 	
 	                /// <summary>
@@ -113,12 +113,12 @@ namespace VisionDeviceMirror
 	                /// </summary>
 	                public OperationResult Reset_Sync()
 	                {
-	                    return _device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
+	                    return _device.CallResetOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
 	                }
 	
 	                public void Reset(Action<OperationResult> completionHandler)
 	                {
-	                    _device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
+	                    _device.CallResetOnTool(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
 	                }
 	
 	                /// <summary>
@@ -126,92 +126,92 @@ namespace VisionDeviceMirror
 	                /// </summary>
 	                public OperationResult<VisionToolStatus> GetToolStatus_Sync()
 	                {
-	                    return _device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
+	                    return _device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
 	                }
 	
 	                public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler)
 	                {
-	                    _device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
+	                    _device.GetToolStatusPortValue(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
 	                }
 	
 	                public OperationResult CallLoad_Sync()
 	                {
-	                    return _device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
+	                    return _device.CallLoadOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
 	                }
 	
 	                public void CallLoad(Action<OperationResult> completionHandler)
 	                {
-	                    _device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
+	                    _device.CallLoadOnTool(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
 	                }
 	
 	                public OperationResult CallAdd_Sync()
 	                {
-	                    return _device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
+	                    return _device.CallAddOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
 	                }
 	
 	                public void CallAdd(Action<OperationResult> completionHandler)
 	                {
-	                    _device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
+	                    _device.CallAddOnTool(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
 	                }
 	
 	                public OperationResult CallUpdate_Sync()
 	                {
-	                    return _device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
+	                    return _device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
 	                }
 	
 	                public void CallUpdate(Action<OperationResult> completionHandler)
 	                {
-	                    _device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
+	                    _device.CallUpdateOnTool(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
 	                }
 	
 	                public OperationResult CallStop_Sync()
 	                {
-	                    return _device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
+	                    return _device.CallStopOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
 	                }
 	
 	                public void CallStop(Action<OperationResult> completionHandler)
 	                {
-	                    _device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
+	                    _device.CallStopOnTool(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
 	                }
 	
 	                public OperationResult CallRead_Sync()
 	                {
-	                    return _device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
+	                    return _device.CallReadOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
 	                }
 	
 	                public void CallRead(Action<OperationResult> completionHandler)
 	                {
-	                    _device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
+	                    _device.CallReadOnTool(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
 	                }
 	
 	                public OperationResult CallWrite_Sync()
 	                {
-	                    return _device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
+	                    return _device.CallWriteOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
 	                }
 	
 	                public void CallWrite(Action<OperationResult> completionHandler)
 	                {
-	                    _device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
+	                    _device.CallWriteOnTool(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
 	                }
 	
 	                public OperationResult CallDelete_Sync()
 	                {
-	                    return _device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
+	                    return _device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
 	                }
 	
 	                public void CallDelete(Action<OperationResult> completionHandler)
 	                {
-	                    _device.CallDeleteOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
+	                    _device.CallDeleteOnTool(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
 	                }
 	
 	                public OperationResult CallDeleteAll_Sync()
 	                {
-	                    return _device.CallDeleteAllOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
+	                    return _device.CallDeleteAllOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
 	                }
 	
 	                public void CallDeleteAll(Action<OperationResult> completionHandler)
 	                {
-	                    _device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
+	                    _device.CallDeleteAllOnTool(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
 	                }
 	
 	                /// <summary>
@@ -221,7 +221,7 @@ namespace VisionDeviceMirror
 	                /// </summary>
 	                public OperationResult<VisionImage> CallGetImageByIndex_Sync(Int32 index)
 	                {
-	                    return _device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), index);
+	                    return _device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), index);
 	                }
 	
 	                /// <summary>
@@ -230,7 +230,7 @@ namespace VisionDeviceMirror
 	                /// </summary>
 	                public void CallGetImageByIndex(Int32 index, Action<OperationResult<VisionImage>> completionHandler)
 	                {
-	                    _device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), index, completionHandler);
+	                    _device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), index, completionHandler);
 	                }
 	
 	                /// <summary>
@@ -238,12 +238,12 @@ namespace VisionDeviceMirror
 	                /// </summary>
 	                public OperationResult<List<VisionPort>> GetAllPorts_Sync()
 	                {
-	                    return _device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
+	                    return _device.GetAllPorts_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
 	                }
 	
 	                public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
 	                {
-	                    _device.GetAllPorts((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
+	                    _device.GetAllPorts(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
 	                }
 	
 	                /// <summary>
@@ -252,12 +252,12 @@ namespace VisionDeviceMirror
 	                /// </summary>
 	                public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync()
 	                {
-	                    return _device.GetAllDisplayablePorts_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
+	                    return _device.GetAllDisplayablePorts_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"));
 	                }
 	
 	                public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler)
 	                {
-	                    _device.GetAllDisplayablePorts((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
+	                    _device.GetAllDisplayablePorts(VisionPort.CreateFromPath("ImageBuffer.Last.Counter"), completionHandler);
 	                }
 	
 	                /// <summary>
@@ -293,12 +293,12 @@ namespace VisionDeviceMirror
 	                /// </summary>
 	                public OperationResult<Int32> GetCount_Sync()
 	                {
-	                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Count"));
+	                    return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Count"));
 	                }
 	
 	                public void GetCount(Action<OperationResult<Int32>> completionHandler)
 	                {
-	                    _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Count"), completionHandler);
+	                    _device.GetIntegerPortValue(VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Count"), completionHandler);
 	                }
 	
 	                /// <summary>
@@ -307,12 +307,12 @@ namespace VisionDeviceMirror
 	                /// </summary>
 	                public OperationResult SetCount_Sync(Int32 newValue)
 	                {
-	                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Count"), newValue);
+	                    return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Count"), newValue);
 	                }
 	
 	                public void SetCount(Int32 newValue, Action<OperationResult> completionHandler)
 	                {
-	                    _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Count"), newValue, completionHandler);
+	                    _device.SetIntegerPortValue(VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Count"), newValue, completionHandler);
 	                }
 	
 	                public VisionPortPath ResetValuePort 
@@ -325,12 +325,12 @@ namespace VisionDeviceMirror
 	
 	                public OperationResult<Int32> GetResetValue_Sync()
 	                {
-	                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Reset Value"));
+	                    return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Reset Value"));
 	                }
 	
 	                public void GetResetValue(Action<OperationResult<Int32>> completionHandler)
 	                {
-	                    _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Reset Value"), completionHandler);
+	                    _device.GetIntegerPortValue(VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Reset Value"), completionHandler);
 	                }
 	
 	                /// <summary>
@@ -339,12 +339,12 @@ namespace VisionDeviceMirror
 	                /// </summary>
 	                public OperationResult SetResetValue_Sync(Int32 newValue)
 	                {
-	                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Reset Value"), newValue);
+	                    return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Reset Value"), newValue);
 	                }
 	
 	                public void SetResetValue(Int32 newValue, Action<OperationResult> completionHandler)
 	                {
-	                    _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Reset Value"), newValue, completionHandler);
+	                    _device.SetIntegerPortValue(VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Reset Value"), newValue, completionHandler);
 	                }
 	
 	                public VisionPortPath RolloverValuePort 
@@ -357,12 +357,12 @@ namespace VisionDeviceMirror
 	
 	                public OperationResult<Int32> GetRolloverValue_Sync()
 	                {
-	                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Rollover Value"));
+	                    return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Rollover Value"));
 	                }
 	
 	                public void GetRolloverValue(Action<OperationResult<Int32>> completionHandler)
 	                {
-	                    _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Rollover Value"), completionHandler);
+	                    _device.GetIntegerPortValue(VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Rollover Value"), completionHandler);
 	                }
 	
 	                /// <summary>
@@ -371,12 +371,12 @@ namespace VisionDeviceMirror
 	                /// </summary>
 	                public OperationResult SetRolloverValue_Sync(Int32 newValue)
 	                {
-	                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Rollover Value"), newValue);
+	                    return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Rollover Value"), newValue);
 	                }
 	
 	                public void SetRolloverValue(Int32 newValue, Action<OperationResult> completionHandler)
 	                {
-	                    _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Rollover Value"), newValue, completionHandler);
+	                    _device.SetIntegerPortValue(VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Rollover Value"), newValue, completionHandler);
 	                }
 	
 	                public VisionPortPath IncrementPort 
@@ -389,12 +389,12 @@ namespace VisionDeviceMirror
 	
 	                public OperationResult<Int32> GetIncrement_Sync()
 	                {
-	                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Increment"));
+	                    return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Increment"));
 	                }
 	
 	                public void GetIncrement(Action<OperationResult<Int32>> completionHandler)
 	                {
-	                    _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Increment"), completionHandler);
+	                    _device.GetIntegerPortValue(VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Increment"), completionHandler);
 	                }
 	
 	                /// <summary>
@@ -403,12 +403,12 @@ namespace VisionDeviceMirror
 	                /// </summary>
 	                public OperationResult SetIncrement_Sync(Int32 newValue)
 	                {
-	                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Increment"), newValue);
+	                    return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Increment"), newValue);
 	                }
 	
 	                public void SetIncrement(Int32 newValue, Action<OperationResult> completionHandler)
 	                {
-	                    _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Increment"), newValue, completionHandler);
+	                    _device.SetIntegerPortValue(VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Increment"), newValue, completionHandler);
 	                }
 	
 	                public VisionPortPath LimitPort 
@@ -421,12 +421,12 @@ namespace VisionDeviceMirror
 	
 	                public OperationResult<Int32> GetLimit_Sync()
 	                {
-	                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Limit"));
+	                    return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Limit"));
 	                }
 	
 	                public void GetLimit(Action<OperationResult<Int32>> completionHandler)
 	                {
-	                    _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Limit"), completionHandler);
+	                    _device.GetIntegerPortValue(VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Limit"), completionHandler);
 	                }
 	
 	                /// <summary>
@@ -434,12 +434,12 @@ namespace VisionDeviceMirror
 	                /// </summary>
 	                public OperationResult SetLimit_Sync(Int32 newValue)
 	                {
-	                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Limit"), newValue);
+	                    return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Limit"), newValue);
 	                }
 	
 	                public void SetLimit(Int32 newValue, Action<OperationResult> completionHandler)
 	                {
-	                    _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Limit"), newValue, completionHandler);
+	                    _device.SetIntegerPortValue(VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Limit"), newValue, completionHandler);
 	                }
 	
 	                public VisionPortPath SuccessPort 
@@ -456,12 +456,12 @@ namespace VisionDeviceMirror
 	                /// </summary>
 	                public OperationResult<Boolean> GetSuccess_Sync()
 	                {
-	                    return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Success"));
+	                    return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Success"));
 	                }
 	
 	                public void GetSuccess(Action<OperationResult<Boolean>> completionHandler)
 	                {
-	                    _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Success"), completionHandler);
+	                    _device.GetBooleanPortValue(VisionPort.CreateFromPath("ImageBuffer.Last.Counter:Success"), completionHandler);
 	                }
 	            }
 	
@@ -473,152 +473,152 @@ namespace VisionDeviceMirror
 	                /// </summary>
 	                public OperationResult Run_Sync()
 	                {
-	                    return _device.CallRunOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
+	                    return _device.CallRunOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
 	                }
 	
 	                public void Run(Action<OperationResult> completionHandler)
 	                {
-	                    _device.CallRunOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
+	                    _device.CallRunOnTool(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
 	                }
 	
 	                public OperationResult Train_Sync()
 	                {
-	                    return _device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
+	                    return _device.CallTrainOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
 	                }
 	
 	                public void Train(Action<OperationResult> completionHandler)
 	                {
-	                    _device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
+	                    _device.CallTrainOnTool(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
 	                }
 	
 	                public OperationResult Reset_Sync()
 	                {
-	                    return _device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
+	                    return _device.CallResetOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
 	                }
 	
 	                public void Reset(Action<OperationResult> completionHandler)
 	                {
-	                    _device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
+	                    _device.CallResetOnTool(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
 	                }
 	
 	                public OperationResult<VisionToolStatus> GetToolStatus_Sync()
 	                {
-	                    return _device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
+	                    return _device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
 	                }
 	
 	                public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler)
 	                {
-	                    _device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
+	                    _device.GetToolStatusPortValue(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
 	                }
 	
 	                public OperationResult CallLoad_Sync()
 	                {
-	                    return _device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
+	                    return _device.CallLoadOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
 	                }
 	
 	                public void CallLoad(Action<OperationResult> completionHandler)
 	                {
-	                    _device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
+	                    _device.CallLoadOnTool(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
 	                }
 	
 	                public OperationResult CallAdd_Sync()
 	                {
-	                    return _device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
+	                    return _device.CallAddOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
 	                }
 	
 	                public void CallAdd(Action<OperationResult> completionHandler)
 	                {
-	                    _device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
+	                    _device.CallAddOnTool(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
 	                }
 	
 	                public OperationResult CallUpdate_Sync()
 	                {
-	                    return _device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
+	                    return _device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
 	                }
 	
 	                public void CallUpdate(Action<OperationResult> completionHandler)
 	                {
-	                    _device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
+	                    _device.CallUpdateOnTool(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
 	                }
 	
 	                public OperationResult CallStop_Sync()
 	                {
-	                    return _device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
+	                    return _device.CallStopOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
 	                }
 	
 	                public void CallStop(Action<OperationResult> completionHandler)
 	                {
-	                    _device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
+	                    _device.CallStopOnTool(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
 	                }
 	
 	                public OperationResult CallRead_Sync()
 	                {
-	                    return _device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
+	                    return _device.CallReadOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
 	                }
 	
 	                public void CallRead(Action<OperationResult> completionHandler)
 	                {
-	                    _device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
+	                    _device.CallReadOnTool(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
 	                }
 	
 	                public OperationResult CallWrite_Sync()
 	                {
-	                    return _device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
+	                    return _device.CallWriteOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
 	                }
 	
 	                public void CallWrite(Action<OperationResult> completionHandler)
 	                {
-	                    _device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
+	                    _device.CallWriteOnTool(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
 	                }
 	
 	                public OperationResult CallDelete_Sync()
 	                {
-	                    return _device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
+	                    return _device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
 	                }
 	
 	                public void CallDelete(Action<OperationResult> completionHandler)
 	                {
-	                    _device.CallDeleteOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
+	                    _device.CallDeleteOnTool(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
 	                }
 	
 	                public OperationResult CallDeleteAll_Sync()
 	                {
-	                    return _device.CallDeleteAllOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
+	                    return _device.CallDeleteAllOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
 	                }
 	
 	                public void CallDeleteAll(Action<OperationResult> completionHandler)
 	                {
-	                    _device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
+	                    _device.CallDeleteAllOnTool(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
 	                }
 	
 	                public OperationResult<VisionImage> CallGetImageByIndex_Sync(Int32 index)
 	                {
-	                    return _device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), index);
+	                    return _device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), index);
 	                }
 	
 	                public void CallGetImageByIndex(Int32 index, Action<OperationResult<VisionImage>> completionHandler)
 	                {
-	                    _device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), index, completionHandler);
+	                    _device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), index, completionHandler);
 	                }
 	
 	                public OperationResult<List<VisionPort>> GetAllPorts_Sync()
 	                {
-	                    return _device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
+	                    return _device.GetAllPorts_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
 	                }
 	
 	                public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
 	                {
-	                    _device.GetAllPorts((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
+	                    _device.GetAllPorts(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
 	                }
 	
 	                public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync()
 	                {
-	                    return _device.GetAllDisplayablePorts_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
+	                    return _device.GetAllDisplayablePorts_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"));
 	                }
 	
 	                public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler)
 	                {
-	                    _device.GetAllDisplayablePorts((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
+	                    _device.GetAllDisplayablePorts(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image"), completionHandler);
 	                }
 
 	                /// <summary>
@@ -651,12 +651,12 @@ namespace VisionDeviceMirror
 	                /// </summary>
 	                public OperationResult<String> GetMode_Sync()
 	                {
-	                    return _device.GetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image:Mode"));
+	                    return _device.GetStringPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image:Mode"));
 	                }
 
 	                public void GetMode(Action<OperationResult<String>> completionHandler)
 	                {
-	                    _device.GetStringPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image:Mode"), completionHandler);
+	                    _device.GetStringPortValue(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image:Mode"), completionHandler);
 	                }
 
 	                /// <summary>
@@ -665,12 +665,12 @@ namespace VisionDeviceMirror
 	                /// </summary>
 	                public OperationResult SetMode_Sync(String newValue)
 	                {
-	                    return _device.SetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image:Mode"), newValue);
+	                    return _device.SetStringPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image:Mode"), newValue);
 	                }
 
 	                public void SetMode(String newValue, Action<OperationResult> completionHandler)
 	                {
-	                    _device.SetStringPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image:Mode"), newValue, completionHandler);
+	                    _device.SetStringPortValue(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image:Mode"), newValue, completionHandler);
 	                }
 
 	                /// <summary>
@@ -687,12 +687,12 @@ namespace VisionDeviceMirror
 
 	                public OperationResult<Int32> GetRequestIndex_Sync()
 	                {
-	                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image:RequestIndex"));
+	                    return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image:RequestIndex"));
 	                }
 
 	                public void GetRequestIndex(Action<OperationResult<Int32>> completionHandler)
 	                {
-	                    _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image:RequestIndex"), completionHandler);
+	                    _device.GetIntegerPortValue(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image:RequestIndex"), completionHandler);
 	                }
 
 	                /// <summary>
@@ -700,12 +700,12 @@ namespace VisionDeviceMirror
 	                /// </summary>
 	                public OperationResult SetRequestIndex_Sync(Int32 newValue)
 	                {
-	                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image:RequestIndex"), newValue);
+	                    return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image:RequestIndex"), newValue);
 	                }
 
 	                public void SetRequestIndex(Int32 newValue, Action<OperationResult> completionHandler)
 	                {
-	                    _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image:RequestIndex"), newValue, completionHandler);
+	                    _device.SetIntegerPortValue(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image:RequestIndex"), newValue, completionHandler);
 	                }
 
 	                /// <summary>
@@ -726,7 +726,7 @@ namespace VisionDeviceMirror
 	                /// </summary>
 	                public OperationResult<Int32> GetUsecsSinceRun_Sync()
 	                {
-	                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Last.Request Image:UsecsSinceRun"));
+	                    return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.Last.Request Image:UsecsSinceRun"));
 	                }
 	            }
 	        }

@@ -25,7 +25,7 @@ namespace VisionDeviceMirror
                         // text must match the device job exactly, spaces included. Only a setter
                         // exists here, so the current value cannot be read back through this
                         // class.
-                        VisionDeviceMirrored._device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.Queue Image.DS_ReqImage:value"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.Queue Image.DS_ReqImage:value"), newValue, completionHandler);
                     }
 
                 }
@@ -40,7 +40,7 @@ namespace VisionDeviceMirror
                 {
                     // Each call builds a new path from the string, so nothing is cached between
                     // calls.
-                    return VisionDeviceMirrored._device.CallRunOnTask_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage"));
+                    return VisionDeviceMirrored._device.CallRunOnTask_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage"));
                 }
 
                 /// <summary>
@@ -49,7 +49,7 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public void Run(Action<OperationResult> completionHandler)
                 {
-                    VisionDeviceMirrored._device.CallRunOnTask((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage"), completionHandler);
+                    VisionDeviceMirrored._device.CallRunOnTask(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage"), completionHandler);
                 }
                 /// <summary>
                 /// Uses GetAllToolsPorts_Sync, the task-level lookup. The tool class below uses
@@ -57,11 +57,11 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult<List<VisionPort>> GetAllPorts_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetAllToolsPorts_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage"));
+                    return VisionDeviceMirrored._device.GetAllToolsPorts_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage"));
                 }
                 public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetAllToolsPorts((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage"), completionHandler);
+                    VisionDeviceMirrored._device.GetAllToolsPorts(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage"), completionHandler);
                 }
                 /// <summary>
                 /// Returns a new path on every read. Compare paths by value, not by reference.
@@ -81,11 +81,11 @@ namespace VisionDeviceMirror
                 }
                 public OperationResult<int> GetMaxLength_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Max Length"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Max Length"));
                 }
                 public void GetMaxLength(Action<OperationResult<int>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Max Length"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Max Length"), completionHandler);
                 }
                 /// <summary>
                 /// The value is sent unchanged. This class does not check for zero or negative
@@ -93,11 +93,11 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult SetMaxLength_Sync(int newValue)
                 {
-                    return VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Max Length"), newValue);
+                    return VisionDeviceMirrored._device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Max Length"), newValue);
                 }
                 public void SetMaxLength(int newValue, Action<OperationResult> completionHandler)
                 {
-                    VisionDeviceMirrored._device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Max Length"), newValue, completionHandler);
+                    VisionDeviceMirrored._device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Max Length"), newValue, completionHandler);
                 }
 
                 public VisionPortPath ImageInPort
@@ -110,11 +110,11 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult<VisionImage> GetImageIn_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetImagePortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:ImageIn"));
+                    return VisionDeviceMirrored._device.GetImagePortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:ImageIn"));
                 }
                 public void GetImageIn(Action<OperationResult<VisionImage>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetImagePortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:ImageIn"), completionHandler);
+                    VisionDeviceMirrored._device.GetImagePortValue(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:ImageIn"), completionHandler);
                 }
                 /// <summary>
                 /// The image passed in is given straight to SetImagePortValue_Sync. This class does
@@ -122,11 +122,11 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult SetImageIn_Sync(VisionImage newValue)
                 {
-                    return VisionDeviceMirrored._device.SetImagePortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:ImageIn"), newValue);
+                    return VisionDeviceMirrored._device.SetImagePortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:ImageIn"), newValue);
                 }
                 public void SetImageIn(VisionImage newValue, Action<OperationResult> completionHandler)
                 {
-                    VisionDeviceMirrored._device.SetImagePortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:ImageIn"), newValue, completionHandler);
+                    VisionDeviceMirrored._device.SetImagePortValue(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:ImageIn"), newValue, completionHandler);
                 }
 
                 public VisionPortPath UsecsSinceRunPort
@@ -139,11 +139,11 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult<int> GetUsecsSinceRun_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:UsecsSinceRun"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:UsecsSinceRun"));
                 }
                 public void GetUsecsSinceRun(Action<OperationResult<int>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:UsecsSinceRun"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:UsecsSinceRun"), completionHandler);
                 }
 
                 public VisionPortPath AverageUsecsSinceRunPort
@@ -156,11 +156,11 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult<int> GetAverageUsecsSinceRun_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Average UsecsSinceRun"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Average UsecsSinceRun"));
                 }
                 public void GetAverageUsecsSinceRun(Action<OperationResult<int>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Average UsecsSinceRun"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Average UsecsSinceRun"), completionHandler);
                 }
 
                 public VisionPortPath MaxUsecsSinceRunPort
@@ -169,11 +169,11 @@ namespace VisionDeviceMirror
                 }
                 public OperationResult<int> GetMaxUsecsSinceRun_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Max UsecsSinceRun"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Max UsecsSinceRun"));
                 }
                 public void GetMaxUsecsSinceRun(Action<OperationResult<int>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Max UsecsSinceRun"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Max UsecsSinceRun"), completionHandler);
                 }
 
                 /// <summary>
@@ -186,11 +186,11 @@ namespace VisionDeviceMirror
                 }
                 public OperationResult<int> GetUsecsSinceTrigger_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:UsecsSinceTrigger"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:UsecsSinceTrigger"));
                 }
                 public void GetUsecsSinceTrigger(Action<OperationResult<int>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:UsecsSinceTrigger"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:UsecsSinceTrigger"), completionHandler);
                 }
 
                 public VisionPortPath AverageUsecsSinceTriggerPort
@@ -199,11 +199,11 @@ namespace VisionDeviceMirror
                 }
                 public OperationResult<int> GetAverageUsecsSinceTrigger_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Average UsecsSinceTrigger"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Average UsecsSinceTrigger"));
                 }
                 public void GetAverageUsecsSinceTrigger(Action<OperationResult<int>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Average UsecsSinceTrigger"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Average UsecsSinceTrigger"), completionHandler);
                 }
 
                 public VisionPortPath MaxUsecsSinceTriggerPort
@@ -212,11 +212,11 @@ namespace VisionDeviceMirror
                 }
                 public OperationResult<int> GetMaxUsecsSinceTrigger_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Max UsecsSinceTrigger"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Max UsecsSinceTrigger"));
                 }
                 public void GetMaxUsecsSinceTrigger(Action<OperationResult<int>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Max UsecsSinceTrigger"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Max UsecsSinceTrigger"), completionHandler);
                 }
 
                 public VisionPortPath RunCountPort
@@ -228,11 +228,11 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult<int> GetRunCount_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Run Count"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Run Count"));
                 }
                 public void GetRunCount(Action<OperationResult<int>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Run Count"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Run Count"), completionHandler);
                 }
 
                 public VisionPortPath AbortCountPort
@@ -241,11 +241,11 @@ namespace VisionDeviceMirror
                 }
                 public OperationResult<int> GetAbortCount_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Abort Count"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Abort Count"));
                 }
                 public void GetAbortCount(Action<OperationResult<int>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Abort Count"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Abort Count"), completionHandler);
                 }
 
                 /// <summary>
@@ -257,11 +257,11 @@ namespace VisionDeviceMirror
                 }
                 public OperationResult<int> GetImageInputQueueOverrunCount_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Image Input Queue Overrun Count"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Image Input Queue Overrun Count"));
                 }
                 public void GetImageInputQueueOverrunCount(Action<OperationResult<int>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Image Input Queue Overrun Count"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Image Input Queue Overrun Count"), completionHandler);
                 }
 
                 public VisionPortPath QueuedImageInCountPort
@@ -270,11 +270,11 @@ namespace VisionDeviceMirror
                 }
                 public OperationResult<int> GetQueuedImageInCount_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Queued Image In Count"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Queued Image In Count"));
                 }
                 public void GetQueuedImageInCount(Action<OperationResult<int>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Queued Image In Count"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Queued Image In Count"), completionHandler);
                 }
 
                 public VisionPortPath TriggerTimestampUsecsPort
@@ -287,11 +287,11 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult<double> GetTriggerTimestampUsecs_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetRealPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Trigger Timestamp Usecs"));
+                    return VisionDeviceMirrored._device.GetRealPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Trigger Timestamp Usecs"));
                 }
                 public void GetTriggerTimestampUsecs(Action<OperationResult<double>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetRealPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Trigger Timestamp Usecs"), completionHandler);
+                    VisionDeviceMirrored._device.GetRealPortValue(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage:Trigger Timestamp Usecs"), completionHandler);
                 }
 
                 /// <summary>
@@ -340,12 +340,12 @@ namespace VisionDeviceMirror
                         // The tool name is the literal text "buffer_len < max_length", with spaces
                         // and the less-than sign. Every method of this class repeats it, so
                         // renaming the tool on the device means changing each copy.
-                        return VisionDeviceMirrored._device.CallRunOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
+                        return VisionDeviceMirrored._device.CallRunOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
                     }
 
                     public void Run(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallRunOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
+                        VisionDeviceMirrored._device.CallRunOnTool(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
                     }
                     /// <summary>
                     /// Sends the Train command to this tool only. The task and the other tools are
@@ -353,104 +353,104 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult Train_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
+                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
                     }
 
                     public void Train(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallTrainOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
+                        VisionDeviceMirrored._device.CallTrainOnTool(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
                     }
                     public OperationResult Reset_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
+                        return VisionDeviceMirrored._device.CallResetOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
                     }
 
                     public void Reset(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallResetOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
+                        VisionDeviceMirrored._device.CallResetOnTool(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
                     }
                     /// <summary>
                     /// Reads the tool status port of this tool through GetToolStatusPortValue_Sync.
                     /// </summary>
                     public OperationResult<VisionToolStatus> GetToolStatus_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
+                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
                     }
                     public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetToolStatusPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
+                        VisionDeviceMirrored._device.GetToolStatusPortValue(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
                     }
                     public OperationResult CallLoad_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
+                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
                     }
 
                     public void CallLoad(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallLoadOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
+                        VisionDeviceMirrored._device.CallLoadOnTool(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
                     }
                     public OperationResult CallAdd_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
+                        return VisionDeviceMirrored._device.CallAddOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
                     }
 
                     public void CallAdd(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallAddOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
+                        VisionDeviceMirrored._device.CallAddOnTool(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
                     }
                     public OperationResult CallUpdate_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
+                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
                     }
 
                     public void CallUpdate(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallUpdateOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
+                        VisionDeviceMirrored._device.CallUpdateOnTool(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
                     }
                     public OperationResult CallStop_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
+                        return VisionDeviceMirrored._device.CallStopOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
                     }
 
                     public void CallStop(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallStopOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
+                        VisionDeviceMirrored._device.CallStopOnTool(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
                     }
                     public OperationResult CallRead_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
+                        return VisionDeviceMirrored._device.CallReadOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
                     }
 
                     public void CallRead(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallReadOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
+                        VisionDeviceMirrored._device.CallReadOnTool(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
                     }
                     public OperationResult CallWrite_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
+                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
                     }
 
                     public void CallWrite(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallWriteOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
+                        VisionDeviceMirrored._device.CallWriteOnTool(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
                     }
                     public OperationResult CallDelete_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
+                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
                     }
 
                     public void CallDelete(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteOnTool(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
                     }
                     public OperationResult CallDeleteAll_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
+                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
                     }
 
                     public void CallDeleteAll(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteAllOnTool(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
                     }
                     /// <summary>
                     /// The index goes to the device without a range check. What an index outside
@@ -458,20 +458,20 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index)
                     {
-                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), index);
+                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), index);
                     }
 
                     public void CallGetImageByIndex(int index, Action<OperationResult<VisionImage>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), index, completionHandler);
+                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), index, completionHandler);
                     }
                     public OperationResult<List<VisionPort>> GetAllPorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllPorts_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
+                        return VisionDeviceMirrored._device.GetAllPorts_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
                     }
                     public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllPorts((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllPorts(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
                     }
                     /// <summary>
                     /// Uses GetAllDisplayablePorts_Sync, which is separate from GetAllPorts_Sync
@@ -479,11 +479,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
+                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"));
                     }
                     public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllDisplayablePorts((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllDisplayablePorts(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length"), completionHandler);
                     }
                     public VisionPortPath Port
                     {
@@ -500,19 +500,19 @@ namespace VisionDeviceMirror
                     }
                     public OperationResult<int> GetMaxLengthInt_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length:max_length_int"));
+                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length:max_length_int"));
                     }
                     public void GetMaxLengthInt(Action<OperationResult<int>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length:max_length_int"), completionHandler);
+                        VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length:max_length_int"), completionHandler);
                     }
                     public OperationResult SetMaxLengthInt_Sync(int newValue)
                     {
-                        return VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length:max_length_int"), newValue);
+                        return VisionDeviceMirrored._device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length:max_length_int"), newValue);
                     }
                     public void SetMaxLengthInt(int newValue, Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length:max_length_int"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length:max_length_int"), newValue, completionHandler);
                     }
 
                     public VisionPortPath BufferLenIntPort
@@ -521,11 +521,11 @@ namespace VisionDeviceMirror
                     }
                     public OperationResult<int> GetBufferLenInt_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length:buffer_len_int"));
+                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length:buffer_len_int"));
                     }
                     public void GetBufferLenInt(Action<OperationResult<int>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length:buffer_len_int"), completionHandler);
+                        VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length:buffer_len_int"), completionHandler);
                     }
                     /// <summary>
                     /// Writes buffer_len_int directly on the device. This class does not compare it
@@ -533,11 +533,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult SetBufferLenInt_Sync(int newValue)
                     {
-                        return VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length:buffer_len_int"), newValue);
+                        return VisionDeviceMirrored._device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length:buffer_len_int"), newValue);
                     }
                     public void SetBufferLenInt(int newValue, Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length:buffer_len_int"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("ImageBuffer.AddImage.buffer_len < max_length:buffer_len_int"), newValue, completionHandler);
                     }
 
                     /// <summary>

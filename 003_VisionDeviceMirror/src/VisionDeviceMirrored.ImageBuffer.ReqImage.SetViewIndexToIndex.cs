@@ -26,7 +26,7 @@ namespace VisionDeviceMirror
                         // The path string must match the tool's name on the device exactly, spaces
                         // and case included. Every member of this class repeats it, so a rename
                         // has to touch all of them, including the ":value" forms below.
-                        return VisionDeviceMirrored._device.CallRunOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
+                        return VisionDeviceMirrored._device.CallRunOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
                     }
 
                     /// <summary>
@@ -35,27 +35,27 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void Run(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallRunOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
+                        VisionDeviceMirrored._device.CallRunOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult Train_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
+                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
                     }
 
                     public void Train(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
+                        VisionDeviceMirrored._device.CallTrainOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult Reset_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
+                        return VisionDeviceMirrored._device.CallResetOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
                     }
 
                     public void Reset(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
+                        VisionDeviceMirrored._device.CallResetOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
                     }
 
                     /// <summary>
@@ -64,12 +64,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult<VisionSDK.VisionToolStatus> GetToolStatus_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
+                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
                     }
 
                     public void GetToolStatus(Action<VisionSDK.OperationResult<VisionSDK.VisionToolStatus>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
+                        VisionDeviceMirrored._device.GetToolStatusPortValue(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
                     }
 
                     /// <summary>
@@ -79,72 +79,72 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult CallLoad_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
+                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
                     }
 
                     public void CallLoad(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
+                        VisionDeviceMirrored._device.CallLoadOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallAdd_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
+                        return VisionDeviceMirrored._device.CallAddOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
                     }
 
                     public void CallAdd(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
+                        VisionDeviceMirrored._device.CallAddOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallUpdate_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
+                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
                     }
 
                     public void CallUpdate(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
+                        VisionDeviceMirrored._device.CallUpdateOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallStop_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
+                        return VisionDeviceMirrored._device.CallStopOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
                     }
 
                     public void CallStop(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
+                        VisionDeviceMirrored._device.CallStopOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallRead_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
+                        return VisionDeviceMirrored._device.CallReadOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
                     }
 
                     public void CallRead(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
+                        VisionDeviceMirrored._device.CallReadOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallWrite_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
+                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
                     }
 
                     public void CallWrite(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
+                        VisionDeviceMirrored._device.CallWriteOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallDelete_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
+                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
                     }
 
                     public void CallDelete(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
                     }
 
                     /// <summary>
@@ -154,12 +154,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult CallDeleteAll_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
+                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
                     }
 
                     public void CallDeleteAll(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteAllOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult<VisionSDK.VisionImage> CallGetImageByIndex_Sync(int index)
@@ -167,12 +167,12 @@ namespace VisionDeviceMirror
                         // index is forwarded as given, with no bounds or sign check in this
                         // wrapper. An out-of-range or negative index is reported by the device
                         // through the result, not by an exception raised here.
-                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), index);
+                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), index);
                     }
 
                     public void CallGetImageByIndex(int index, Action<VisionSDK.OperationResult<VisionSDK.VisionImage>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), index, completionHandler);
+                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), index, completionHandler);
                     }
 
                     /// <summary>
@@ -182,22 +182,22 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>> GetAllPorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
+                        return VisionDeviceMirrored._device.GetAllPorts_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
                     }
 
                     public void GetAllPorts(Action<VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllPorts((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllPorts(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>> GetAllDisplayablePorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
+                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"));
                     }
 
                     public void GetAllDisplayablePorts(Action<VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllDisplayablePorts((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllDisplayablePorts(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index"), completionHandler);
                     }
                     
                     /// <summary>
@@ -224,11 +224,11 @@ namespace VisionDeviceMirror
                         // Reads the integer on the ":value" port, not the tool's status. No range
                         // check is made here, so whatever integer the device holds is handed back
                         // inside the result.
-                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index:value"));
+                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index:value"));
                     }
                     public void GetValue(Action<VisionSDK.OperationResult<int>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index:value"), completionHandler);
+                        VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index:value"), completionHandler);
                     }
                     /// <summary>
                     /// Returns only success or failure. To see the value the device actually
@@ -239,7 +239,7 @@ namespace VisionDeviceMirror
                         // newValue goes to the device unchanged. Any range or validity check is
                         // left to the device, and its verdict comes back only through the returned
                         // OperationResult.
-                        return VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index:value"), newValue);
+                        return VisionDeviceMirrored._device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index:value"), newValue);
                     }
                     /// <summary>
                     /// The write is not confirmed until completionHandler runs. A GetValue issued
@@ -247,7 +247,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void SetValue(int newValue, Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index:value"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetIntegerPortValue(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex to Index:value"), newValue, completionHandler);
                     }
                         
                 }
@@ -263,122 +263,122 @@ namespace VisionDeviceMirror
                     {
                         // Path literal for this tool. It must match the device name exactly and
                         // the literal in Port below.
-                        return VisionDeviceMirrored._device.CallRunOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
+                        return VisionDeviceMirrored._device.CallRunOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
                     }
 
                     public void Run(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallRunOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
+                        VisionDeviceMirrored._device.CallRunOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult Train_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
+                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
                     }
 
                     public void Train(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
+                        VisionDeviceMirrored._device.CallTrainOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult Reset_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
+                        return VisionDeviceMirrored._device.CallResetOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
                     }
 
                     public void Reset(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
+                        VisionDeviceMirrored._device.CallResetOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult<VisionSDK.VisionToolStatus> GetToolStatus_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
+                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
                     }
 
                     public void GetToolStatus(Action<VisionSDK.OperationResult<VisionSDK.VisionToolStatus>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
+                        VisionDeviceMirrored._device.GetToolStatusPortValue(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallLoad_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
+                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
                     }
 
                     public void CallLoad(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
+                        VisionDeviceMirrored._device.CallLoadOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallAdd_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
+                        return VisionDeviceMirrored._device.CallAddOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
                     }
 
                     public void CallAdd(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
+                        VisionDeviceMirrored._device.CallAddOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallUpdate_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
+                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
                     }
 
                     public void CallUpdate(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
+                        VisionDeviceMirrored._device.CallUpdateOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallStop_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
+                        return VisionDeviceMirrored._device.CallStopOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
                     }
 
                     public void CallStop(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
+                        VisionDeviceMirrored._device.CallStopOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallRead_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
+                        return VisionDeviceMirrored._device.CallReadOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
                     }
 
                     public void CallRead(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
+                        VisionDeviceMirrored._device.CallReadOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallWrite_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
+                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
                     }
 
                     public void CallWrite(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
+                        VisionDeviceMirrored._device.CallWriteOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallDelete_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
+                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
                     }
 
                     public void CallDelete(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallDeleteAll_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
+                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
                     }
 
                     public void CallDeleteAll(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteAllOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
                     }
 
                     /// <summary>
@@ -387,32 +387,32 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult<VisionSDK.VisionImage> CallGetImageByIndex_Sync(int index)
                     {
-                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), index);
+                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), index);
                     }
 
                     public void CallGetImageByIndex(int index, Action<VisionSDK.OperationResult<VisionSDK.VisionImage>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), index, completionHandler);
+                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), index, completionHandler);
                     }
 
                     public VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>> GetAllPorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
+                        return VisionDeviceMirrored._device.GetAllPorts_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
                     }
 
                     public void GetAllPorts(Action<VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllPorts((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllPorts(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>> GetAllDisplayablePorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
+                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"));
                     }
 
                     public void GetAllDisplayablePorts(Action<VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllDisplayablePorts((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllDisplayablePorts(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev"), completionHandler);
                     }
                     
                     public VisionSDK.VisionPortPath Port
@@ -432,21 +432,21 @@ namespace VisionDeviceMirror
                     {
                         // Reads the Prev tool's ":value" port. The result is independent of the
                         // value held by the ToIndex tool.
-                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev:value"));
+                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev:value"));
                     }
                     public void GetValue(Action<VisionSDK.OperationResult<int>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev:value"), completionHandler);
+                        VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev:value"), completionHandler);
                     }
                     public VisionSDK.OperationResult SetValue_Sync(int newValue)
                     {
                         // newValue is passed through without checks, and the device reports
                         // rejection only through the returned result.
-                        return VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev:value"), newValue);
+                        return VisionDeviceMirrored._device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev:value"), newValue);
                     }
                     public void SetValue(int newValue, Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev:value"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetIntegerPortValue(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Set ViewIndex Prev:value"), newValue, completionHandler);
                     }
                     
                 }
@@ -462,7 +462,7 @@ namespace VisionDeviceMirror
                     {
                         // Path literal for this tool. Every member below repeats it, so a rename
                         // must change all of them together.
-                        return VisionDeviceMirrored._device.CallRunOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"));
+                        return VisionDeviceMirrored._device.CallRunOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"));
                     }
 
                     /// <summary>
@@ -471,117 +471,117 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void Run(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallRunOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), completionHandler);
+                        VisionDeviceMirrored._device.CallRunOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult Train_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"));
+                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"));
                     }
 
                     public void Train(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), completionHandler);
+                        VisionDeviceMirrored._device.CallTrainOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult Reset_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"));
+                        return VisionDeviceMirrored._device.CallResetOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"));
                     }
 
                     public void Reset(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), completionHandler);
+                        VisionDeviceMirrored._device.CallResetOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult<VisionSDK.VisionToolStatus> GetToolStatus_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"));
+                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"));
                     }
 
                     public void GetToolStatus(Action<VisionSDK.OperationResult<VisionSDK.VisionToolStatus>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), completionHandler);
+                        VisionDeviceMirrored._device.GetToolStatusPortValue(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallLoad_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"));
+                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"));
                     }
 
                     public void CallLoad(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), completionHandler);
+                        VisionDeviceMirrored._device.CallLoadOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallAdd_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"));
+                        return VisionDeviceMirrored._device.CallAddOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"));
                     }
 
                     public void CallAdd(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), completionHandler);
+                        VisionDeviceMirrored._device.CallAddOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallUpdate_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"));
+                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"));
                     }
 
                     public void CallUpdate(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), completionHandler);
+                        VisionDeviceMirrored._device.CallUpdateOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallStop_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"));
+                        return VisionDeviceMirrored._device.CallStopOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"));
                     }
 
                     public void CallStop(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), completionHandler);
+                        VisionDeviceMirrored._device.CallStopOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallRead_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"));
+                        return VisionDeviceMirrored._device.CallReadOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"));
                     }
 
                     public void CallRead(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), completionHandler);
+                        VisionDeviceMirrored._device.CallReadOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallWrite_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"));
+                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"));
                     }
 
                     public void CallWrite(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), completionHandler);
+                        VisionDeviceMirrored._device.CallWriteOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallDelete_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"));
+                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"));
                     }
 
                     public void CallDelete(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallDeleteAll_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"));
+                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"));
                     }
 
                     public void CallDeleteAll(Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteAllOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), completionHandler);
                     }
 
                     /// <summary>
@@ -590,22 +590,22 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult<VisionSDK.VisionImage> CallGetImageByIndex_Sync(int index)
                     {
-                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), index);
+                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), index);
                     }
 
                     public void CallGetImageByIndex(int index, Action<VisionSDK.OperationResult<VisionSDK.VisionImage>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), index, completionHandler);
+                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), index, completionHandler);
                     }
 
                     public VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>> GetAllPorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"));
+                        return VisionDeviceMirrored._device.GetAllPorts_Sync(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"));
                     }
 
                     public void GetAllPorts(Action<VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllPorts((VisionPort)VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllPorts(VisionPort.CreateFromPath("ImageBuffer.ReqImage.Index"), completionHandler);
                     }
                 }
             }

@@ -34,7 +34,7 @@ namespace VisionDeviceMirror
                             // The result of CreateFromPath is cast to VisionPort before it is
                             // handed to the device. The Port property below returns the same path
                             // uncast as a VisionPortPath.
-                            return _device.CallRunOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
+                            return _device.CallRunOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
                         }
 
                         /// <summary>
@@ -43,117 +43,117 @@ namespace VisionDeviceMirror
                         /// </summary>
                         public void Run(Action<OperationResult> completionHandler)
                         { 
-                            _device.CallRunOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
+                            _device.CallRunOnTool(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
                         }
 
                         public OperationResult Train_Sync()
                         { 
-                            return _device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
+                            return _device.CallTrainOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
                         }
 
                         public void Train(Action<OperationResult> completionHandler)
                         { 
-                            _device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
+                            _device.CallTrainOnTool(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
                         }
 
                         public OperationResult Reset_Sync()
                         { 
-                            return _device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
+                            return _device.CallResetOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
                         }
 
                         public void Reset(Action<OperationResult> completionHandler)
                         { 
-                            _device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
+                            _device.CallResetOnTool(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
                         }
 
                         public OperationResult <VisionToolStatus> GetToolStatus_Sync()
                         { 
-                            return _device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
+                            return _device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
                         }
 
                         public void GetToolStatus(Action<OperationResult <VisionToolStatus>> completionHandler)
                         { 
-                            _device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
+                            _device.GetToolStatusPortValue(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
                         }
 
                         public OperationResult CallLoad_Sync()
                         { 
-                            return _device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
+                            return _device.CallLoadOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
                         }
 
                         public void CallLoad(Action<OperationResult> completionHandler)
                         { 
-                            _device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
+                            _device.CallLoadOnTool(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
                         }
 
                         public OperationResult CallAdd_Sync()
                         { 
-                            return _device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
+                            return _device.CallAddOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
                         }
 
                         public void CallAdd(Action<OperationResult> completionHandler)
                         { 
-                            _device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
+                            _device.CallAddOnTool(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
                         }
 
                         public OperationResult CallUpdate_Sync()
                         { 
-                            return _device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
+                            return _device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
                         }
 
                         public void CallUpdate(Action<OperationResult> completionHandler)
                         { 
-                            _device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
+                            _device.CallUpdateOnTool(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
                         }
 
                         public OperationResult CallStop_Sync()
                         { 
-                            return _device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
+                            return _device.CallStopOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
                         }
 
                         public void CallStop(Action<OperationResult> completionHandler)
                         { 
-                            _device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
+                            _device.CallStopOnTool(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
                         }
 
                         public OperationResult CallRead_Sync()
                         { 
-                            return _device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
+                            return _device.CallReadOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
                         }
 
                         public void CallRead(Action<OperationResult> completionHandler)
                         { 
-                            _device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
+                            _device.CallReadOnTool(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
                         }
 
                         public OperationResult CallWrite_Sync()
                         { 
-                            return _device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
+                            return _device.CallWriteOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
                         }
 
                         public void CallWrite(Action<OperationResult> completionHandler)
                         { 
-                            _device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
+                            _device.CallWriteOnTool(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
                         }
 
                         public OperationResult CallDelete_Sync()
                         { 
-                            return _device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
+                            return _device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
                         }
 
                         public void CallDelete(Action<OperationResult> completionHandler)
                         { 
-                            _device.CallDeleteOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
+                            _device.CallDeleteOnTool(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
                         }
 
                         public OperationResult CallDeleteAll_Sync()
                         { 
-                            return _device.CallDeleteAllOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
+                            return _device.CallDeleteAllOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
                         }
 
                         public void CallDeleteAll(Action<OperationResult> completionHandler)
                         { 
-                            _device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
+                            _device.CallDeleteAllOnTool(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
                         }
 
                         /// <summary>
@@ -163,7 +163,7 @@ namespace VisionDeviceMirror
                         /// </summary>
                         public OperationResult <VisionImage> CallGetImageByIndex_Sync(int index)
                         { 
-                            return _device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), index);
+                            return _device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), index);
                         }
 
                         /// <summary>
@@ -172,7 +172,7 @@ namespace VisionDeviceMirror
                         /// </summary>
                         public void CallGetImageByIndex(int index, Action<OperationResult <VisionImage>> completionHandler)
                         { 
-                            _device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), index, completionHandler); 
+                            _device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), index, completionHandler); 
                         }
 
 
@@ -183,22 +183,22 @@ namespace VisionDeviceMirror
                             // wrappers use GetAllTasksPorts and GetAllToolsPorts instead, so these
                             // calls are not interchangeable when code is moved between wrapper
                             // levels.
-                            return _device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
+                            return _device.GetAllPorts_Sync(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
                         }
 
                         public void GetAllPorts(Action<OperationResult <List<VisionPort>>> completionHandler)
                         { 
-                            _device.GetAllPorts((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
+                            _device.GetAllPorts(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
                         }
 
                         public OperationResult <List<VisionPort>> GetAllDisplayablePorts_Sync()
                         { 
-                            return _device.GetAllDisplayablePorts_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
+                            return _device.GetAllDisplayablePorts_Sync(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"));
                         }
 
                         public void GetAllDisplayablePorts(Action<OperationResult <List<VisionPort>>> completionHandler)
                         { 
-                            _device.GetAllDisplayablePorts((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
+                            _device.GetAllDisplayablePorts(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn"), completionHandler); 
                         }
 
                         /// <summary>
@@ -218,12 +218,12 @@ namespace VisionDeviceMirror
 
                         public OperationResult <VisionImage> GetValue_Sync()
                         { 
-                            return _device.GetImagePortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn:value"));
+                            return _device.GetImagePortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn:value"));
                         }
 
                         public void GetValue(Action<OperationResult <VisionImage>> completionHandler)
                         { 
-                            _device.GetImagePortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn:value"), completionHandler); 
+                            _device.GetImagePortValue(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn:value"), completionHandler); 
                         }
 
                         /// <summary>
@@ -231,12 +231,12 @@ namespace VisionDeviceMirror
                         /// </summary>
                         public OperationResult SetValue_Sync(VisionImage newValue)
                         { 
-                            return _device.SetImagePortValue_Sync((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn:value"), newValue);
+                            return _device.SetImagePortValue_Sync(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn:value"), newValue);
                         }
 
                         public void SetValue(VisionImage newValue,  Action<OperationResult> completionHandler)
                         { 
-                            _device.SetImagePortValue((VisionPort)VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn:value"), newValue, completionHandler); 
+                            _device.SetImagePortValue(VisionPort.CreateFromPath("ImageBuffer.Post-process.ImageIn:value"), newValue, completionHandler); 
                         }
                 }
 
@@ -269,26 +269,26 @@ namespace VisionDeviceMirror
                     // The saveMode value is passed through to SaveProgram_Sync unchanged and is
                     // not checked here, so its meaning and allowed range are whatever the
                     // underlying save call accepts.
-                    return _device.SaveProgram_Sync((VisionPort)VisionPort.CreateFromPath("Inspection"), saveMode);
+                    return _device.SaveProgram_Sync(VisionPort.CreateFromPath("Inspection"), saveMode);
                 }
 
                 public void Save(int saveMode, Action <OperationResult > completionHandler)
                 { 
                     // This is the asynchronous form of Save_Sync. The result is delivered to
                     // completionHandler.
-                    _device.SaveProgram((VisionPort)VisionPort.CreateFromPath("Inspection"), saveMode, completionHandler);
+                    _device.SaveProgram(VisionPort.CreateFromPath("Inspection"), saveMode, completionHandler);
                 }
 
                 public OperationResult SaveToFileNameName_Sync(int saveMode, VisionFile file)
                 { 
                     // This works like Save_Sync but writes to the caller's file instead of the
                     // task's own file. Both saveMode and file are passed through unchecked.
-                    return _device.SaveProgramToFileName_Sync((VisionPort)VisionPort.CreateFromPath("Inspection"), saveMode, file);
+                    return _device.SaveProgramToFileName_Sync(VisionPort.CreateFromPath("Inspection"), saveMode, file);
                 }
 
                 public void SaveToFileNameName(int saveMode, VisionFile file, Action <OperationResult > completionHandler)
                 { 
-                    _device.SaveProgramToFileName((VisionPort)VisionPort.CreateFromPath("Inspection"), saveMode, file, completionHandler);
+                    _device.SaveProgramToFileName(VisionPort.CreateFromPath("Inspection"), saveMode, file, completionHandler);
                 }
 
                 public OperationResult Unload_Sync()
@@ -313,12 +313,12 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult <List<VisionPort>> GetAllPorts_Sync()
                 { 
-                    return _device.GetAllTasksPorts_Sync((VisionPort)VisionPort.CreateFromPath("Inspection"));
+                    return _device.GetAllTasksPorts_Sync(VisionPort.CreateFromPath("Inspection"));
                 }
 
                 public void GetAllPorts(Action<OperationResult <List<VisionPort>>> completionHandler)
                 { 
-                    _device.GetAllTasksPorts((VisionPort)VisionPort.CreateFromPath("Inspection"), completionHandler); 
+                    _device.GetAllTasksPorts(VisionPort.CreateFromPath("Inspection"), completionHandler); 
                 }
 
                 /// <summary>
@@ -341,24 +341,24 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult <string> GetFilename_Sync()
                 { 
-                    return _device.GetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection:Filename"));
+                    return _device.GetStringPortValue_Sync(VisionPort.CreateFromPath("Inspection:Filename"));
                 }
 
                 public void GetFilename(Action<OperationResult <string>> completionHandler)
                 { 
-                    _device.GetStringPortValue((VisionPort)VisionPort.CreateFromPath("Inspection:Filename"), completionHandler); 
+                    _device.GetStringPortValue(VisionPort.CreateFromPath("Inspection:Filename"), completionHandler); 
                 }
 
                 public VisionPortPath ProgramNamePort { get { return VisionPort.CreateFromPath("Inspection:Program Name"); } }
 
                 public OperationResult <string> GetProgramName_Sync()
                 { 
-                    return _device.GetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection:Program Name"));
+                    return _device.GetStringPortValue_Sync(VisionPort.CreateFromPath("Inspection:Program Name"));
                 }
 
                 public void GetProgramName(Action<OperationResult <string>> completionHandler)
                 { 
-                    _device.GetStringPortValue((VisionPort)VisionPort.CreateFromPath("Inspection:Program Name"), completionHandler); 
+                    _device.GetStringPortValue(VisionPort.CreateFromPath("Inspection:Program Name"), completionHandler); 
                 }
 
                 /// <summary>
@@ -368,12 +368,12 @@ namespace VisionDeviceMirror
 
                 public OperationResult <string> GetFileName_Sync()
                 { 
-                    return _device.GetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection:File Name"));
+                    return _device.GetStringPortValue_Sync(VisionPort.CreateFromPath("Inspection:File Name"));
                 }
 
                 public void GetFileName(Action<OperationResult <string>> completionHandler)
                 { 
-                    _device.GetStringPortValue((VisionPort)VisionPort.CreateFromPath("Inspection:File Name"), completionHandler); 
+                    _device.GetStringPortValue(VisionPort.CreateFromPath("Inspection:File Name"), completionHandler); 
                 }
 
 
@@ -402,12 +402,12 @@ namespace VisionDeviceMirror
                             // CallRunOnTool, which the tool wrappers use. The two must not be
                             // swapped, because a task path and a tool path are addressed
                             // differently.
-                            return _device.CallRunOnTask_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess"));
+                            return _device.CallRunOnTask_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess"));
                         }
 
                         public void Run(Action<OperationResult> completionHandler)
                         { 
-                            _device.CallRunOnTask((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess"), completionHandler); 
+                            _device.CallRunOnTask(VisionPort.CreateFromPath("Inspection.RuntimeProcess"), completionHandler); 
                         }
 
 
@@ -416,12 +416,12 @@ namespace VisionDeviceMirror
                         { 
                             // A task lists its member tools through GetAllToolsPorts, while the
                             // Inspection class itself uses GetAllTasksPorts.
-                            return _device.GetAllToolsPorts_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess"));
+                            return _device.GetAllToolsPorts_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess"));
                         }
 
                         public void GetAllPorts(Action<OperationResult <List<VisionPort>>> completionHandler)
                         { 
-                            _device.GetAllToolsPorts((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess"), completionHandler); 
+                            _device.GetAllToolsPorts(VisionPort.CreateFromPath("Inspection.RuntimeProcess"), completionHandler); 
                         }
 
                         /// <summary>
@@ -439,12 +439,12 @@ namespace VisionDeviceMirror
 
                         public OperationResult <VisionImage> GetImageIn_Sync()
                         { 
-                            return _device.GetImagePortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:ImageIn"));
+                            return _device.GetImagePortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess:ImageIn"));
                         }
 
                         public void GetImageIn(Action<OperationResult <VisionImage>> completionHandler)
                         { 
-                            _device.GetImagePortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:ImageIn"), completionHandler); 
+                            _device.GetImagePortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess:ImageIn"), completionHandler); 
                         }
 
                         /// <summary>
@@ -453,12 +453,12 @@ namespace VisionDeviceMirror
                         /// </summary>
                         public OperationResult SetImageIn_Sync(VisionImage newValue)
                         { 
-                            return _device.SetImagePortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:ImageIn"), newValue);
+                            return _device.SetImagePortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess:ImageIn"), newValue);
                         }
 
                         public void SetImageIn(VisionImage newValue,  Action<OperationResult> completionHandler)
                         { 
-                            _device.SetImagePortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:ImageIn"), newValue, completionHandler); 
+                            _device.SetImagePortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess:ImageIn"), newValue, completionHandler); 
                         }
 
                         /// <summary>
@@ -470,12 +470,12 @@ namespace VisionDeviceMirror
 
                         public OperationResult <int> GetUsecsSinceRun_Sync()
                         { 
-                            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:UsecsSinceRun"));
+                            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess:UsecsSinceRun"));
                         }
 
                         public void GetUsecsSinceRun(Action<OperationResult <int>> completionHandler)
                         { 
-                            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:UsecsSinceRun"), completionHandler); 
+                            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess:UsecsSinceRun"), completionHandler); 
                         }
 
                         /// <summary>
@@ -486,12 +486,12 @@ namespace VisionDeviceMirror
 
                         public OperationResult <int> GetAverageUsecsSinceRun_Sync()
                         { 
-                            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:Average UsecsSinceRun"));
+                            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess:Average UsecsSinceRun"));
                         }
 
                         public void GetAverageUsecsSinceRun(Action<OperationResult <int>> completionHandler)
                         { 
-                            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:Average UsecsSinceRun"), completionHandler); 
+                            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess:Average UsecsSinceRun"), completionHandler); 
                         }
 
                         /// <summary>
@@ -502,48 +502,48 @@ namespace VisionDeviceMirror
 
                         public OperationResult <int> GetMaxUsecsSinceRun_Sync()
                         { 
-                            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:Max UsecsSinceRun"));
+                            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess:Max UsecsSinceRun"));
                         }
 
                         public void GetMaxUsecsSinceRun(Action<OperationResult <int>> completionHandler)
                         { 
-                            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:Max UsecsSinceRun"), completionHandler); 
+                            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess:Max UsecsSinceRun"), completionHandler); 
                         }
 
                         public VisionPortPath UsecsSinceTriggerPort { get { return VisionPort.CreateFromPath("Inspection.RuntimeProcess:UsecsSinceTrigger"); } }
 
                         public OperationResult <int> GetUsecsSinceTrigger_Sync()
                         { 
-                            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:UsecsSinceTrigger"));
+                            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess:UsecsSinceTrigger"));
                         }
 
                         public void GetUsecsSinceTrigger(Action<OperationResult <int>> completionHandler)
                         { 
-                            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:UsecsSinceTrigger"), completionHandler); 
+                            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess:UsecsSinceTrigger"), completionHandler); 
                         }
 
                         public VisionPortPath AverageUsecsSinceTriggerPort { get { return VisionPort.CreateFromPath("Inspection.RuntimeProcess:Average UsecsSinceTrigger"); } }
 
                         public OperationResult <int> GetAverageUsecsSinceTrigger_Sync()
                         { 
-                            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:Average UsecsSinceTrigger"));
+                            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess:Average UsecsSinceTrigger"));
                         }
 
                         public void GetAverageUsecsSinceTrigger(Action<OperationResult <int>> completionHandler)
                         { 
-                            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:Average UsecsSinceTrigger"), completionHandler); 
+                            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess:Average UsecsSinceTrigger"), completionHandler); 
                         }
 
                         public VisionPortPath MaxUsecsSinceTriggerPort { get { return VisionPort.CreateFromPath("Inspection.RuntimeProcess:Max UsecsSinceTrigger"); } }
 
                         public OperationResult <int> GetMaxUsecsSinceTrigger_Sync()
                         { 
-                            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:Max UsecsSinceTrigger"));
+                            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess:Max UsecsSinceTrigger"));
                         }
 
                         public void GetMaxUsecsSinceTrigger(Action<OperationResult <int>> completionHandler)
                         { 
-                            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:Max UsecsSinceTrigger"), completionHandler); 
+                            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess:Max UsecsSinceTrigger"), completionHandler); 
                         }
 
                         /// <summary>
@@ -554,24 +554,24 @@ namespace VisionDeviceMirror
 
                         public OperationResult <int> GetRunCount_Sync()
                         { 
-                            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:Run Count"));
+                            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess:Run Count"));
                         }
 
                         public void GetRunCount(Action<OperationResult <int>> completionHandler)
                         { 
-                            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:Run Count"), completionHandler); 
+                            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess:Run Count"), completionHandler); 
                         }
 
                         public VisionPortPath AbortCountPort { get { return VisionPort.CreateFromPath("Inspection.RuntimeProcess:Abort Count"); } }
 
                         public OperationResult <int> GetAbortCount_Sync()
                         { 
-                            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:Abort Count"));
+                            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess:Abort Count"));
                         }
 
                         public void GetAbortCount(Action<OperationResult <int>> completionHandler)
                         { 
-                            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:Abort Count"), completionHandler); 
+                            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess:Abort Count"), completionHandler); 
                         }
 
                         /// <summary>
@@ -582,24 +582,24 @@ namespace VisionDeviceMirror
 
                         public OperationResult <int> GetImageInputQueueOverrunCount_Sync()
                         { 
-                            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:Image Input Queue Overrun Count"));
+                            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess:Image Input Queue Overrun Count"));
                         }
 
                         public void GetImageInputQueueOverrunCount(Action<OperationResult <int>> completionHandler)
                         { 
-                            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:Image Input Queue Overrun Count"), completionHandler); 
+                            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess:Image Input Queue Overrun Count"), completionHandler); 
                         }
 
                         public VisionPortPath QueuedImageInCountPort { get { return VisionPort.CreateFromPath("Inspection.RuntimeProcess:Queued Image In Count"); } }
 
                         public OperationResult <int> GetQueuedImageInCount_Sync()
                         { 
-                            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:Queued Image In Count"));
+                            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess:Queued Image In Count"));
                         }
 
                         public void GetQueuedImageInCount(Action<OperationResult <int>> completionHandler)
                         { 
-                            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:Queued Image In Count"), completionHandler); 
+                            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess:Queued Image In Count"), completionHandler); 
                         }
 
                         /// <summary>
@@ -611,12 +611,12 @@ namespace VisionDeviceMirror
 
                         public OperationResult <double> GetTriggerTimestampUsecs_Sync()
                         { 
-                            return _device.GetRealPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:Trigger Timestamp Usecs"));
+                            return _device.GetRealPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess:Trigger Timestamp Usecs"));
                         }
 
                         public void GetTriggerTimestampUsecs(Action<OperationResult <double>> completionHandler)
                         { 
-                            _device.GetRealPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:Trigger Timestamp Usecs"), completionHandler); 
+                            _device.GetRealPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess:Trigger Timestamp Usecs"), completionHandler); 
                         }
 
                         public VisionPortPath PassFailPort { get { return VisionPort.CreateFromPath("Inspection.RuntimeProcess:PassFail"); } }
@@ -627,12 +627,12 @@ namespace VisionDeviceMirror
                         /// </summary>
                         public OperationResult <bool> GetPassFail_Sync()
                         { 
-                            return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:PassFail"));
+                            return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess:PassFail"));
                         }
 
                         public void GetPassFail(Action<OperationResult <bool>> completionHandler)
                         { 
-                            _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess:PassFail"), completionHandler); 
+                            _device.GetBooleanPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess:PassFail"), completionHandler); 
                         }
 
                 //[Child Imports]

@@ -12,7 +12,7 @@ namespace VisionDeviceMirror {
                         // Passes this tool's path cast to a VisionPort, so the listing covers only
                         // what sits under "Inspection.Reset Counter.Reset Bad". The result arrives
                         // through completionHandler, not as a return value.
-                        _device.GetAllDisplayablePorts((VisionSDK.VisionPort)(this.Port), completionHandler);
+                        _device.GetAllDisplayablePorts(this.Port, completionHandler);
                     }
 
                     #endregion
@@ -38,12 +38,12 @@ namespace VisionDeviceMirror {
                 /// CallRunOnTool. Swapping the two would send a tool-level request to a task path.
                 /// The call blocks until the device returns an OperationResult.
                 /// </summary>
-                public VisionSDK.OperationResult Run_Sync() { return _device.CallRunOnTask_Sync((VisionSDK.VisionPort)(this.Port)); }
+                public VisionSDK.OperationResult Run_Sync() { return _device.CallRunOnTask_Sync(this.Port); }
                 /// <summary>
                 /// This is the non-blocking form of Run_Sync. The outcome is reported only through
                 /// completionHandler.
                 /// </summary>
-                public void Run(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallRunOnTask((VisionSDK.VisionPort)(this.Port), completionHandler); }
+                public void Run(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallRunOnTask(this.Port, completionHandler); }
                 #endregion
 
                 #region GetAllPorts
@@ -51,8 +51,8 @@ namespace VisionDeviceMirror {
                 /// Uses GetAllToolsPorts for the task, not the GetAllPorts used by the nested
                 /// tools. The list comes back in the OperationResult.
                 /// </summary>
-                public VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>> GetAllPorts_Sync() { return _device.GetAllToolsPorts_Sync((VisionSDK.VisionPort)(this.Port)); }
-                public void GetAllPorts(System.Action<VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>>> completionHandler) { _device.GetAllToolsPorts((VisionSDK.VisionPort)(this.Port), completionHandler); }
+                public VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>> GetAllPorts_Sync() { return _device.GetAllToolsPorts_Sync(this.Port); }
+                public void GetAllPorts(System.Action<VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>>> completionHandler) { _device.GetAllToolsPorts(this.Port, completionHandler); }
                 #endregion
 
                 #region Port
@@ -74,8 +74,8 @@ namespace VisionDeviceMirror {
                 /// Read as an integer, so the microsecond value is limited to the int range. Any
                 /// failure is carried in the OperationResult rather than thrown here.
                 /// </summary>
-                public VisionSDK.OperationResult<int> GetUsecsSinceRun_Sync() { return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)(this.UsecsSinceRunPort)); }
-                public void GetUsecsSinceRun(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue((VisionSDK.VisionPort)(this.UsecsSinceRunPort), completionHandler); }
+                public VisionSDK.OperationResult<int> GetUsecsSinceRun_Sync() { return _device.GetIntegerPortValue_Sync(this.UsecsSinceRunPort); }
+                public void GetUsecsSinceRun(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue(this.UsecsSinceRunPort, completionHandler); }
                 #endregion
 
                 #region AverageUsecsSinceRunPort
@@ -84,8 +84,8 @@ namespace VisionDeviceMirror {
                 /// port above. Keep it as written.
                 /// </summary>
                 public VisionSDK.VisionPortPath AverageUsecsSinceRunPort { get { return VisionSDK.VisionPort.CreateFromPath("Inspection.OnLoad:Average UsecsSinceRun"); } }
-                public VisionSDK.OperationResult<int> GetAverageUsecsSinceRun_Sync() { return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)(this.AverageUsecsSinceRunPort)); }
-                public void GetAverageUsecsSinceRun(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue((VisionSDK.VisionPort)(this.AverageUsecsSinceRunPort), completionHandler); }
+                public VisionSDK.OperationResult<int> GetAverageUsecsSinceRun_Sync() { return _device.GetIntegerPortValue_Sync(this.AverageUsecsSinceRunPort); }
+                public void GetAverageUsecsSinceRun(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue(this.AverageUsecsSinceRunPort, completionHandler); }
                 #endregion
 
                 #region MaxUsecsSinceRunPort
@@ -93,8 +93,8 @@ namespace VisionDeviceMirror {
                 /// The "Max " prefix follows the same spacing rule as "Average ".
                 /// </summary>
                 public VisionSDK.VisionPortPath MaxUsecsSinceRunPort { get { return VisionSDK.VisionPort.CreateFromPath("Inspection.OnLoad:Max UsecsSinceRun"); } }
-                public VisionSDK.OperationResult<int> GetMaxUsecsSinceRun_Sync() { return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)(this.MaxUsecsSinceRunPort)); }
-                public void GetMaxUsecsSinceRun(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue((VisionSDK.VisionPort)(this.MaxUsecsSinceRunPort), completionHandler); }
+                public VisionSDK.OperationResult<int> GetMaxUsecsSinceRun_Sync() { return _device.GetIntegerPortValue_Sync(this.MaxUsecsSinceRunPort); }
+                public void GetMaxUsecsSinceRun(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue(this.MaxUsecsSinceRunPort, completionHandler); }
                 #endregion
 
                 #region UsecsSinceTriggerPort
@@ -103,20 +103,20 @@ namespace VisionDeviceMirror {
                 /// int.
                 /// </summary>
                 public VisionSDK.VisionPortPath UsecsSinceTriggerPort { get { return VisionSDK.VisionPort.CreateFromPath("Inspection.OnLoad:UsecsSinceTrigger"); } }
-                public VisionSDK.OperationResult<int> GetUsecsSinceTrigger_Sync() { return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)(this.UsecsSinceTriggerPort)); }
-                public void GetUsecsSinceTrigger(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue((VisionSDK.VisionPort)(this.UsecsSinceTriggerPort), completionHandler); }
+                public VisionSDK.OperationResult<int> GetUsecsSinceTrigger_Sync() { return _device.GetIntegerPortValue_Sync(this.UsecsSinceTriggerPort); }
+                public void GetUsecsSinceTrigger(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue(this.UsecsSinceTriggerPort, completionHandler); }
                 #endregion
 
                 #region AverageUsecsSinceTriggerPort
                 public VisionSDK.VisionPortPath AverageUsecsSinceTriggerPort { get { return VisionSDK.VisionPort.CreateFromPath("Inspection.OnLoad:Average UsecsSinceTrigger"); } }
-                public VisionSDK.OperationResult<int> GetAverageUsecsSinceTrigger_Sync() { return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)(this.AverageUsecsSinceTriggerPort)); }
-                public void GetAverageUsecsSinceTrigger(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue((VisionSDK.VisionPort)(this.AverageUsecsSinceTriggerPort), completionHandler); }
+                public VisionSDK.OperationResult<int> GetAverageUsecsSinceTrigger_Sync() { return _device.GetIntegerPortValue_Sync(this.AverageUsecsSinceTriggerPort); }
+                public void GetAverageUsecsSinceTrigger(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue(this.AverageUsecsSinceTriggerPort, completionHandler); }
                 #endregion
 
                 #region MaxUsecsSinceTriggerPort
                 public VisionSDK.VisionPortPath MaxUsecsSinceTriggerPort { get { return VisionSDK.VisionPort.CreateFromPath("Inspection.OnLoad:Max UsecsSinceTrigger"); } }
-                public VisionSDK.OperationResult<int> GetMaxUsecsSinceTrigger_Sync() { return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)(this.MaxUsecsSinceTriggerPort)); }
-                public void GetMaxUsecsSinceTrigger(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue((VisionSDK.VisionPort)(this.MaxUsecsSinceTriggerPort), completionHandler); }
+                public VisionSDK.OperationResult<int> GetMaxUsecsSinceTrigger_Sync() { return _device.GetIntegerPortValue_Sync(this.MaxUsecsSinceTriggerPort); }
+                public void GetMaxUsecsSinceTrigger(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue(this.MaxUsecsSinceTriggerPort, completionHandler); }
                 #endregion
 
                 #region RunCountPort
@@ -125,14 +125,14 @@ namespace VisionDeviceMirror {
                 /// the timing values.
                 /// </summary>
                 public VisionSDK.VisionPortPath RunCountPort { get { return VisionSDK.VisionPort.CreateFromPath("Inspection.OnLoad:Run Count"); } }
-                public VisionSDK.OperationResult<int> GetRunCount_Sync() { return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)(this.RunCountPort)); }
-                public void GetRunCount(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue((VisionSDK.VisionPort)(this.RunCountPort), completionHandler); }
+                public VisionSDK.OperationResult<int> GetRunCount_Sync() { return _device.GetIntegerPortValue_Sync(this.RunCountPort); }
+                public void GetRunCount(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue(this.RunCountPort, completionHandler); }
                 #endregion
 
                 #region AbortCountPort
                 public VisionSDK.VisionPortPath AbortCountPort { get { return VisionSDK.VisionPort.CreateFromPath("Inspection.OnLoad:Abort Count"); } }
-                public VisionSDK.OperationResult<int> GetAbortCount_Sync() { return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)(this.AbortCountPort)); }
-                public void GetAbortCount(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue((VisionSDK.VisionPort)(this.AbortCountPort), completionHandler); }
+                public VisionSDK.OperationResult<int> GetAbortCount_Sync() { return _device.GetIntegerPortValue_Sync(this.AbortCountPort); }
+                public void GetAbortCount(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue(this.AbortCountPort, completionHandler); }
                 #endregion
 
                 #region ImageInputQueueOverrunCountPort
@@ -140,14 +140,14 @@ namespace VisionDeviceMirror {
                 /// The port name is the full spaced phrase. Both getters read it as an int.
                 /// </summary>
                 public VisionSDK.VisionPortPath ImageInputQueueOverrunCountPort { get { return VisionSDK.VisionPort.CreateFromPath("Inspection.OnLoad:Image Input Queue Overrun Count"); } }
-                public VisionSDK.OperationResult<int> GetImageInputQueueOverrunCount_Sync() { return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)(this.ImageInputQueueOverrunCountPort)); }
-                public void GetImageInputQueueOverrunCount(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue((VisionSDK.VisionPort)(this.ImageInputQueueOverrunCountPort), completionHandler); }
+                public VisionSDK.OperationResult<int> GetImageInputQueueOverrunCount_Sync() { return _device.GetIntegerPortValue_Sync(this.ImageInputQueueOverrunCountPort); }
+                public void GetImageInputQueueOverrunCount(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue(this.ImageInputQueueOverrunCountPort, completionHandler); }
                 #endregion
 
                 #region QueuedImageInCountPort
                 public VisionSDK.VisionPortPath QueuedImageInCountPort { get { return VisionSDK.VisionPort.CreateFromPath("Inspection.OnLoad:Queued Image In Count"); } }
-                public VisionSDK.OperationResult<int> GetQueuedImageInCount_Sync() { return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)(this.QueuedImageInCountPort)); }
-                public void GetQueuedImageInCount(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue((VisionSDK.VisionPort)(this.QueuedImageInCountPort), completionHandler); }
+                public VisionSDK.OperationResult<int> GetQueuedImageInCount_Sync() { return _device.GetIntegerPortValue_Sync(this.QueuedImageInCountPort); }
+                public void GetQueuedImageInCount(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue(this.QueuedImageInCountPort, completionHandler); }
                 #endregion
 
                 #region TriggerTimestampUsecsPort
@@ -159,12 +159,12 @@ namespace VisionDeviceMirror {
                 /// <summary>
                 /// Returns OperationResult&lt;double&gt;. Callers should not expect an int here.
                 /// </summary>
-                public VisionSDK.OperationResult<double> GetTriggerTimestampUsecs_Sync() { return _device.GetRealPortValue_Sync((VisionSDK.VisionPort)(this.TriggerTimestampUsecsPort)); }
+                public VisionSDK.OperationResult<double> GetTriggerTimestampUsecs_Sync() { return _device.GetRealPortValue_Sync(this.TriggerTimestampUsecsPort); }
                 /// <summary>
                 /// This is the asynchronous real-valued read, and its handler takes
                 /// OperationResult&lt;double&gt;.
                 /// </summary>
-                public void GetTriggerTimestampUsecs(System.Action<VisionSDK.OperationResult<double>> completionHandler) { _device.GetRealPortValue((VisionSDK.VisionPort)(this.TriggerTimestampUsecsPort), completionHandler); }
+                public void GetTriggerTimestampUsecs(System.Action<VisionSDK.OperationResult<double>> completionHandler) { _device.GetRealPortValue(this.TriggerTimestampUsecsPort, completionHandler); }
                 #endregion
 
                 #region ResetCounter
@@ -178,26 +178,26 @@ namespace VisionDeviceMirror {
                     /// <summary>
                     /// Tool-level run, as opposed to the task-level CallRunOnTask used by OnLoad.
                     /// </summary>
-                    public VisionSDK.OperationResult Run_Sync() { return _device.CallRunOnTool_Sync((VisionSDK.VisionPort)(this.Port)); }
-                    public void Run(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallRunOnTool((VisionSDK.VisionPort)(this.Port), completionHandler); }
+                    public VisionSDK.OperationResult Run_Sync() { return _device.CallRunOnTool_Sync(this.Port); }
+                    public void Run(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallRunOnTool(this.Port, completionHandler); }
                     #endregion
 
                     #region Train
-                    public VisionSDK.OperationResult Train_Sync() { return _device.CallTrainOnTool_Sync((VisionSDK.VisionPort)(this.Port)); }
-                    public void Train(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallTrainOnTool((VisionSDK.VisionPort)(this.Port), completionHandler); }
+                    public VisionSDK.OperationResult Train_Sync() { return _device.CallTrainOnTool_Sync(this.Port); }
+                    public void Train(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallTrainOnTool(this.Port, completionHandler); }
                     #endregion
 
                     #region Reset
-                    public VisionSDK.OperationResult Reset_Sync() { return _device.CallResetOnTool_Sync((VisionSDK.VisionPort)(this.Port)); }
-                    public void Reset(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallResetOnTool((VisionSDK.VisionPort)(this.Port), completionHandler); }
+                    public VisionSDK.OperationResult Reset_Sync() { return _device.CallResetOnTool_Sync(this.Port); }
+                    public void Reset(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallResetOnTool(this.Port, completionHandler); }
                     #endregion
 
                     #region GetToolStatus
                     /// <summary>
                     /// Status is read from the tool path itself, not from a ":" property port.
                     /// </summary>
-                    public VisionSDK.OperationResult<VisionSDK.VisionToolStatus> GetToolStatus_Sync() { return _device.GetToolStatusPortValue_Sync((VisionSDK.VisionPort)(this.Port)); }
-                    public void GetToolStatus(System.Action<VisionSDK.OperationResult<VisionSDK.VisionToolStatus>> completionHandler) { _device.GetToolStatusPortValue((VisionSDK.VisionPort)(this.Port), completionHandler); }
+                    public VisionSDK.OperationResult<VisionSDK.VisionToolStatus> GetToolStatus_Sync() { return _device.GetToolStatusPortValue_Sync(this.Port); }
+                    public void GetToolStatus(System.Action<VisionSDK.OperationResult<VisionSDK.VisionToolStatus>> completionHandler) { _device.GetToolStatusPortValue(this.Port, completionHandler); }
                     #endregion
 
                     #region CallLoad
@@ -206,43 +206,43 @@ namespace VisionDeviceMirror {
                     /// returns the result; the other form reports it only through
                     /// completionHandler.
                     /// </summary>
-                    public VisionSDK.OperationResult CallLoad_Sync() { return _device.CallLoadOnTool_Sync((VisionSDK.VisionPort)(this.Port)); }
-                    public void CallLoad(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallLoadOnTool((VisionSDK.VisionPort)(this.Port), completionHandler); }
+                    public VisionSDK.OperationResult CallLoad_Sync() { return _device.CallLoadOnTool_Sync(this.Port); }
+                    public void CallLoad(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallLoadOnTool(this.Port, completionHandler); }
                     #endregion
 
                     #region CallAdd
-                    public VisionSDK.OperationResult CallAdd_Sync() { return _device.CallAddOnTool_Sync((VisionSDK.VisionPort)(this.Port)); }
-                    public void CallAdd(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallAddOnTool((VisionSDK.VisionPort)(this.Port), completionHandler); }
+                    public VisionSDK.OperationResult CallAdd_Sync() { return _device.CallAddOnTool_Sync(this.Port); }
+                    public void CallAdd(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallAddOnTool(this.Port, completionHandler); }
                     #endregion
 
                     #region CallUpdate
-                    public VisionSDK.OperationResult CallUpdate_Sync() { return _device.CallUpdateOnTool_Sync((VisionSDK.VisionPort)(this.Port)); }
-                    public void CallUpdate(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallUpdateOnTool((VisionSDK.VisionPort)(this.Port), completionHandler); }
+                    public VisionSDK.OperationResult CallUpdate_Sync() { return _device.CallUpdateOnTool_Sync(this.Port); }
+                    public void CallUpdate(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallUpdateOnTool(this.Port, completionHandler); }
                     #endregion
 
                     #region CallStop
-                    public VisionSDK.OperationResult CallStop_Sync() { return _device.CallStopOnTool_Sync((VisionSDK.VisionPort)(this.Port)); }
-                    public void CallStop(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallStopOnTool((VisionSDK.VisionPort)(this.Port), completionHandler); }
+                    public VisionSDK.OperationResult CallStop_Sync() { return _device.CallStopOnTool_Sync(this.Port); }
+                    public void CallStop(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallStopOnTool(this.Port, completionHandler); }
                     #endregion
 
                     #region CallRead
-                    public VisionSDK.OperationResult CallRead_Sync() { return _device.CallReadOnTool_Sync((VisionSDK.VisionPort)(this.Port)); }
-                    public void CallRead(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallReadOnTool((VisionSDK.VisionPort)(this.Port), completionHandler); }
+                    public VisionSDK.OperationResult CallRead_Sync() { return _device.CallReadOnTool_Sync(this.Port); }
+                    public void CallRead(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallReadOnTool(this.Port, completionHandler); }
                     #endregion
 
                     #region CallWrite
-                    public VisionSDK.OperationResult CallWrite_Sync() { return _device.CallWriteOnTool_Sync((VisionSDK.VisionPort)(this.Port)); }
-                    public void CallWrite(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallWriteOnTool((VisionSDK.VisionPort)(this.Port), completionHandler); }
+                    public VisionSDK.OperationResult CallWrite_Sync() { return _device.CallWriteOnTool_Sync(this.Port); }
+                    public void CallWrite(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallWriteOnTool(this.Port, completionHandler); }
                     #endregion
 
                     #region CallDelete
-                    public VisionSDK.OperationResult CallDelete_Sync() { return _device.CallDeleteOnTool_Sync((VisionSDK.VisionPort)(this.Port)); }
-                    public void CallDelete(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallDeleteOnTool((VisionSDK.VisionPort)(this.Port), completionHandler); }
+                    public VisionSDK.OperationResult CallDelete_Sync() { return _device.CallDeleteOnTool_Sync(this.Port); }
+                    public void CallDelete(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallDeleteOnTool(this.Port, completionHandler); }
                     #endregion
 
                     #region CallDeleteAll
-                    public VisionSDK.OperationResult CallDeleteAll_Sync() { return _device.CallDeleteAllOnTool_Sync((VisionSDK.VisionPort)(this.Port)); }
-                    public void CallDeleteAll(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallDeleteAllOnTool((VisionSDK.VisionPort)(this.Port), completionHandler); }
+                    public VisionSDK.OperationResult CallDeleteAll_Sync() { return _device.CallDeleteAllOnTool_Sync(this.Port); }
+                    public void CallDeleteAll(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallDeleteAllOnTool(this.Port, completionHandler); }
                     #endregion
 
                     #region CallGetImageByIndex
@@ -250,8 +250,8 @@ namespace VisionDeviceMirror {
                     /// index is passed through unchanged. Any range check is left to the device
                     /// call, and the image or failure comes back in the OperationResult.
                     /// </summary>
-                    public VisionSDK.OperationResult<VisionSDK.VisionImage> CallGetImageByIndex_Sync(int index) { return _device.CallGetImageByIndexOnTool_Sync((VisionSDK.VisionPort)(this.Port), index); }
-                    public void CallGetImageByIndex(int index, System.Action<VisionSDK.OperationResult<VisionSDK.VisionImage>> completionHandler) { _device.CallGetImageByIndexOnTool((VisionSDK.VisionPort)(this.Port), index, completionHandler); }
+                    public VisionSDK.OperationResult<VisionSDK.VisionImage> CallGetImageByIndex_Sync(int index) { return _device.CallGetImageByIndexOnTool_Sync(this.Port, index); }
+                    public void CallGetImageByIndex(int index, System.Action<VisionSDK.OperationResult<VisionSDK.VisionImage>> completionHandler) { _device.CallGetImageByIndexOnTool(this.Port, index, completionHandler); }
                     #endregion
 
                     #region GetAllPorts
@@ -259,13 +259,13 @@ namespace VisionDeviceMirror {
                     /// This uses GetAllPorts, not the GetAllToolsPorts call made by the OnLoad
                     /// task.
                     /// </summary>
-                    public VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>> GetAllPorts_Sync() { return _device.GetAllPorts_Sync((VisionSDK.VisionPort)(this.Port)); }
-                    public void GetAllPorts(System.Action<VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>>> completionHandler) { _device.GetAllPorts((VisionSDK.VisionPort)(this.Port), completionHandler); }
+                    public VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>> GetAllPorts_Sync() { return _device.GetAllPorts_Sync(this.Port); }
+                    public void GetAllPorts(System.Action<VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>>> completionHandler) { _device.GetAllPorts(this.Port, completionHandler); }
                     #endregion
 
                     #region GetAllDisplayablePorts
-                    public VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>> GetAllDisplayablePorts_Sync() { return _device.GetAllDisplayablePorts_Sync((VisionSDK.VisionPort)(this.Port)); }
-                    public void GetAllDisplayablePorts(System.Action<VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>>> completionHandler) { _device.GetAllDisplayablePorts((VisionSDK.VisionPort)(this.Port), completionHandler); }
+                    public VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>> GetAllDisplayablePorts_Sync() { return _device.GetAllDisplayablePorts_Sync(this.Port); }
+                    public void GetAllDisplayablePorts(System.Action<VisionSDK.OperationResult<System.Collections.Generic.List<VisionSDK.VisionPort>>> completionHandler) { _device.GetAllDisplayablePorts(this.Port, completionHandler); }
                     #endregion
 
                     #region Port
@@ -278,44 +278,44 @@ namespace VisionDeviceMirror {
 
                     #region UsecsSinceRunPort
                     public VisionSDK.VisionPortPath UsecsSinceRunPort { get { return VisionSDK.VisionPort.CreateFromPath("Inspection.OnLoad.Reset Counter:UsecsSinceRun"); } }
-                    public VisionSDK.OperationResult<int> GetUsecsSinceRun_Sync() { return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)(this.UsecsSinceRunPort)); }
-                    public void GetUsecsSinceRun(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue((VisionSDK.VisionPort)(this.UsecsSinceRunPort), completionHandler); }
+                    public VisionSDK.OperationResult<int> GetUsecsSinceRun_Sync() { return _device.GetIntegerPortValue_Sync(this.UsecsSinceRunPort); }
+                    public void GetUsecsSinceRun(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue(this.UsecsSinceRunPort, completionHandler); }
                     #endregion
 
                     #region AverageUsecsSinceRunPort
                     public VisionSDK.VisionPortPath AverageUsecsSinceRunPort { get { return VisionSDK.VisionPort.CreateFromPath("Inspection.OnLoad.Reset Counter:Average UsecsSinceRun"); } }
-                    public VisionSDK.OperationResult<int> GetAverageUsecsSinceRun_Sync() { return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)(this.AverageUsecsSinceRunPort)); }
-                    public void GetAverageUsecsSinceRun(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue((VisionSDK.VisionPort)(this.AverageUsecsSinceRunPort), completionHandler); }
+                    public VisionSDK.OperationResult<int> GetAverageUsecsSinceRun_Sync() { return _device.GetIntegerPortValue_Sync(this.AverageUsecsSinceRunPort); }
+                    public void GetAverageUsecsSinceRun(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue(this.AverageUsecsSinceRunPort, completionHandler); }
                     #endregion
 
                     #region MaxUsecsSinceRunPort
                     public VisionSDK.VisionPortPath MaxUsecsSinceRunPort { get { return VisionSDK.VisionPort.CreateFromPath("Inspection.OnLoad.Reset Counter:Max UsecsSinceRun"); } }
-                    public VisionSDK.OperationResult<int> GetMaxUsecsSinceRun_Sync() { return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)(this.MaxUsecsSinceRunPort)); }
-                    public void GetMaxUsecsSinceRun(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue((VisionSDK.VisionPort)(this.MaxUsecsSinceRunPort), completionHandler); }
+                    public VisionSDK.OperationResult<int> GetMaxUsecsSinceRun_Sync() { return _device.GetIntegerPortValue_Sync(this.MaxUsecsSinceRunPort); }
+                    public void GetMaxUsecsSinceRun(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue(this.MaxUsecsSinceRunPort, completionHandler); }
                     #endregion
 
                     #region UsecsSinceTriggerPort
                     public VisionSDK.VisionPortPath UsecsSinceTriggerPort { get { return VisionSDK.VisionPort.CreateFromPath("Inspection.OnLoad.Reset Counter:UsecsSinceTrigger"); } }
-                    public VisionSDK.OperationResult<int> GetUsecsSinceTrigger_Sync() { return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)(this.UsecsSinceTriggerPort)); }
-                    public void GetUsecsSinceTrigger(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue((VisionSDK.VisionPort)(this.UsecsSinceTriggerPort), completionHandler); }
+                    public VisionSDK.OperationResult<int> GetUsecsSinceTrigger_Sync() { return _device.GetIntegerPortValue_Sync(this.UsecsSinceTriggerPort); }
+                    public void GetUsecsSinceTrigger(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue(this.UsecsSinceTriggerPort, completionHandler); }
                     #endregion
 
                     #region AverageUsecsSinceTriggerPort
                     public VisionSDK.VisionPortPath AverageUsecsSinceTriggerPort { get { return VisionSDK.VisionPort.CreateFromPath("Inspection.OnLoad.Reset Counter:Average UsecsSinceTrigger"); } }
-                    public VisionSDK.OperationResult<int> GetAverageUsecsSinceTrigger_Sync() { return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)(this.AverageUsecsSinceTriggerPort)); }
-                    public void GetAverageUsecsSinceTrigger(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue((VisionSDK.VisionPort)(this.AverageUsecsSinceTriggerPort), completionHandler); }
+                    public VisionSDK.OperationResult<int> GetAverageUsecsSinceTrigger_Sync() { return _device.GetIntegerPortValue_Sync(this.AverageUsecsSinceTriggerPort); }
+                    public void GetAverageUsecsSinceTrigger(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue(this.AverageUsecsSinceTriggerPort, completionHandler); }
                     #endregion
 
                     #region MaxUsecsSinceTriggerPort
                     public VisionSDK.VisionPortPath MaxUsecsSinceTriggerPort { get { return VisionSDK.VisionPort.CreateFromPath("Inspection.OnLoad.Reset Counter:Max UsecsSinceTrigger"); } }
-                    public VisionSDK.OperationResult<int> GetMaxUsecsSinceTrigger_Sync() { return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)(this.MaxUsecsSinceTriggerPort)); }
-                    public void GetMaxUsecsSinceTrigger(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue((VisionSDK.VisionPort)(this.MaxUsecsSinceTriggerPort), completionHandler); }
+                    public VisionSDK.OperationResult<int> GetMaxUsecsSinceTrigger_Sync() { return _device.GetIntegerPortValue_Sync(this.MaxUsecsSinceTriggerPort); }
+                    public void GetMaxUsecsSinceTrigger(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue(this.MaxUsecsSinceTriggerPort, completionHandler); }
                     #endregion
 
                     #region RunCountPort
                     public VisionSDK.VisionPortPath RunCountPort { get { return VisionSDK.VisionPort.CreateFromPath("Inspection.OnLoad.Reset Counter:Run Count"); } }
-                    public VisionSDK.OperationResult<int> GetRunCount_Sync() { return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)(this.RunCountPort)); }
-                    public void GetRunCount(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue((VisionSDK.VisionPort)(this.RunCountPort), completionHandler); }
+                    public VisionSDK.OperationResult<int> GetRunCount_Sync() { return _device.GetIntegerPortValue_Sync(this.RunCountPort); }
+                    public void GetRunCount(System.Action<VisionSDK.OperationResult<int>> completionHandler) { _device.GetIntegerPortValue(this.RunCountPort, completionHandler); }
                     #endregion
 
                     #region TriggerTimestampUsecsPort
@@ -324,8 +324,8 @@ namespace VisionDeviceMirror {
                     /// timestamp.
                     /// </summary>
                     public VisionSDK.VisionPortPath TriggerTimestampUsecsPort { get { return VisionSDK.VisionPort.CreateFromPath("Inspection.OnLoad.Reset Counter:Trigger Timestamp Usecs"); } }
-                    public VisionSDK.OperationResult<double> GetTriggerTimestampUsecs_Sync() { return _device.GetRealPortValue_Sync((VisionSDK.VisionPort)(this.TriggerTimestampUsecsPort)); }
-                    public void GetTriggerTimestampUsecs(System.Action<VisionSDK.OperationResult<double>> completionHandler) { _device.GetRealPortValue((VisionSDK.VisionPort)(this.TriggerTimestampUsecsPort), completionHandler); }
+                    public VisionSDK.OperationResult<double> GetTriggerTimestampUsecs_Sync() { return _device.GetRealPortValue_Sync(this.TriggerTimestampUsecsPort); }
+                    public void GetTriggerTimestampUsecs(System.Action<VisionSDK.OperationResult<double>> completionHandler) { _device.GetRealPortValue(this.TriggerTimestampUsecsPort, completionHandler); }
                     #endregion
                 }
                 /// <summary>
@@ -348,18 +348,18 @@ namespace VisionDeviceMirror {
                     /// Tool-level run on the VisionProgramLoad_ path, whose Port member is defined
                     /// in another part of this partial class.
                     /// </summary>
-                    public VisionSDK.OperationResult Run_Sync() { return _device.CallRunOnTool_Sync((VisionSDK.VisionPort)(this.Port)); }
-                    public void Run(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallRunOnTool((VisionSDK.VisionPort)(this.Port), completionHandler); }
+                    public VisionSDK.OperationResult Run_Sync() { return _device.CallRunOnTool_Sync(this.Port); }
+                    public void Run(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallRunOnTool(this.Port, completionHandler); }
                     #endregion
 
                     #region Train
-                    public VisionSDK.OperationResult Train_Sync() { return _device.CallTrainOnTool_Sync((VisionSDK.VisionPort)(this.Port)); }
-                    public void Train(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallTrainOnTool((VisionSDK.VisionPort)(this.Port), completionHandler); }
+                    public VisionSDK.OperationResult Train_Sync() { return _device.CallTrainOnTool_Sync(this.Port); }
+                    public void Train(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallTrainOnTool(this.Port, completionHandler); }
                     #endregion
 
                     #region Reset
-                    public VisionSDK.OperationResult Reset_Sync() { return _device.CallResetOnTool_Sync((VisionSDK.VisionPort)(this.Port)); }
-                    public void Reset(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallResetOnTool((VisionSDK.VisionPort)(this.Port), completionHandler); }
+                    public VisionSDK.OperationResult Reset_Sync() { return _device.CallResetOnTool_Sync(this.Port); }
+                    public void Reset(System.Action<VisionSDK.OperationResult> completionHandler) { _device.CallResetOnTool(this.Port, completionHandler); }
                     #endregion
 
                     #region GetToolStatus
@@ -367,7 +367,7 @@ namespace VisionDeviceMirror {
                     /// Only the blocking status read is declared in this part. There is no callback
                     /// form here.
                     /// </summary>
-                    public VisionSDK.OperationResult<VisionSDK.VisionToolStatus> GetToolStatus_Sync() { return _device.GetToolStatusPortValue_Sync((VisionSDK.VisionPort)(this.Port)); }
+                    public VisionSDK.OperationResult<VisionSDK.VisionToolStatus> GetToolStatus_Sync() { return _device.GetToolStatusPortValue_Sync(this.Port); }
                     #endregion
                 }
                 /// <summary>

@@ -18,7 +18,7 @@ public partial class VisionDeviceMirrored {
                     // here only shows up when the device rejects the port. It must match the
                     // matching property's path character for character, or reads and writes would
                     // reach a different port than the one callers get from that property.
-                    _device.SetStringPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Substitution Character"),newValue, completionHandler);
+                    _device.SetStringPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Substitution Character"),newValue, completionHandler);
                 }
                 /// <summary>
                 /// This exposes the port path so callers can address the port directly. It builds a
@@ -40,7 +40,7 @@ public partial class VisionDeviceMirrored {
                 /// </summary>
                 public OperationResult<string> GetMultipleRowsSeparatorCharacter_Sync()
                 {
-                    return _device.GetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Multiple Rows Separator Character"));
+                    return _device.GetStringPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Multiple Rows Separator Character"));
                  }
                 /// <summary>
                 /// This is the non-blocking twin of the sync getter and reads the same port. The
@@ -49,15 +49,15 @@ public partial class VisionDeviceMirrored {
                 /// </summary>
                 public void GetMultipleRowsSeparatorCharacter(Action<OperationResult<string>> completionHandler)
                 {
-                    _device.GetStringPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Multiple Rows Separator Character"),completionHandler);
+                    _device.GetStringPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Multiple Rows Separator Character"),completionHandler);
                  }
                 public OperationResult SetMultipleRowsSeparatorCharacter_Sync(string newValue)
                 {
-                    return _device.SetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Multiple Rows Separator Character"),newValue);
+                    return _device.SetStringPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Multiple Rows Separator Character"),newValue);
                 }
                 public void SetMultipleRowsSeparatorCharacter(string newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetStringPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Multiple Rows Separator Character"),newValue, completionHandler);
+                    _device.SetStringPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Multiple Rows Separator Character"),newValue, completionHandler);
                 }
                 /// <summary>
                 /// The training string, exposed as a port path. Its get and set members follow the
@@ -77,19 +77,19 @@ public partial class VisionDeviceMirrored {
                 /// </summary>
                 public OperationResult<string> GetTrainString_Sync()
                 {
-                    return _device.GetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Train String"));
+                    return _device.GetStringPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Train String"));
                  }
                 public void GetTrainString(Action<OperationResult<string>> completionHandler)
                 {
-                    _device.GetStringPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Train String"),completionHandler);
+                    _device.GetStringPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Train String"),completionHandler);
                  }
                 public OperationResult SetTrainString_Sync(string newValue)
                 {
-                    return _device.SetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Train String"),newValue);
+                    return _device.SetStringPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Train String"),newValue);
                 }
                 public void SetTrainString(string newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetStringPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Train String"),newValue, completionHandler);
+                    _device.SetStringPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Train String"),newValue, completionHandler);
                 }
                 public VisionPortPath VerifyStringPort
                 {
@@ -100,19 +100,19 @@ public partial class VisionDeviceMirrored {
                 }
                 public OperationResult<string> GetVerifyString_Sync()
                 {
-                    return _device.GetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Verify String"));
+                    return _device.GetStringPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Verify String"));
                  }
                 public void GetVerifyString(Action<OperationResult<string>> completionHandler)
                 {
-                    _device.GetStringPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Verify String"),completionHandler);
+                    _device.GetStringPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Verify String"),completionHandler);
                  }
                 public OperationResult SetVerifyString_Sync(string newValue)
                 {
-                    return _device.SetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Verify String"),newValue);
+                    return _device.SetStringPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Verify String"),newValue);
                 }
                 public void SetVerifyString(string newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetStringPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Verify String"),newValue, completionHandler);
+                    _device.SetStringPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Verify String"),newValue, completionHandler);
                 }
                 /// <summary>
                 /// The checksum type is carried as a plain int. This class does no range check, so
@@ -132,19 +132,19 @@ public partial class VisionDeviceMirrored {
                 /// </summary>
                 public OperationResult<int> GetChecksumType_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Checksum Type"));
+                    return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Checksum Type"));
                  }
                 public void GetChecksumType(Action<OperationResult<int>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Checksum Type"),completionHandler);
+                    _device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Checksum Type"),completionHandler);
                  }
                 public OperationResult SetChecksumType_Sync(int newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Checksum Type"),newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Checksum Type"),newValue);
                 }
                 public void SetChecksumType(int newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Checksum Type"),newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Checksum Type"),newValue, completionHandler);
                 }
                 /// <summary>
                 /// The train mode is also a raw int with no enum, so callers have to know the
@@ -159,19 +159,19 @@ public partial class VisionDeviceMirrored {
                 }
                 public OperationResult<int> GetTrainMode_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Train Mode"));
+                    return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Train Mode"));
                  }
                 public void GetTrainMode(Action<OperationResult<int>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Train Mode"),completionHandler);
+                    _device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Train Mode"),completionHandler);
                  }
                 public OperationResult SetTrainMode_Sync(int newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Train Mode"),newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Train Mode"),newValue);
                 }
                 public void SetTrainMode(int newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Train Mode"),newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Train Mode"),newValue, completionHandler);
                 }
                 /// <summary>
                 /// The property name drops the '#' that the path keeps. Search for "Line#" rather
@@ -188,19 +188,19 @@ public partial class VisionDeviceMirrored {
                 }
                 public OperationResult<int> GetLine_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Line#"));
+                    return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Line#"));
                  }
                 public void GetLine(Action<OperationResult<int>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Line#"),completionHandler);
+                    _device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Line#"),completionHandler);
                  }
                 public OperationResult SetLine_Sync(int newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Line#"),newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Line#"),newValue);
                 }
                 public void SetLine(int newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Line#"),newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Line#"),newValue, completionHandler);
                 }
                 /// <summary>
                 /// Font data goes through its own typed accessor and returns a VisionFontData
@@ -220,11 +220,11 @@ public partial class VisionDeviceMirrored {
                 /// </summary>
                 public OperationResult<VisionFontData> GetFontData_Sync()
                 {
-                    return _device.GetFontDataPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Font Data"));
+                    return _device.GetFontDataPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Font Data"));
                  }
                 public void GetFontData(Action<OperationResult<VisionFontData>> completionHandler)
                 {
-                    _device.GetFontDataPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Font Data"),completionHandler);
+                    _device.GetFontDataPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Font Data"),completionHandler);
                  }
                 /// <summary>
                 /// The library name is read and written as a string. The value is passed through
@@ -239,19 +239,19 @@ public partial class VisionDeviceMirrored {
                 }
                 public OperationResult<string> GetLibraryName_Sync()
                 {
-                    return _device.GetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Library Name"));
+                    return _device.GetStringPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Library Name"));
                  }
                 public void GetLibraryName(Action<OperationResult<string>> completionHandler)
                 {
-                    _device.GetStringPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Library Name"),completionHandler);
+                    _device.GetStringPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Library Name"),completionHandler);
                  }
                 public OperationResult SetLibraryName_Sync(string newValue)
                 {
-                    return _device.SetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Library Name"),newValue);
+                    return _device.SetStringPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Library Name"),newValue);
                 }
                 public void SetLibraryName(string newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetStringPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Library Name"),newValue, completionHandler);
+                    _device.SetStringPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Library Name"),newValue, completionHandler);
                 }
                 /// <summary>
                 /// The minimum pixel count is sent as a raw int. Nothing here checks it against
@@ -267,19 +267,19 @@ public partial class VisionDeviceMirrored {
                 }
                 public OperationResult<int> GetMINPIXELS_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:MIN_PIXELS"));
+                    return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:MIN_PIXELS"));
                  }
                 public void GetMINPIXELS(Action<OperationResult<int>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:MIN_PIXELS"),completionHandler);
+                    _device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:MIN_PIXELS"),completionHandler);
                  }
                 public OperationResult SetMINPIXELS_Sync(int newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:MIN_PIXELS"),newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:MIN_PIXELS"),newValue);
                 }
                 public void SetMINPIXELS(int newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:MIN_PIXELS"),newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:MIN_PIXELS"),newValue, completionHandler);
                 }
                 /// <summary>
                 /// The maximum pixel count is the counterpart of MIN_PIXELS. Setting the two in
@@ -295,19 +295,19 @@ public partial class VisionDeviceMirrored {
                 }
                 public OperationResult<int> GetMAXPIXELS_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:MAX_PIXELS"));
+                    return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:MAX_PIXELS"));
                  }
                 public void GetMAXPIXELS(Action<OperationResult<int>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:MAX_PIXELS"),completionHandler);
+                    _device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:MAX_PIXELS"),completionHandler);
                  }
                 public OperationResult SetMAXPIXELS_Sync(int newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:MAX_PIXELS"),newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:MAX_PIXELS"),newValue);
                 }
                 public void SetMAXPIXELS(int newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:MAX_PIXELS"),newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:MAX_PIXELS"),newValue, completionHandler);
                 }
                 /// <summary>
                 /// Upper-case, underscore-named ports such as ENABLE_SPLIT keep their device
@@ -326,19 +326,19 @@ public partial class VisionDeviceMirrored {
                 /// </summary>
                 public OperationResult<bool> GetENABLESPLIT_Sync()
                 {
-                    return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:ENABLE_SPLIT"));
+                    return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:ENABLE_SPLIT"));
                  }
                 public void GetENABLESPLIT(Action<OperationResult<bool>> completionHandler)
                 {
-                    _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:ENABLE_SPLIT"),completionHandler);
+                    _device.GetBooleanPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:ENABLE_SPLIT"),completionHandler);
                  }
                 public OperationResult SetENABLESPLIT_Sync(bool newValue)
                 {
-                    return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:ENABLE_SPLIT"),newValue);
+                    return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:ENABLE_SPLIT"),newValue);
                 }
                 public void SetENABLESPLIT(bool newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:ENABLE_SPLIT"),newValue, completionHandler);
+                    _device.SetBooleanPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:ENABLE_SPLIT"),newValue, completionHandler);
                 }
                 /// <summary>
                 /// DISCARD_UNDER pairs with DISCARD_OVER, and each of them is toggled on its own.
@@ -352,19 +352,19 @@ public partial class VisionDeviceMirrored {
                 }
                 public OperationResult<bool> GetDISCARDUNDER_Sync()
                 {
-                    return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:DISCARD_UNDER"));
+                    return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:DISCARD_UNDER"));
                  }
                 public void GetDISCARDUNDER(Action<OperationResult<bool>> completionHandler)
                 {
-                    _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:DISCARD_UNDER"),completionHandler);
+                    _device.GetBooleanPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:DISCARD_UNDER"),completionHandler);
                  }
                 public OperationResult SetDISCARDUNDER_Sync(bool newValue)
                 {
-                    return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:DISCARD_UNDER"),newValue);
+                    return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:DISCARD_UNDER"),newValue);
                 }
                 public void SetDISCARDUNDER(bool newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:DISCARD_UNDER"),newValue, completionHandler);
+                    _device.SetBooleanPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:DISCARD_UNDER"),newValue, completionHandler);
                 }
                 public VisionPortPath DISCARDOVERPort
                 {
@@ -375,19 +375,19 @@ public partial class VisionDeviceMirrored {
                 }
                 public OperationResult<bool> GetDISCARDOVER_Sync()
                 {
-                    return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:DISCARD_OVER"));
+                    return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:DISCARD_OVER"));
                  }
                 public void GetDISCARDOVER(Action<OperationResult<bool>> completionHandler)
                 {
-                    _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:DISCARD_OVER"),completionHandler);
+                    _device.GetBooleanPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:DISCARD_OVER"),completionHandler);
                  }
                 public OperationResult SetDISCARDOVER_Sync(bool newValue)
                 {
-                    return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:DISCARD_OVER"),newValue);
+                    return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:DISCARD_OVER"),newValue);
                 }
                 public void SetDISCARDOVER(bool newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:DISCARD_OVER"),newValue, completionHandler);
+                    _device.SetBooleanPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:DISCARD_OVER"),newValue, completionHandler);
                 }
                 /// <summary>
                 /// The number of ROI divisions is an int passed through unchecked. Zero or negative
@@ -402,19 +402,19 @@ public partial class VisionDeviceMirrored {
                 }
                 public OperationResult<int> GetROIDIVISIONS_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:ROI_DIVISIONS"));
+                    return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:ROI_DIVISIONS"));
                  }
                 public void GetROIDIVISIONS(Action<OperationResult<int>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:ROI_DIVISIONS"),completionHandler);
+                    _device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:ROI_DIVISIONS"),completionHandler);
                  }
                 public OperationResult SetROIDIVISIONS_Sync(int newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:ROI_DIVISIONS"),newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:ROI_DIVISIONS"),newValue);
                 }
                 public void SetROIDIVISIONS(int newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:ROI_DIVISIONS"),newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:ROI_DIVISIONS"),newValue, completionHandler);
                 }
                 /// <summary>
                 /// GOLDEN_CHAR is the on/off switch for golden characters. The separate "Select
@@ -429,19 +429,19 @@ public partial class VisionDeviceMirrored {
                 }
                 public OperationResult<bool> GetGOLDENCHAR_Sync()
                 {
-                    return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:GOLDEN_CHAR"));
+                    return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:GOLDEN_CHAR"));
                  }
                 public void GetGOLDENCHAR(Action<OperationResult<bool>> completionHandler)
                 {
-                    _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:GOLDEN_CHAR"),completionHandler);
+                    _device.GetBooleanPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:GOLDEN_CHAR"),completionHandler);
                  }
                 public OperationResult SetGOLDENCHAR_Sync(bool newValue)
                 {
-                    return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:GOLDEN_CHAR"),newValue);
+                    return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:GOLDEN_CHAR"),newValue);
                 }
                 public void SetGOLDENCHAR(bool newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:GOLDEN_CHAR"),newValue, completionHandler);
+                    _device.SetBooleanPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:GOLDEN_CHAR"),newValue, completionHandler);
                 }
                 /// <summary>
                 /// Auto Deslant is a boolean switch. Slant Value is a separate int port, and this
@@ -456,19 +456,19 @@ public partial class VisionDeviceMirrored {
                 }
                 public OperationResult<bool> GetAutoDeslant_Sync()
                 {
-                    return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Auto Deslant"));
+                    return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Auto Deslant"));
                  }
                 public void GetAutoDeslant(Action<OperationResult<bool>> completionHandler)
                 {
-                    _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Auto Deslant"),completionHandler);
+                    _device.GetBooleanPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Auto Deslant"),completionHandler);
                  }
                 public OperationResult SetAutoDeslant_Sync(bool newValue)
                 {
-                    return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Auto Deslant"),newValue);
+                    return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Auto Deslant"),newValue);
                 }
                 public void SetAutoDeslant(bool newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Auto Deslant"),newValue, completionHandler);
+                    _device.SetBooleanPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Auto Deslant"),newValue, completionHandler);
                 }
                 /// <summary>
                 /// The slant value is a signed int with no bounds enforced here.
@@ -482,19 +482,19 @@ public partial class VisionDeviceMirrored {
                 }
                 public OperationResult<int> GetSlantValue_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Slant Value"));
+                    return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Slant Value"));
                  }
                 public void GetSlantValue(Action<OperationResult<int>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Slant Value"),completionHandler);
+                    _device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Slant Value"),completionHandler);
                  }
                 public OperationResult SetSlantValue_Sync(int newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Slant Value"),newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Slant Value"),newValue);
                 }
                 public void SetSlantValue(int newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Slant Value"),newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Slant Value"),newValue, completionHandler);
                 }
                 /// <summary>
                 /// The font index is sent as written, with no check against the fonts the device
@@ -509,19 +509,19 @@ public partial class VisionDeviceMirrored {
                 }
                 public OperationResult<int> GetFontSelectedIndex_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Font Selected Index"));
+                    return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Font Selected Index"));
                  }
                 public void GetFontSelectedIndex(Action<OperationResult<int>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Font Selected Index"),completionHandler);
+                    _device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Font Selected Index"),completionHandler);
                  }
                 public OperationResult SetFontSelectedIndex_Sync(int newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Font Selected Index"),newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Font Selected Index"),newValue);
                 }
                 public void SetFontSelectedIndex(int newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Font Selected Index"),newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Font Selected Index"),newValue, completionHandler);
                 }
                 /// <summary>
                 /// This selects a golden character by int index. Its meaning depends on the device
@@ -536,19 +536,19 @@ public partial class VisionDeviceMirrored {
                 }
                 public OperationResult<int> GetSelectGoldenChar_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Select Golden Char"));
+                    return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Select Golden Char"));
                  }
                 public void GetSelectGoldenChar(Action<OperationResult<int>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Select Golden Char"),completionHandler);
+                    _device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Select Golden Char"),completionHandler);
                  }
                 public OperationResult SetSelectGoldenChar_Sync(int newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Select Golden Char"),newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Select Golden Char"),newValue);
                 }
                 public void SetSelectGoldenChar(int newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Select Golden Char"),newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Select Golden Char"),newValue, completionHandler);
                 }
                 /// <summary>
                 /// Delete Font is an int port that has both a getter and a setter. Writing it is
@@ -563,11 +563,11 @@ public partial class VisionDeviceMirrored {
                 }
                 public OperationResult<int> GetDeleteFont_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Delete Font"));
+                    return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Delete Font"));
                  }
                 public void GetDeleteFont(Action<OperationResult<int>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Delete Font"),completionHandler);
+                    _device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Delete Font"),completionHandler);
                  }
                 /// <summary>
                 /// This blocks until the device has processed the Delete Font value. The outcome is
@@ -575,11 +575,11 @@ public partial class VisionDeviceMirrored {
                 /// </summary>
                 public OperationResult SetDeleteFont_Sync(int newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Delete Font"),newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Delete Font"),newValue);
                 }
                 public void SetDeleteFont(int newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Delete Font"),newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Delete Font"),newValue, completionHandler);
                 }
                 /// <summary>
                 /// The font rename text is kept as a string port, separate from the font index
@@ -598,7 +598,7 @@ public partial class VisionDeviceMirrored {
                 /// </summary>
                 public OperationResult<string> GetFontRenameString_Sync()
                 {
-                    return _device.GetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Font Rename String"));
+                    return _device.GetStringPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Font Rename String"));
                  }
             }
 		}

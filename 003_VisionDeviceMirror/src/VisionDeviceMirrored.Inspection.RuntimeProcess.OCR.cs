@@ -19,7 +19,7 @@ namespace VisionDeviceMirror
                         // from the literal "Inspection.RuntimeProcess.OCR" plus a colon and the
                         // port name, so renaming the tool on the device means editing every string
                         // here.
-                        _device.GetStringPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Font Rename String"), completionHandler);
+                        _device.GetStringPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Font Rename String"), completionHandler);
                     }
                     
                     // Set the "Font Rename String" Property value (synchronously).
@@ -28,7 +28,7 @@ namespace VisionDeviceMirror
                         // The synchronous form returns the OperationResult directly, so a failed
                         // write shows up in the result rather than as a thrown exception from this
                         // method.
-                        return _device.SetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Font Rename String"), newValue);
+                        return _device.SetStringPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Font Rename String"), newValue);
                     }
                     
                     // Sets the "Font Rename String" Property value.
@@ -36,7 +36,7 @@ namespace VisionDeviceMirror
                     {
                         // The completion handler receives the outcome of the write; this method
                         // returns before the device has applied the new value.
-                        _device.SetStringPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Font Rename String"), newValue, completionHandler);
+                        _device.SetStringPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Font Rename String"), newValue, completionHandler);
                     }
                     
                     // Gets the "Output String List" Port.
@@ -52,7 +52,7 @@ namespace VisionDeviceMirror
                     {
                         // The string list is a snapshot of the port at the moment of the call and
                         // is not kept up to date as later inspections run.
-                        return _device.GetStringListPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Output String List"));
+                        return _device.GetStringListPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Output String List"));
                     }
                     
                     // Gets the "Output String List" Port value (asynchronously).
@@ -60,7 +60,7 @@ namespace VisionDeviceMirror
                     {
                         // The handler gets the list wrapped in an OperationResult, so callers
                         // should check the result status before reading the list.
-                        _device.GetStringListPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Output String List"), completionHandler);
+                        _device.GetStringListPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Output String List"), completionHandler);
                     }
                     
                     // Gets the "Output String" Port.
@@ -74,13 +74,13 @@ namespace VisionDeviceMirror
                     {
                         // This reads the combined output string, while OutputStringList gives the
                         // same read results as separate entries.
-                        return _device.GetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Output String"));
+                        return _device.GetStringPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Output String"));
                     }
                     
                     // Gets the "Output String" Port value (asynchronously).
                     public void GetOutputString(Action<OperationResult<string>> completionHandler)
                     {
-                        _device.GetStringPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Output String"), completionHandler);
+                        _device.GetStringPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Output String"), completionHandler);
                     }
                     
                     // Gets the "Character Boxes" Port.
@@ -97,13 +97,13 @@ namespace VisionDeviceMirror
                     {
                         // Rectangles come back as a list of VisionRect, read through the rect-list
                         // accessor, which is a different accessor from the shape list below.
-                        return _device.GetRectListPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Character Boxes"));
+                        return _device.GetRectListPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Character Boxes"));
                     }
                     
                     // Gets the "Character Boxes" Port value (asynchronously).
                     public void GetCharacterBoxes(Action<OperationResult<List<VisionRect>>> completionHandler)
                     {
-                        _device.GetRectListPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Character Boxes"), completionHandler);
+                        _device.GetRectListPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Character Boxes"), completionHandler);
                     }
                     
                     // Gets the "Shape List" Port.
@@ -118,13 +118,13 @@ namespace VisionDeviceMirror
                         // The OCR tool has its own "Shape List" port, separate from the Blob
                         // tool's port of the same name, because the paths differ in the tool
                         // segment.
-                        return _device.GetShapeListPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Shape List"));
+                        return _device.GetShapeListPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Shape List"));
                     }
                     
                     // Gets the "Shape List" Port value (asynchronously).
                     public void GetShapeList(Action<OperationResult<List<VisionShape>>> completionHandler)
                     {
-                        _device.GetShapeListPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Shape List"), completionHandler);
+                        _device.GetShapeListPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Shape List"), completionHandler);
                     }
                     
                     // Gets the "Character Success List" Port.
@@ -138,13 +138,13 @@ namespace VisionDeviceMirror
                     {
                         // Each flag is read as a boolean list, one entry per list element, and the
                         // list may be empty when nothing was read.
-                        return _device.GetBooleanListPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Character Success List"));
+                        return _device.GetBooleanListPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Character Success List"));
                     }
                     
                     // Gets the "Character Success List" Port value (asynchronously).
                     public void GetCharacterSuccessList(Action<OperationResult<List<bool>>> completionHandler)
                     {
-                        _device.GetBooleanListPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Character Success List"), completionHandler);
+                        _device.GetBooleanListPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Character Success List"), completionHandler);
                     }
                     
                     // Gets the "Match Scores" Port.
@@ -158,13 +158,13 @@ namespace VisionDeviceMirror
                     {
                         // Scores are returned as doubles through the real-list accessor; the scale
                         // is whatever the device reports.
-                        return _device.GetRealListPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Match Scores"));
+                        return _device.GetRealListPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Match Scores"));
                     }
                     
                     // Gets the "Match Scores" Port value (asynchronously).
                     public void GetMatchScores(Action<OperationResult<List<double>>> completionHandler)
                     {
-                        _device.GetRealListPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Match Scores"), completionHandler);
+                        _device.GetRealListPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Match Scores"), completionHandler);
                     }
                     
                     // Gets the "NUMBER_OF_ROWS" Port.
@@ -180,13 +180,13 @@ namespace VisionDeviceMirror
                     {
                         // The row count is read as an integer, so callers cannot write it through
                         // this class; only a getter is exposed for it.
-                        return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:NUMBER_OF_ROWS"));
+                        return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:NUMBER_OF_ROWS"));
                     }
                     
                     // Gets the "NUMBER_OF_ROWS" Port value (asynchronously).
                     public void GetNUMBEROFROWS(Action<OperationResult<int>> completionHandler)
                     {
-                        _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:NUMBER_OF_ROWS"), completionHandler);
+                        _device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:NUMBER_OF_ROWS"), completionHandler);
                     }
                     
                     // Gets the "Successful Read" Port.
@@ -200,13 +200,13 @@ namespace VisionDeviceMirror
                     {
                         // This gives a single overall pass flag, separate from the per-character
                         // list, and the two are read in separate requests.
-                        return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Successful Read"));
+                        return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Successful Read"));
                     }
                     
                     // Gets the "Successful Read" Port value (asynchronously).
                     public void GetSuccessfulRead(Action<OperationResult<bool>> completionHandler)
                     {
-                        _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Successful Read"), completionHandler);
+                        _device.GetBooleanPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.OCR:Successful Read"), completionHandler);
                     }
                 }
             }

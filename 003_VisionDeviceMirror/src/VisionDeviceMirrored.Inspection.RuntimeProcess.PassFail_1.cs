@@ -36,7 +36,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void CallDeleteAll(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.PassFail"), completionHandler);
+                        _device.CallDeleteAllOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.PassFail"), completionHandler);
                     }
 
                     /// <summary>
@@ -46,7 +46,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index)
                     {
-                        return _device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.PassFail"), index);
+                        return _device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.PassFail"), index);
                     }
 
                     /// <summary>
@@ -55,7 +55,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void CallGetImageByIndex(int index, System.Action<OperationResult<VisionImage>> completionHandler)
                     {
-                        _device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.PassFail"), index, completionHandler);
+                        _device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.PassFail"), index, completionHandler);
                     }
 
 
@@ -66,12 +66,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<System.Collections.Generic.List<VisionPort>> GetAllPorts_Sync()
                     {
-                        return _device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.PassFail"));
+                        return _device.GetAllPorts_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.PassFail"));
                     }
 
                     public void GetAllPorts(System.Action<OperationResult<System.Collections.Generic.List<VisionPort>>> completionHandler)
                     {
-                        _device.GetAllPorts((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.PassFail"), completionHandler);
+                        _device.GetAllPorts(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.PassFail"), completionHandler);
                     }
 
                     /// <summary>
@@ -80,12 +80,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<System.Collections.Generic.List<VisionPort>> GetAllDisplayablePorts_Sync()
                     {
-                        return _device.GetAllDisplayablePorts_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.PassFail"));
+                        return _device.GetAllDisplayablePorts_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.PassFail"));
                     }
 
                     public void GetAllDisplayablePorts(System.Action<OperationResult<System.Collections.Generic.List<VisionPort>>> completionHandler)
                     {
-                        _device.GetAllDisplayablePorts((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.PassFail"), completionHandler);
+                        _device.GetAllDisplayablePorts(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.PassFail"), completionHandler);
                     }
 
                     /// <summary>
@@ -119,12 +119,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<bool> GetValue_Sync()
                     {
-                        return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.PassFail:value"));
+                        return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.PassFail:value"));
                     }
 
                     public void GetValue(System.Action<OperationResult<bool>> completionHandler)
                     {
-                        _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.PassFail:value"), completionHandler);
+                        _device.GetBooleanPortValue(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.PassFail:value"), completionHandler);
                     }
 
                     /// <summary>
@@ -133,7 +133,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult SetValue_Sync(bool newValue)
                     {
-                        return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.PassFail:value"), newValue);
+                        return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.PassFail:value"), newValue);
                     }
 
                     /// <summary>
@@ -142,7 +142,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void SetValue(bool newValue, System.Action<OperationResult> completionHandler)
                     {
-                        _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.PassFail:value"), newValue, completionHandler);
+                        _device.SetBooleanPortValue(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.PassFail:value"), newValue, completionHandler);
                     }
                 }
                 // ======================================
@@ -158,12 +158,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult Run_Sync()
                     {
-                        return _device.CallRunOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
+                        return _device.CallRunOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
                     }
 
                     public void Run(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallRunOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
+                        _device.CallRunOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
                     }
 
                     /// <summary>
@@ -171,12 +171,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult Train_Sync()
                     {
-                        return _device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
+                        return _device.CallTrainOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
                     }
 
                     public void Train(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
+                        _device.CallTrainOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
                     }
 
                     /// <summary>
@@ -185,12 +185,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult Reset_Sync()
                     {
-                        return _device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
+                        return _device.CallResetOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
                     }
 
                     public void Reset(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
+                        _device.CallResetOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
                     }
 
                     /// <summary>
@@ -198,12 +198,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionToolStatus> GetToolStatus_Sync()
                     {
-                        return _device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
+                        return _device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
                     }
 
                     public void GetToolStatus(System.Action<OperationResult<VisionToolStatus>> completionHandler)
                     {
-                        _device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
+                        _device.GetToolStatusPortValue(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
                     }
 
                     /// <summary>
@@ -213,72 +213,72 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult CallLoad_Sync()
                     {
-                        return _device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
+                        return _device.CallLoadOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
                     }
 
                     public void CallLoad(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
+                        _device.CallLoadOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
                     }
 
                     public OperationResult CallAdd_Sync()
                     {
-                        return _device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
+                        return _device.CallAddOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
                     }
 
                     public void CallAdd(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
+                        _device.CallAddOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
                     }
 
                     public OperationResult CallUpdate_Sync()
                     {
-                        return _device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
+                        return _device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
                     }
 
                     public void CallUpdate(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
+                        _device.CallUpdateOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
                     }
 
                     public OperationResult CallStop_Sync()
                     {
-                        return _device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
+                        return _device.CallStopOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
                     }
 
                     public void CallStop(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
+                        _device.CallStopOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
                     }
 
                     public OperationResult CallRead_Sync()
                     {
-                        return _device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
+                        return _device.CallReadOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
                     }
 
                     public void CallRead(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
+                        _device.CallReadOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
                     }
 
                     public OperationResult CallWrite_Sync()
                     {
-                        return _device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
+                        return _device.CallWriteOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
                     }
 
                     public void CallWrite(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
+                        _device.CallWriteOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
                     }
 
                     public OperationResult CallDelete_Sync()
                     {
-                        return _device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
+                        return _device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
                     }
 
                     public void CallDelete(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallDeleteOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
+                        _device.CallDeleteOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
                     }
 
                     /// <summary>
@@ -287,12 +287,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult CallDeleteAll_Sync()
                     {
-                        return _device.CallDeleteAllOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
+                        return _device.CallDeleteAllOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
                     }
 
                     public void CallDeleteAll(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
+                        _device.CallDeleteAllOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
                     }
 
                     /// <summary>
@@ -300,33 +300,33 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index)
                     {
-                        return _device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), index);
+                        return _device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), index);
                     }
 
                     public void CallGetImageByIndex(int index, System.Action<OperationResult<VisionImage>> completionHandler)
                     {
-                        _device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), index, completionHandler);
+                        _device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), index, completionHandler);
                     }
 
 
                     public OperationResult<System.Collections.Generic.List<VisionPort>> GetAllPorts_Sync()
                     {
-                        return _device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
+                        return _device.GetAllPorts_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
                     }
 
                     public void GetAllPorts(System.Action<OperationResult<System.Collections.Generic.List<VisionPort>>> completionHandler)
                     {
-                        _device.GetAllPorts((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
+                        _device.GetAllPorts(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
                     }
 
                     public OperationResult<System.Collections.Generic.List<VisionPort>> GetAllDisplayablePorts_Sync()
                     {
-                        return _device.GetAllDisplayablePorts_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
+                        return _device.GetAllDisplayablePorts_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"));
                     }
 
                     public void GetAllDisplayablePorts(System.Action<OperationResult<System.Collections.Generic.List<VisionPort>>> completionHandler)
                     {
-                        _device.GetAllDisplayablePorts((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
+                        _device.GetAllDisplayablePorts(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out"), completionHandler);
                     }
 
                     public VisionPortPath Port
@@ -355,12 +355,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<bool> GetValue_Sync()
                     {
-                        return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out:value"));
+                        return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out:value"));
                     }
 
                     public void GetValue(System.Action<OperationResult<bool>> completionHandler)
                     {
-                        _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out:value"), completionHandler);
+                        _device.GetBooleanPortValue(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out:value"), completionHandler);
                     }
 
                     /// <summary>
@@ -368,12 +368,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult SetValue_Sync(bool newValue)
                     {
-                        return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out:value"), newValue);
+                        return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out:value"), newValue);
                     }
 
                     public void SetValue(bool newValue, System.Action<OperationResult> completionHandler)
                     {
-                        _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out:value"), newValue, completionHandler);
+                        _device.SetBooleanPortValue(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.Set PassFail Out:value"), newValue, completionHandler);
                     }
                 }
                 // ======================================
@@ -387,12 +387,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult Run_Sync()
                     {
-                        return _device.CallRunOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
+                        return _device.CallRunOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
                     }
 
                     public void Run(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallRunOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
+                        _device.CallRunOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
                     }
 
                     /// <summary>
@@ -401,22 +401,22 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult Train_Sync()
                     {
-                        return _device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
+                        return _device.CallTrainOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
                     }
 
                     public void Train(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
+                        _device.CallTrainOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
                     }
 
                     public OperationResult Reset_Sync()
                     {
-                        return _device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
+                        return _device.CallResetOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
                     }
 
                     public void Reset(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
+                        _device.CallResetOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
                     }
 
                     /// <summary>
@@ -424,102 +424,102 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionToolStatus> GetToolStatus_Sync()
                     {
-                        return _device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
+                        return _device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
                     }
 
                     public void GetToolStatus(System.Action<OperationResult<VisionToolStatus>> completionHandler)
                     {
-                        _device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
+                        _device.GetToolStatusPortValue(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
                     }
 
                     public OperationResult CallLoad_Sync()
                     {
-                        return _device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
+                        return _device.CallLoadOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
                     }
 
                     public void CallLoad(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
+                        _device.CallLoadOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
                     }
 
                     public OperationResult CallAdd_Sync()
                     {
-                        return _device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
+                        return _device.CallAddOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
                     }
 
                     public void CallAdd(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
+                        _device.CallAddOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
                     }
 
                     public OperationResult CallUpdate_Sync()
                     {
-                        return _device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
+                        return _device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
                     }
 
                     public void CallUpdate(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
+                        _device.CallUpdateOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
                     }
 
                     public OperationResult CallStop_Sync()
                     {
-                        return _device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
+                        return _device.CallStopOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
                     }
 
                     public void CallStop(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
+                        _device.CallStopOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
                     }
 
                     public OperationResult CallRead_Sync()
                     {
-                        return _device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
+                        return _device.CallReadOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
                     }
 
                     public void CallRead(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
+                        _device.CallReadOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
                     }
 
                     public OperationResult CallWrite_Sync()
                     {
-                        return _device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
+                        return _device.CallWriteOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
                     }
 
                     public void CallWrite(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
+                        _device.CallWriteOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
                     }
 
                     public OperationResult CallDelete_Sync()
                     {
-                        return _device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
+                        return _device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
                     }
 
                     public void CallDelete(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallDeleteOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
+                        _device.CallDeleteOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
                     }
 
                     public OperationResult CallDeleteAll_Sync()
                     {
-                        return _device.CallDeleteAllOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
+                        return _device.CallDeleteAllOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
                     }
 
                     public void CallDeleteAll(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
+                        _device.CallDeleteAllOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
                     }
 
                     public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index)
                     {
-                        return _device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), index);
+                        return _device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), index);
                     }
 
                     public void CallGetImageByIndex(int index, System.Action<OperationResult<VisionImage>> completionHandler)
                     {
-                        _device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), index, completionHandler);
+                        _device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), index, completionHandler);
                     }
 
 
@@ -529,12 +529,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult CallSelectGoldenChar_Sync()
                     {
-                        return _device.CallSelectGoldenCharOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
+                        return _device.CallSelectGoldenCharOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
                     }
 
                     public void CallSelectGoldenChar(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallSelectGoldenCharOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
+                        _device.CallSelectGoldenCharOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
                     }
 
                     /// <summary>
@@ -543,12 +543,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult CallSaveFontLibrary_Sync()
                     {
-                        return _device.CallSaveFontLibraryOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
+                        return _device.CallSaveFontLibraryOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
                     }
 
                     public void CallSaveFontLibrary(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallSaveFontLibraryOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
+                        _device.CallSaveFontLibraryOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
                     }
 
                     /// <summary>
@@ -557,12 +557,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult CallRename_Sync()
                     {
-                        return _device.CallRenameOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
+                        return _device.CallRenameOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
                     }
 
                     public void CallRename(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallRenameOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
+                        _device.CallRenameOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
                     }
 
                     /// <summary>
@@ -571,12 +571,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult CallLoadFontLibrary_Sync()
                     {
-                        return _device.CallLoadFontLibraryOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
+                        return _device.CallLoadFontLibraryOnTool_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
                     }
 
                     public void CallLoadFontLibrary(System.Action<OperationResult> completionHandler)
                     {
-                        _device.CallLoadFontLibraryOnTool((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
+                        _device.CallLoadFontLibraryOnTool(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
                     }
 
                     /// <summary>
@@ -585,22 +585,22 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<System.Collections.Generic.List<VisionPort>> GetAllPorts_Sync()
                     {
-                        return _device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
+                        return _device.GetAllPorts_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
                     }
 
                     public void GetAllPorts(System.Action<OperationResult<System.Collections.Generic.List<VisionPort>>> completionHandler)
                     {
-                        _device.GetAllPorts((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
+                        _device.GetAllPorts(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
                     }
 
                     public OperationResult<System.Collections.Generic.List<VisionPort>> GetAllDisplayablePorts_Sync()
                     {
-                        return _device.GetAllDisplayablePorts_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
+                        return _device.GetAllDisplayablePorts_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"));
                     }
 
                     public void GetAllDisplayablePorts(System.Action<OperationResult<System.Collections.Generic.List<VisionPort>>> completionHandler)
                     {
-                        _device.GetAllDisplayablePorts((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
+                        _device.GetAllDisplayablePorts(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR"), completionHandler);
                     }
 
                     /// <summary>
@@ -631,12 +631,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionImage> GetInputImage_Sync()
                     {
-                        return _device.GetImagePortValue_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR:Input Image"));
+                        return _device.GetImagePortValue_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR:Input Image"));
                     }
 
                     public void GetInputImage(System.Action<OperationResult<VisionImage>> completionHandler)
                     {
-                        _device.GetImagePortValue((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR:Input Image"), completionHandler);
+                        _device.GetImagePortValue(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR:Input Image"), completionHandler);
                     }
 
                     /// <summary>
@@ -645,12 +645,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult SetInputImage_Sync(VisionImage newValue)
                     {
-                        return _device.SetImagePortValue_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR:Input Image"), newValue);
+                        return _device.SetImagePortValue_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR:Input Image"), newValue);
                     }
 
                     public void SetInputImage(VisionImage newValue, System.Action<OperationResult> completionHandler)
                     {
-                        _device.SetImagePortValue((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR:Input Image"), newValue, completionHandler);
+                        _device.SetImagePortValue(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR:Input Image"), newValue, completionHandler);
                     }
 
                     /// <summary>
@@ -670,12 +670,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionOrigin> GetToolOrigin_Sync()
                     {
-                        return _device.GetOriginPortValue_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR:Tool Origin"));
+                        return _device.GetOriginPortValue_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR:Tool Origin"));
                     }
 
                     public void GetToolOrigin(System.Action<OperationResult<VisionOrigin>> completionHandler)
                     {
-                        _device.GetOriginPortValue((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR:Tool Origin"), completionHandler);
+                        _device.GetOriginPortValue(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR:Tool Origin"), completionHandler);
                     }
 
                     /// <summary>
@@ -683,12 +683,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult SetToolOrigin_Sync(VisionOrigin newValue)
                     {
-                        return _device.SetOriginPortValue_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR:Tool Origin"), newValue);
+                        return _device.SetOriginPortValue_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR:Tool Origin"), newValue);
                     }
 
                     public void SetToolOrigin(VisionOrigin newValue, System.Action<OperationResult> completionHandler)
                     {
-                        _device.SetOriginPortValue((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR:Tool Origin"), newValue, completionHandler);
+                        _device.SetOriginPortValue(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR:Tool Origin"), newValue, completionHandler);
                     }
 
                     /// <summary>
@@ -708,12 +708,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionRect> GetRegionOfInterest_Sync()
                     {
-                        return _device.GetRectPortValue_Sync((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR:Region of Interest"));
+                        return _device.GetRectPortValue_Sync(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR:Region of Interest"));
                     }
 
                     public void GetRegionOfInterest(System.Action<OperationResult<VisionRect>> completionHandler)
                     {
-                        _device.GetRectPortValue((VisionPort)VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR:Region of Interest"), completionHandler);
+                        _device.GetRectPortValue(VisionPort.CreateFromPath(@"Inspection.RuntimeProcess.OCR:Region of Interest"), completionHandler);
                     }
                 }
             }

@@ -126,7 +126,7 @@ namespace VisionDeviceMirror
 						// member of an enclosing class. All the tool classes share that one
 						// device, and every call here goes to whatever device it holds at the time
 						// of the call.
-						return _device.CallRunOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
+						return _device.CallRunOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
 					}
 					
 					/// <summary>
@@ -134,7 +134,7 @@ namespace VisionDeviceMirror
 					/// only through completionHandler.
 					/// </summary>
 					public void Run(Action<OperationResult> completionHandler) {
-						_device.CallRunOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
+						_device.CallRunOnTool(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
 					}
 					
 					/// <summary>
@@ -142,22 +142,22 @@ namespace VisionDeviceMirror
 					/// the device accepted it.
 					/// </summary>
 					public VisionSDK.OperationResult Train_Sync() {
-						return _device.CallTrainOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
+						return _device.CallTrainOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
 					}
 					
 					public void Train(Action<OperationResult> completionHandler) {
-						_device.CallTrainOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
+						_device.CallTrainOnTool(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
 					}
 					
 					/// <summary>
 					/// Reset sends the reset action to the same path as Run and Train.
 					/// </summary>
 					public VisionSDK.OperationResult Reset_Sync() {
-						return _device.CallResetOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
+						return _device.CallResetOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
 					}
 					
 					public void Reset(Action<OperationResult> completionHandler) {
-						_device.CallResetOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
+						_device.CallResetOnTool(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
 					}
 					
 					/// <summary>
@@ -165,11 +165,11 @@ namespace VisionDeviceMirror
 					/// that result before reading the status value.
 					/// </summary>
 					public VisionSDK.OperationResult<VisionSDK.VisionToolStatus> GetToolStatus_Sync() {
-						return _device.GetToolStatusPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
+						return _device.GetToolStatusPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
 					}
 					
 					public void GetToolStatus(Action<OperationResult<VisionSDK.VisionToolStatus>> completionHandler) {
-						_device.GetToolStatusPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
+						_device.GetToolStatusPortValue(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
 					}
 					
 					/// <summary>
@@ -178,51 +178,51 @@ namespace VisionDeviceMirror
 					/// delivers a plain OperationResult with no value.
 					/// </summary>
 					public VisionSDK.OperationResult CallLoad_Sync() {
-						return _device.CallLoadOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
+						return _device.CallLoadOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
 					}
 					
 					public void CallLoad(Action<OperationResult> completionHandler) {
-						_device.CallLoadOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
+						_device.CallLoadOnTool(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
 					}
 					
 					public VisionSDK.OperationResult CallAdd_Sync() {
-						return _device.CallAddOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
+						return _device.CallAddOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
 					}
 					
 					public void CallAdd(Action<OperationResult> completionHandler) {
-						_device.CallAddOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
+						_device.CallAddOnTool(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
 					}
 					
 					public VisionSDK.OperationResult CallUpdate_Sync() {
-						return _device.CallUpdateOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
+						return _device.CallUpdateOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
 					}
 					
 					public void CallUpdate(Action<OperationResult> completionHandler) {
-						_device.CallUpdateOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
+						_device.CallUpdateOnTool(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
 					}
 					
 					public VisionSDK.OperationResult CallStop_Sync() {
-						return _device.CallStopOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
+						return _device.CallStopOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
 					}
 					
 					public void CallStop(Action<OperationResult> completionHandler) {
-						_device.CallStopOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
+						_device.CallStopOnTool(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
 					}
 					
 					public VisionSDK.OperationResult CallRead_Sync() {
-						return _device.CallReadOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
+						return _device.CallReadOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
 					}
 					
 					public void CallRead(Action<OperationResult> completionHandler) {
-						_device.CallReadOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
+						_device.CallReadOnTool(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
 					}
 					
 					public VisionSDK.OperationResult CallWrite_Sync() {
-						return _device.CallWriteOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
+						return _device.CallWriteOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
 					}
 					
 					public void CallWrite(Action<OperationResult> completionHandler) {
-						_device.CallWriteOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
+						_device.CallWriteOnTool(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
 					}
 					
 					/// <summary>
@@ -230,19 +230,19 @@ namespace VisionDeviceMirror
 					/// effect depends on the device; this code only sends the request.
 					/// </summary>
 					public VisionSDK.OperationResult CallDelete_Sync() {
-						return _device.CallDeleteOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
+						return _device.CallDeleteOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
 					}
 					
 					public void CallDelete(Action<OperationResult> completionHandler) {
-						_device.CallDeleteOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
+						_device.CallDeleteOnTool(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
 					}
 					
 					public VisionSDK.OperationResult CallDeleteAll_Sync() {
-						return _device.CallDeleteAllOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
+						return _device.CallDeleteAllOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
 					}
 					
 					public void CallDeleteAll(Action<OperationResult> completionHandler) {
-						_device.CallDeleteAllOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
+						_device.CallDeleteAllOnTool(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
 					}
 					
 					/// <summary>
@@ -250,7 +250,7 @@ namespace VisionDeviceMirror
 					/// any bound is enforced only by the device call.
 					/// </summary>
 					public VisionSDK.OperationResult<VisionSDK.VisionImage> CallGetImageByIndex_Sync(int index) {
-						return _device.CallGetImageByIndexOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), index);
+						return _device.CallGetImageByIndexOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), index);
 					}
 					
 					/// <summary>
@@ -258,7 +258,7 @@ namespace VisionDeviceMirror
 					/// completionHandler. index is passed on unchecked.
 					/// </summary>
 					public void CallGetImageByIndex(int index, Action<OperationResult<VisionSDK.VisionImage>> completionHandler) {
-						_device.CallGetImageByIndexOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), index, completionHandler);
+						_device.CallGetImageByIndexOnTool(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), index, completionHandler);
 					}
 					
 					/// <summary>
@@ -266,11 +266,11 @@ namespace VisionDeviceMirror
 					/// the time of the call.
 					/// </summary>
 					public VisionSDK.OperationResult<List<VisionSDK.VisionPort>> GetAllPorts_Sync() {
-						return _device.GetAllPorts_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
+						return _device.GetAllPorts_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
 					}
 					
 					public void GetAllPorts(Action<OperationResult<List<VisionSDK.VisionPort>>> completionHandler) {
-						_device.GetAllPorts((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
+						_device.GetAllPorts(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
 					}
 					
 					/// <summary>
@@ -278,11 +278,11 @@ namespace VisionDeviceMirror
 					/// ports. The result can be shorter than GetAllPorts_Sync for the same tool.
 					/// </summary>
 					public VisionSDK.OperationResult<List<VisionSDK.VisionPort>> GetAllDisplayablePorts_Sync() {
-						return _device.GetAllDisplayablePorts_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
+						return _device.GetAllDisplayablePorts_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"));
 					}
 					
 					public void GetAllDisplayablePorts(Action<OperationResult<List<VisionSDK.VisionPort>>> completionHandler) {
-						_device.GetAllDisplayablePorts((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
+						_device.GetAllDisplayablePorts(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On"), completionHandler);
 					}
 					
 					public VisionSDK.VisionPortPath Port {
@@ -312,11 +312,11 @@ namespace VisionDeviceMirror
 					/// should check the result before using the value.
 					/// </summary>
 					public VisionSDK.OperationResult<int> GetState_Sync() {
-						return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:State"));
+						return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:State"));
 					}
 					
 					public void GetState(Action<OperationResult<int>> completionHandler) {
-						_device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:State"), completionHandler);
+						_device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:State"), completionHandler);
 					}
 					
 					/// <summary>
@@ -324,11 +324,11 @@ namespace VisionDeviceMirror
 					/// values is enforced only by the device call.
 					/// </summary>
 					public VisionSDK.OperationResult SetState_Sync(int newValue) {
-						return _device.SetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:State"), newValue);
+						return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:State"), newValue);
 					}
 					
 					public void SetState(int newValue, Action<OperationResult> completionHandler) {
-						_device.SetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:State"), newValue, completionHandler);
+						_device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:State"), newValue, completionHandler);
 					}
 					
 					/// <summary>
@@ -341,22 +341,22 @@ namespace VisionDeviceMirror
 					}
 					
 					public VisionSDK.OperationResult<int> GetMask_Sync() {
-						return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Mask"));
+						return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Mask"));
 					}
 					
 					public void GetMask(Action<OperationResult<int>> completionHandler) {
-						_device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Mask"), completionHandler);
+						_device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Mask"), completionHandler);
 					}
 					
 					/// <summary>
 					/// newValue is sent to the Mask port unchecked.
 					/// </summary>
 					public VisionSDK.OperationResult SetMask_Sync(int newValue) {
-						return _device.SetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Mask"), newValue);
+						return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Mask"), newValue);
 					}
 					
 					public void SetMask(int newValue, Action<OperationResult> completionHandler) {
-						_device.SetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Mask"), newValue, completionHandler);
+						_device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Mask"), newValue, completionHandler);
 					}
 					
 					/// <summary>
@@ -370,22 +370,22 @@ namespace VisionDeviceMirror
 					}
 					
 					public VisionSDK.OperationResult<int> GetPulseResetMethod_Sync() {
-						return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Pulse Reset Method"));
+						return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Pulse Reset Method"));
 					}
 					
 					public void GetPulseResetMethod(Action<OperationResult<int>> completionHandler) {
-						_device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Pulse Reset Method"), completionHandler);
+						_device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Pulse Reset Method"), completionHandler);
 					}
 					
 					/// <summary>
 					/// newValue is sent to the Pulse Reset Method port unchecked.
 					/// </summary>
 					public VisionSDK.OperationResult SetPulseResetMethod_Sync(int newValue) {
-						return _device.SetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Pulse Reset Method"), newValue);
+						return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Pulse Reset Method"), newValue);
 					}
 					
 					public void SetPulseResetMethod(int newValue, Action<OperationResult> completionHandler) {
-						_device.SetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Pulse Reset Method"), newValue, completionHandler);
+						_device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Pulse Reset Method"), newValue, completionHandler);
 					}
 					
 					/// <summary>
@@ -399,22 +399,22 @@ namespace VisionDeviceMirror
 					}
 					
 					public VisionSDK.OperationResult<int> GetPulseResetState_Sync() {
-						return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Pulse Reset State"));
+						return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Pulse Reset State"));
 					}
 					
 					public void GetPulseResetState(Action<OperationResult<int>> completionHandler) {
-						_device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Pulse Reset State"), completionHandler);
+						_device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Pulse Reset State"), completionHandler);
 					}
 					
 					/// <summary>
 					/// newValue is sent to the Pulse Reset State port unchecked.
 					/// </summary>
 					public VisionSDK.OperationResult SetPulseResetState_Sync(int newValue) {
-						return _device.SetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Pulse Reset State"), newValue);
+						return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Pulse Reset State"), newValue);
 					}
 					
 					public void SetPulseResetState(int newValue, Action<OperationResult> completionHandler) {
-						_device.SetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Pulse Reset State"), newValue, completionHandler);
+						_device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Pulse Reset State"), newValue, completionHandler);
 					}
 					
 					/// <summary>
@@ -428,22 +428,22 @@ namespace VisionDeviceMirror
 					}
 					
 					public VisionSDK.OperationResult<int> GetOutputTimingMethod_Sync() {
-						return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Output Timing Method"));
+						return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Output Timing Method"));
 					}
 					
 					public void GetOutputTimingMethod(Action<OperationResult<int>> completionHandler) {
-						_device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Output Timing Method"), completionHandler);
+						_device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Output Timing Method"), completionHandler);
 					}
 					
 					/// <summary>
 					/// newValue is sent to the Output Timing Method port unchecked.
 					/// </summary>
 					public VisionSDK.OperationResult SetOutputTimingMethod_Sync(int newValue) {
-						return _device.SetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Output Timing Method"), newValue);
+						return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Output Timing Method"), newValue);
 					}
 					
 					public void SetOutputTimingMethod(int newValue, Action<OperationResult> completionHandler) {
-						_device.SetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Output Timing Method"), newValue, completionHandler);
+						_device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Output Timing Method"), newValue, completionHandler);
 					}
 					
 					/// <summary>
@@ -456,11 +456,11 @@ namespace VisionDeviceMirror
 					}
 					
 					public VisionSDK.OperationResult<int> GetDelay_Sync() {
-						return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Delay"));
+						return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Delay"));
 					}
 					
 					public void GetDelay(Action<OperationResult<int>> completionHandler) {
-						_device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Delay"), completionHandler);
+						_device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Delay"), completionHandler);
 					}
 					
 					/// <summary>
@@ -468,11 +468,11 @@ namespace VisionDeviceMirror
 					/// its own here.
 					/// </summary>
 					public VisionSDK.OperationResult SetDelay_Sync(int newValue) {
-						return _device.SetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Delay"), newValue);
+						return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Delay"), newValue);
 					}
 					
 					public void SetDelay(int newValue, Action<OperationResult> completionHandler) {
-						_device.SetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Delay"), newValue, completionHandler);
+						_device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Delay"), newValue, completionHandler);
 					}
 					
 					/// <summary>
@@ -485,11 +485,11 @@ namespace VisionDeviceMirror
 					}
 					
 					public VisionSDK.OperationResult<int> GetDwell_Sync() {
-						return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Dwell"));
+						return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Dwell"));
 					}
 					
 					public void GetDwell(Action<OperationResult<int>> completionHandler) {
-						_device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Dwell"), completionHandler);
+						_device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Dwell"), completionHandler);
 					}
 					
 					/// <summary>
@@ -497,11 +497,11 @@ namespace VisionDeviceMirror
 					/// its own here.
 					/// </summary>
 					public VisionSDK.OperationResult SetDwell_Sync(int newValue) {
-						return _device.SetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Dwell"), newValue);
+						return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Dwell"), newValue);
 					}
 					
 					public void SetDwell(int newValue, Action<OperationResult> completionHandler) {
-						_device.SetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Dwell"), newValue, completionHandler);
+						_device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:Dwell"), newValue, completionHandler);
 					}
 					
 					/// <summary>
@@ -520,22 +520,22 @@ namespace VisionDeviceMirror
 					/// BCD is a boolean port.
 					/// </summary>
 					public VisionSDK.OperationResult<bool> GetBCD_Sync() {
-						return _device.GetBooleanPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:BCD"));
+						return _device.GetBooleanPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:BCD"));
 					}
 					
 					public void GetBCD(Action<OperationResult<bool>> completionHandler) {
-						_device.GetBooleanPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:BCD"), completionHandler);
+						_device.GetBooleanPortValue(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:BCD"), completionHandler);
 					}
 					
 					/// <summary>
 					/// The boolean is sent to the BCD port as given.
 					/// </summary>
 					public VisionSDK.OperationResult SetBCD_Sync(bool newValue) {
-						return _device.SetBooleanPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:BCD"), newValue);
+						return _device.SetBooleanPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:BCD"), newValue);
 					}
 					
 					public void SetBCD(bool newValue, Action<OperationResult> completionHandler) {
-						_device.SetBooleanPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:BCD"), newValue, completionHandler);
+						_device.SetBooleanPortValue(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.Ready On:BCD"), newValue, completionHandler);
 					}
 					
 				}
@@ -544,35 +544,35 @@ namespace VisionDeviceMirror
 					public VisionSDK.OperationResult Run_Sync() {
 						// This path has no space, unlike "Ready On". Each tool's string must match
 						// its device node exactly.
-						return _device.CallRunOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"));
+						return _device.CallRunOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"));
 					}
 					
 					public void Run(Action<OperationResult> completionHandler) {
-						_device.CallRunOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"), completionHandler);
+						_device.CallRunOnTool(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"), completionHandler);
 					}
 					
 					public VisionSDK.OperationResult Train_Sync() {
-						return _device.CallTrainOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"));
+						return _device.CallTrainOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"));
 					}
 					
 					public void Train(Action<OperationResult> completionHandler) {
-						_device.CallTrainOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"), completionHandler);
+						_device.CallTrainOnTool(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"), completionHandler);
 					}
 					
 					public VisionSDK.OperationResult Reset_Sync() {
-						return _device.CallResetOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"));
+						return _device.CallResetOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"));
 					}
 					
 					public void Reset(Action<OperationResult> completionHandler) {
-						_device.CallResetOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"), completionHandler);
+						_device.CallResetOnTool(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"), completionHandler);
 					}
 					
 					public VisionSDK.OperationResult<VisionSDK.VisionToolStatus> GetToolStatus_Sync() {
-						return _device.GetToolStatusPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"));
+						return _device.GetToolStatusPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"));
 					}
 					
 					public void GetToolStatus(Action<OperationResult<VisionSDK.VisionToolStatus>> completionHandler) {
-						_device.GetToolStatusPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"), completionHandler);
+						_device.GetToolStatusPortValue(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"), completionHandler);
 					}
 					
 					/// <summary>
@@ -580,34 +580,34 @@ namespace VisionDeviceMirror
 					/// instead.
 					/// </summary>
 					public VisionSDK.OperationResult CallLoad_Sync() {
-						return _device.CallLoadOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"));
+						return _device.CallLoadOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"));
 					}
 					
 					public void CallLoad(Action<OperationResult> completionHandler) {
-						_device.CallLoadOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"), completionHandler);
+						_device.CallLoadOnTool(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"), completionHandler);
 					}
 					
 					public VisionSDK.OperationResult CallAdd_Sync() {
-						return _device.CallAddOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"));
+						return _device.CallAddOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"));
 					}
 					
 					public void CallAdd(Action<OperationResult> completionHandler) {
-						_device.CallAddOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"), completionHandler);
+						_device.CallAddOnTool(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"), completionHandler);
 					}
 					
 					public VisionSDK.OperationResult CallUpdate_Sync() {
-						return _device.CallUpdateOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"));
+						return _device.CallUpdateOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"));
 					}
 					
 					public void CallUpdate(Action<OperationResult> completionHandler) {
-						_device.CallUpdateOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"), completionHandler);
+						_device.CallUpdateOnTool(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"), completionHandler);
 					}
 					
 					/// <summary>
 					/// Stop is sent to ImageIn only. It does not reach the other tools of the job.
 					/// </summary>
 					public VisionSDK.OperationResult CallStop_Sync() {
-						return _device.CallStopOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"));
+						return _device.CallStopOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("Inspection.RuntimeProcess.ImageIn"));
 					}
 				}
 			}

@@ -39,7 +39,7 @@ namespace VisionDeviceMirror
 						// InputStringPort. The two strings must stay identical, or the property
 						// and the accessors will point at different ports. The cast turns the path
 						// into the VisionPort type the device methods take.
-						return VisionDeviceMirrored._device.GetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Input String"));
+						return VisionDeviceMirrored._device.GetStringPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Input String"));
 					}
 					/// <summary>
 					/// The asynchronous form returns at once. The value and its success or failure
@@ -48,7 +48,7 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public void GetInputString(Action<OperationResult<String>> completionHandler)
 					{
-						VisionDeviceMirrored._device.GetStringPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Input String"), completionHandler);
+						VisionDeviceMirrored._device.GetStringPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Input String"), completionHandler);
 					}
 
 					/// <summary>
@@ -57,20 +57,20 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult SetInputString_Sync(String newValue)
 					{
-						return VisionDeviceMirrored._device.SetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Input String"), newValue);
+						return VisionDeviceMirrored._device.SetStringPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Input String"), newValue);
 					}
 					public void SetInputString(String newValue, Action<OperationResult> completionHandler)
 					{
-						VisionDeviceMirrored._device.SetStringPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Input String"), newValue, completionHandler);
+						VisionDeviceMirrored._device.SetStringPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Input String"), newValue, completionHandler);
 					}
 					public VisionPortPath InputListPort { get { return VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Input List"); } }
 					public OperationResult<List<int>> GetInputList_Sync()
 					{
-						return VisionDeviceMirrored._device.GetIntegerListPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Input List"));
+						return VisionDeviceMirrored._device.GetIntegerListPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Input List"));
 					}
 					public void GetInputList(Action<OperationResult<List<int>>> completionHandler)
 					{
-						VisionDeviceMirrored._device.GetIntegerListPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Input List"), completionHandler);
+						VisionDeviceMirrored._device.GetIntegerListPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Input List"), completionHandler);
 					}
 
 					/// <summary>
@@ -79,11 +79,11 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult SetInputList_Sync(List<int> newValue)
 					{
-						return VisionDeviceMirrored._device.SetIntegerListPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Input List"), newValue);
+						return VisionDeviceMirrored._device.SetIntegerListPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Input List"), newValue);
 					}
 					public void SetInputList(List<int> newValue, Action<OperationResult> completionHandler)
 					{
-						VisionDeviceMirrored._device.SetIntegerListPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Input List"), newValue, completionHandler);
+						VisionDeviceMirrored._device.SetIntegerListPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Input List"), newValue, completionHandler);
 					}
 					/// <summary>
 					/// Delimiter Type is an integer code, not a character. This class defines no
@@ -92,20 +92,20 @@ namespace VisionDeviceMirror
 					public VisionPortPath DelimiterTypePort { get { return VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Delimiter Type"); } }
 					public OperationResult<int> GetDelimiterType_Sync()
 					{
-						return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Delimiter Type"));
+						return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Delimiter Type"));
 					}
 					public void GetDelimiterType(Action<OperationResult<int>> completionHandler)
 					{
-						VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Delimiter Type"), completionHandler);
+						VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Delimiter Type"), completionHandler);
 					}
 
 					public OperationResult SetDelimiterType_Sync(int newValue)
 					{
-						return VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Delimiter Type"), newValue);
+						return VisionDeviceMirrored._device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Delimiter Type"), newValue);
 					}
 					public void SetDelimiterType(int newValue, Action<OperationResult> completionHandler)
 					{
-						VisionDeviceMirrored._device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Delimiter Type"), newValue, completionHandler);
+						VisionDeviceMirrored._device.SetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Delimiter Type"), newValue, completionHandler);
 					}
 					/// <summary>
 					/// Connection Type is also an integer code, and the meaning of its values is
@@ -114,20 +114,20 @@ namespace VisionDeviceMirror
 					public VisionPortPath ConnectionTypePort { get { return VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Connection Type"); } }
 					public OperationResult<int> GetConnectionType_Sync()
 					{
-						return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Connection Type"));
+						return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Connection Type"));
 					}
 					public void GetConnectionType(Action<OperationResult<int>> completionHandler)
 					{
-						VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Connection Type"), completionHandler);
+						VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Connection Type"), completionHandler);
 					}
 
 					public OperationResult SetConnectionType_Sync(int newValue)
 					{
-						return VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Connection Type"), newValue);
+						return VisionDeviceMirrored._device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Connection Type"), newValue);
 					}
 					public void SetConnectionType(int newValue, Action<OperationResult> completionHandler)
 					{
-						VisionDeviceMirrored._device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Connection Type"), newValue, completionHandler);
+						VisionDeviceMirrored._device.SetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Connection Type"), newValue, completionHandler);
 					}
 					/// <summary>
 					/// The address is held as a string on the device. No parsing or format check
@@ -137,20 +137,20 @@ namespace VisionDeviceMirror
 					public VisionPortPath IPAddressPort { get { return VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:IP Address"); } }
 					public OperationResult<String> GetIPAddress_Sync()
 					{
-						return VisionDeviceMirrored._device.GetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:IP Address"));
+						return VisionDeviceMirrored._device.GetStringPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:IP Address"));
 					}
 					public void GetIPAddress(Action<OperationResult<String>> completionHandler)
 					{
-						VisionDeviceMirrored._device.GetStringPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:IP Address"), completionHandler);
+						VisionDeviceMirrored._device.GetStringPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:IP Address"), completionHandler);
 					}
 
 					public OperationResult SetIPAddress_Sync(String newValue)
 					{
-						return VisionDeviceMirrored._device.SetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:IP Address"), newValue);
+						return VisionDeviceMirrored._device.SetStringPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:IP Address"), newValue);
 					}
 					public void SetIPAddress(String newValue, Action<OperationResult> completionHandler)
 					{
-						VisionDeviceMirrored._device.SetStringPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:IP Address"), newValue, completionHandler);
+						VisionDeviceMirrored._device.SetStringPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:IP Address"), newValue, completionHandler);
 					}
 					/// <summary>
 					/// The port number is sent as a plain int. No range check is made here, so a
@@ -159,20 +159,20 @@ namespace VisionDeviceMirror
 					public VisionPortPath PortNumberPort { get { return VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Port Number"); } }
 					public OperationResult<int> GetPortNumber_Sync()
 					{
-						return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Port Number"));
+						return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Port Number"));
 					}
 					public void GetPortNumber(Action<OperationResult<int>> completionHandler)
 					{
-						VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Port Number"), completionHandler);
+						VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Port Number"), completionHandler);
 					}
 
 					public OperationResult SetPortNumber_Sync(int newValue)
 					{
-						return VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Port Number"), newValue);
+						return VisionDeviceMirrored._device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Port Number"), newValue);
 					}
 					public void SetPortNumber(int newValue, Action<OperationResult> completionHandler)
 					{
-						VisionDeviceMirrored._device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Port Number"), newValue, completionHandler);
+						VisionDeviceMirrored._device.SetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Port Number"), newValue, completionHandler);
 					}
 					/// <summary>
 					/// The Connect Timeout, Error Check Delay and Wait for response timeout
@@ -182,20 +182,20 @@ namespace VisionDeviceMirror
 					public VisionPortPath ConnectTimeoutPort { get { return VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Connect Timeout"); } }
 					public OperationResult<int> GetConnectTimeout_Sync()
 					{
-						return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Connect Timeout"));
+						return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Connect Timeout"));
 					}
 					public void GetConnectTimeout(Action<OperationResult<int>> completionHandler)
 					{
-						VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Connect Timeout"), completionHandler);
+						VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Connect Timeout"), completionHandler);
 					}
 
 					public OperationResult SetConnectTimeout_Sync(int newValue)
 					{
-						return VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Connect Timeout"), newValue);
+						return VisionDeviceMirrored._device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Connect Timeout"), newValue);
 					}
 					public void SetConnectTimeout(int newValue, Action<OperationResult> completionHandler)
 					{
-						VisionDeviceMirrored._device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Connect Timeout"), newValue, completionHandler);
+						VisionDeviceMirrored._device.SetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Connect Timeout"), newValue, completionHandler);
 					}
 					/// <summary>
 					/// When this flag is true, the step is configured to drop the connection after
@@ -205,38 +205,38 @@ namespace VisionDeviceMirror
 					public VisionPortPath DisconnectAfterEachWritePort { get { return VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Disconnect after each write"); } }
 					public OperationResult<Boolean> GetDisconnectAfterEachWrite_Sync()
 					{
-						return VisionDeviceMirrored._device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Disconnect after each write"));
+						return VisionDeviceMirrored._device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Disconnect after each write"));
 					}
 					public void GetDisconnectAfterEachWrite(Action<OperationResult<Boolean>> completionHandler)
 					{
-						VisionDeviceMirrored._device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Disconnect after each write"), completionHandler);
+						VisionDeviceMirrored._device.GetBooleanPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Disconnect after each write"), completionHandler);
 					}
 
 					public OperationResult SetDisconnectAfterEachWrite_Sync(Boolean newValue)
 					{
-						return VisionDeviceMirrored._device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Disconnect after each write"), newValue);
+						return VisionDeviceMirrored._device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Disconnect after each write"), newValue);
 					}
 					public void SetDisconnectAfterEachWrite(Boolean newValue, Action<OperationResult> completionHandler)
 					{
-						VisionDeviceMirrored._device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Disconnect after each write"), newValue, completionHandler);
+						VisionDeviceMirrored._device.SetBooleanPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Disconnect after each write"), newValue, completionHandler);
 					}
 					public VisionPortPath ErrorCheckDelayPort { get { return VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Error Check Delay"); } }
 					public OperationResult<int> GetErrorCheckDelay_Sync()
 					{
-						return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Error Check Delay"));
+						return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Error Check Delay"));
 					}
 					public void GetErrorCheckDelay(Action<OperationResult<int>> completionHandler)
 					{
-						VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Error Check Delay"), completionHandler);
+						VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Error Check Delay"), completionHandler);
 					}
 
 					public OperationResult SetErrorCheckDelay_Sync(int newValue)
 					{
-						return VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Error Check Delay"), newValue);
+						return VisionDeviceMirrored._device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Error Check Delay"), newValue);
 					}
 					public void SetErrorCheckDelay(int newValue, Action<OperationResult> completionHandler)
 					{
-						VisionDeviceMirrored._device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Error Check Delay"), newValue, completionHandler);
+						VisionDeviceMirrored._device.SetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Error Check Delay"), newValue, completionHandler);
 					}
 					/// <summary>
 					/// Number of Retries is a raw int. Zero or negative values are not filtered on
@@ -245,20 +245,20 @@ namespace VisionDeviceMirror
 					public VisionPortPath NumberOfRetriesPort { get { return VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Number of Retries"); } }
 					public OperationResult<int> GetNumberOfRetries_Sync()
 					{
-						return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Number of Retries"));
+						return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Number of Retries"));
 					}
 					public void GetNumberOfRetries(Action<OperationResult<int>> completionHandler)
 					{
-						VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Number of Retries"), completionHandler);
+						VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Number of Retries"), completionHandler);
 					}
 
 					public OperationResult SetNumberOfRetries_Sync(int newValue)
 					{
-						return VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Number of Retries"), newValue);
+						return VisionDeviceMirrored._device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Number of Retries"), newValue);
 					}
 					public void SetNumberOfRetries(int newValue, Action<OperationResult> completionHandler)
 					{
-						VisionDeviceMirrored._device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Number of Retries"), newValue, completionHandler);
+						VisionDeviceMirrored._device.SetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Number of Retries"), newValue, completionHandler);
 					}
 					/// <summary>
 					/// The Wait for response flag and the Wait for response timeout port go
@@ -267,38 +267,38 @@ namespace VisionDeviceMirror
 					public VisionPortPath WaitForResponsePort { get { return VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Wait for response"); } }
 					public OperationResult<Boolean> GetWaitForResponse_Sync()
 					{
-						return VisionDeviceMirrored._device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Wait for response"));
+						return VisionDeviceMirrored._device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Wait for response"));
 					}
 					public void GetWaitForResponse(Action<OperationResult<Boolean>> completionHandler)
 					{
-						VisionDeviceMirrored._device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Wait for response"), completionHandler);
+						VisionDeviceMirrored._device.GetBooleanPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Wait for response"), completionHandler);
 					}
 
 					public OperationResult SetWaitForResponse_Sync(Boolean newValue)
 					{
-						return VisionDeviceMirrored._device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Wait for response"), newValue);
+						return VisionDeviceMirrored._device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Wait for response"), newValue);
 					}
 					public void SetWaitForResponse(Boolean newValue, Action<OperationResult> completionHandler)
 					{
-						VisionDeviceMirrored._device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Wait for response"), newValue, completionHandler);
+						VisionDeviceMirrored._device.SetBooleanPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Wait for response"), newValue, completionHandler);
 					}
 					public VisionPortPath WaitForResponseTimeoutPort { get { return VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Wait for response timeout"); } }
 					public OperationResult<int> GetWaitForResponseTimeout_Sync()
 					{
-						return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Wait for response timeout"));
+						return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Wait for response timeout"));
 					}
 					public void GetWaitForResponseTimeout(Action<OperationResult<int>> completionHandler)
 					{
-						VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Wait for response timeout"), completionHandler);
+						VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Wait for response timeout"), completionHandler);
 					}
 
 					public OperationResult SetWaitForResponseTimeout_Sync(int newValue)
 					{
-						return VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Wait for response timeout"), newValue);
+						return VisionDeviceMirrored._device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Wait for response timeout"), newValue);
 					}
 					public void SetWaitForResponseTimeout(int newValue, Action<OperationResult> completionHandler)
 					{
-						VisionDeviceMirrored._device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Wait for response timeout"), newValue, completionHandler);
+						VisionDeviceMirrored._device.SetIntegerPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Wait for response timeout"), newValue, completionHandler);
 					}
 					/// <summary>
 					/// The Write Succeeded, Response String and Status String ports are results.
@@ -311,11 +311,11 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult<Boolean> GetWriteSucceeded_Sync()
 					{
-						return VisionDeviceMirrored._device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Write Succeeded"));
+						return VisionDeviceMirrored._device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Write Succeeded"));
 					}
 					public void GetWriteSucceeded(Action<OperationResult<Boolean>> completionHandler)
 					{
-						VisionDeviceMirrored._device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Write Succeeded"), completionHandler);
+						VisionDeviceMirrored._device.GetBooleanPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Write Succeeded"), completionHandler);
 					}
 					/// <summary>
 					/// The response text read here pairs with the Wait for response setting.
@@ -323,11 +323,11 @@ namespace VisionDeviceMirror
 					public VisionPortPath ResponseStringPort { get { return VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Response String"); } }
 					public OperationResult<String> GetResponseString_Sync()
 					{
-						return VisionDeviceMirrored._device.GetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Response String"));
+						return VisionDeviceMirrored._device.GetStringPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Response String"));
 					}
 					public void GetResponseString(Action<OperationResult<String>> completionHandler)
 					{
-						VisionDeviceMirrored._device.GetStringPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Response String"), completionHandler);
+						VisionDeviceMirrored._device.GetStringPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Response String"), completionHandler);
 					}
 					/// <summary>
 					/// Status String is a read-only result, returned as the device reports it.
@@ -335,11 +335,11 @@ namespace VisionDeviceMirror
 					public VisionPortPath StatusStringPort { get { return VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Status String"); } }
 					public OperationResult<String> GetStatusString_Sync()
 					{
-						return VisionDeviceMirrored._device.GetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Status String"));
+						return VisionDeviceMirrored._device.GetStringPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Status String"));
 					}
 					public void GetStatusString(Action<OperationResult<String>> completionHandler)
 					{
-						VisionDeviceMirrored._device.GetStringPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Status String"), completionHandler);
+						VisionDeviceMirrored._device.GetStringPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.TCP/IP Out:Status String"), completionHandler);
 					}
 				}
 				public partial class _LogTcpMessage
@@ -351,11 +351,11 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult Run_Sync()
 					{
-						return VisionDeviceMirrored._device.CallRunOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
+						return VisionDeviceMirrored._device.CallRunOnTool_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
 					}
 					public void Run(Action<OperationResult> completionHandler)
 					{
-						VisionDeviceMirrored._device.CallRunOnTool((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), completionHandler);
+						VisionDeviceMirrored._device.CallRunOnTool(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), completionHandler);
 					}
 					/// <summary>
 					/// Train, Reset and Run each map one to one onto the device's tool commands.
@@ -364,19 +364,19 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult Train_Sync()
 					{
-						return VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
+						return VisionDeviceMirrored._device.CallTrainOnTool_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
 					}
 					public void Train(Action<OperationResult> completionHandler)
 					{
-						VisionDeviceMirrored._device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), completionHandler);
+						VisionDeviceMirrored._device.CallTrainOnTool(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), completionHandler);
 					}
 					public OperationResult Reset_Sync()
 					{
-						return VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
+						return VisionDeviceMirrored._device.CallResetOnTool_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
 					}
 					public void Reset(Action<OperationResult> completionHandler)
 					{
-						VisionDeviceMirrored._device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), completionHandler);
+						VisionDeviceMirrored._device.CallResetOnTool(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), completionHandler);
 					}
 					/// <summary>
 					/// This reads the status of the logging step as a VisionToolStatus, taken from
@@ -384,11 +384,11 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult<VisionToolStatus> GetToolStatus_Sync()
 					{
-						return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
+						return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
 					}
 					public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler)
 					{
-						VisionDeviceMirrored._device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), completionHandler);
+						VisionDeviceMirrored._device.GetToolStatusPortValue(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), completionHandler);
 					}
 					/// <summary>
 					/// The Call* members forward the matching tool command without arguments.
@@ -397,67 +397,67 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult CallLoad_Sync()
 					{
-						return VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
+						return VisionDeviceMirrored._device.CallLoadOnTool_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
 					}
 					public void CallLoad(Action<OperationResult> completionHandler)
 					{
-						VisionDeviceMirrored._device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), completionHandler);
+						VisionDeviceMirrored._device.CallLoadOnTool(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), completionHandler);
 					}
 					public OperationResult CallAdd_Sync()
 					{
-						return VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
+						return VisionDeviceMirrored._device.CallAddOnTool_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
 					}
 					public void CallAdd(Action<OperationResult> completionHandler)
 					{
-						VisionDeviceMirrored._device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), completionHandler);
+						VisionDeviceMirrored._device.CallAddOnTool(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), completionHandler);
 					}
 					public OperationResult CallUpdate_Sync()
 					{
-						return VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
+						return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
 					}
 					public void CallUpdate(Action<OperationResult> completionHandler)
 					{
-						VisionDeviceMirrored._device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), completionHandler);
+						VisionDeviceMirrored._device.CallUpdateOnTool(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), completionHandler);
 					}
 					public OperationResult CallStop_Sync()
 					{
-						return VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
+						return VisionDeviceMirrored._device.CallStopOnTool_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
 					}
 					public void CallStop(Action<OperationResult> completionHandler)
 					{
-						VisionDeviceMirrored._device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), completionHandler);
+						VisionDeviceMirrored._device.CallStopOnTool(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), completionHandler);
 					}
 					public OperationResult CallRead_Sync()
 					{
-						return VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
+						return VisionDeviceMirrored._device.CallReadOnTool_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
 					}
 					public void CallRead(Action<OperationResult> completionHandler)
 					{
-						VisionDeviceMirrored._device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), completionHandler);
+						VisionDeviceMirrored._device.CallReadOnTool(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), completionHandler);
 					}
 					public OperationResult CallWrite_Sync()
 					{
-						return VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
+						return VisionDeviceMirrored._device.CallWriteOnTool_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
 					}
 					public void CallWrite(Action<OperationResult> completionHandler)
 					{
-						VisionDeviceMirrored._device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), completionHandler);
+						VisionDeviceMirrored._device.CallWriteOnTool(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), completionHandler);
 					}
 					public OperationResult CallDelete_Sync()
 					{
-						return VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
+						return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
 					}
 					public void CallDelete(Action<OperationResult> completionHandler)
 					{
-						VisionDeviceMirrored._device.CallDeleteOnTool((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), completionHandler);
+						VisionDeviceMirrored._device.CallDeleteOnTool(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), completionHandler);
 					}
 					public OperationResult CallDeleteAll_Sync()
 					{
-						return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
+						return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
 					}
 					public void CallDeleteAll(Action<OperationResult> completionHandler)
 					{
-						VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), completionHandler);
+						VisionDeviceMirrored._device.CallDeleteAllOnTool(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), completionHandler);
 					}
 					/// <summary>
 					/// The index is forwarded unchecked. A negative or out-of-range index is
@@ -466,11 +466,11 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index)
 					{
-						return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), index);
+						return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), index);
 					}
 					public void CallGetImageByIndex(int index, Action<OperationResult<VisionImage>> completionHandler)
 					{
-						VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), index, completionHandler);
+						VisionDeviceMirrored._device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), index, completionHandler);
 					}
 					/// <summary>
 					/// This lists the ports of the logging step as VisionPort objects. That is
@@ -479,11 +479,11 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult<List<VisionPort>> GetAllPorts_Sync()
 					{
-						return VisionDeviceMirrored._device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
+						return VisionDeviceMirrored._device.GetAllPorts_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
 					}
 					public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
 					{
-						VisionDeviceMirrored._device.GetAllPorts((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), completionHandler);
+						VisionDeviceMirrored._device.GetAllPorts(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"), completionHandler);
 					}
 					/// <summary>
 					/// Only a synchronous form exists for the displayable-port list. Calling it
@@ -491,7 +491,7 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync()
 					{
-						return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync((VisionPort)VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
+						return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(VisionPort.CreateFromPath("Inspection.RuntimeProcess.LogTcp Message"));
 					}
 				}
 			}

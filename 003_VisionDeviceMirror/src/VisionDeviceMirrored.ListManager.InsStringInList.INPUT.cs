@@ -19,7 +19,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void CallDeleteAll(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.INPUT"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteAllOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.INPUT"), completionHandler);
                     }
 
                     /// <summary>
@@ -29,7 +29,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index)
                     {
-                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.INPUT"), index);
+                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.INPUT"), index);
                     }
 
                     /// <summary>
@@ -39,7 +39,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void CallGetImageByIndex(int index, Action<OperationResult<VisionImage>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.INPUT"), index, completionHandler);
+                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.INPUT"), index, completionHandler);
                     }
 
                     /// <summary>
@@ -48,22 +48,22 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<List<VisionPort>> GetAllPorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllPorts_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.INPUT"));
+                        return VisionDeviceMirrored._device.GetAllPorts_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.INPUT"));
                     }
 
                     public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllPorts((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.INPUT"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllPorts(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.INPUT"), completionHandler);
                     }
 
                     public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.INPUT"));
+                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.INPUT"));
                     }
 
                     public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllDisplayablePorts((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.INPUT"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllDisplayablePorts(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.INPUT"), completionHandler);
                     }
 
                     /// <summary>
@@ -87,32 +87,32 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult Run_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallRunOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
+                        return VisionDeviceMirrored._device.CallRunOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
                     }
 
                     public void Run(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallRunOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
+                        VisionDeviceMirrored._device.CallRunOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
                     }
 
                     public OperationResult Train_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
+                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
                     }
 
                     public void Train(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallTrainOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
+                        VisionDeviceMirrored._device.CallTrainOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
                     }
 
                     public OperationResult Reset_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
+                        return VisionDeviceMirrored._device.CallResetOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
                     }
 
                     public void Reset(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallResetOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
+                        VisionDeviceMirrored._device.CallResetOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
                     }
 
                     /// <summary>
@@ -121,12 +121,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionToolStatus> GetToolStatus_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
+                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
                     }
 
                     public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetToolStatusPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
+                        VisionDeviceMirrored._device.GetToolStatusPortValue(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
                     }
 
                     /// <summary>
@@ -136,62 +136,62 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult CallLoad_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
+                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
                     }
 
                     public void CallLoad(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallLoadOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
+                        VisionDeviceMirrored._device.CallLoadOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
                     }
 
                     public OperationResult CallAdd_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
+                        return VisionDeviceMirrored._device.CallAddOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
                     }
 
                     public void CallAdd(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallAddOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
+                        VisionDeviceMirrored._device.CallAddOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
                     }
 
                     public OperationResult CallUpdate_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
+                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
                     }
 
                     public void CallUpdate(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallUpdateOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
+                        VisionDeviceMirrored._device.CallUpdateOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
                     }
 
                     public OperationResult CallStop_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
+                        return VisionDeviceMirrored._device.CallStopOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
                     }
 
                     public void CallStop(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallStopOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
+                        VisionDeviceMirrored._device.CallStopOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
                     }
 
                     public OperationResult CallRead_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
+                        return VisionDeviceMirrored._device.CallReadOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
                     }
 
                     public void CallRead(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallReadOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
+                        VisionDeviceMirrored._device.CallReadOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
                     }
 
                     public OperationResult CallWrite_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
+                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
                     }
 
                     public void CallWrite(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallWriteOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
+                        VisionDeviceMirrored._device.CallWriteOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
                     }
 
                     /// <summary>
@@ -200,22 +200,22 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult CallDelete_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
+                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
                     }
 
                     public void CallDelete(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
                     }
 
                     public OperationResult CallDeleteAll_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
+                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
                     }
 
                     public void CallDeleteAll(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteAllOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
                     }
 
                     /// <summary>
@@ -224,32 +224,32 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index)
                     {
-                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), index);
+                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), index);
                     }
 
                     public void CallGetImageByIndex(int index, Action<OperationResult<VisionImage>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), index, completionHandler);
+                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), index, completionHandler);
                     }
 
                     public OperationResult<List<VisionPort>> GetAllPorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllPorts_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
+                        return VisionDeviceMirrored._device.GetAllPorts_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
                     }
 
                     public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllPorts((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllPorts(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
                     }
 
                     public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
+                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"));
                     }
 
                     public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllDisplayablePorts((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllDisplayablePorts(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList"), completionHandler);
                     }
 
                     /// <summary>
@@ -272,7 +272,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<List<string>> GetValue_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetStringListPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList:value"));
+                        return VisionDeviceMirrored._device.GetStringListPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList:value"));
                     }
 
                     /// <summary>
@@ -281,7 +281,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void GetValue(Action<OperationResult<List<string>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetStringListPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList:value"), completionHandler);
+                        VisionDeviceMirrored._device.GetStringListPortValue(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList:value"), completionHandler);
                     }
 
                     /// <summary>
@@ -291,7 +291,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult SetValue_Sync(List<string> newValue)
                     {
-                        return VisionDeviceMirrored._device.SetStringListPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList:value"), newValue);
+                        return VisionDeviceMirrored._device.SetStringListPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList:value"), newValue);
                     }
 
                     /// <summary>
@@ -301,7 +301,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void SetValue(List<string> newValue, Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.SetStringListPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList:value"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetStringListPortValue(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OutputStringList:value"), newValue, completionHandler);
                     }
                 }
 
@@ -318,32 +318,32 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult Run_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallRunOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.CallRunOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
                     }
 
                     public void Run(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallRunOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.CallRunOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
                     }
 
                     public OperationResult Train_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
                     }
 
                     public void Train(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallTrainOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.CallTrainOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
                     }
 
                     public OperationResult Reset_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.CallResetOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
                     }
 
                     public void Reset(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallResetOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.CallResetOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
                     }
 
                     /// <summary>
@@ -352,92 +352,92 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionToolStatus> GetToolStatus_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
                     }
 
                     public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetToolStatusPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.GetToolStatusPortValue(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
                     }
 
                     public OperationResult CallLoad_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
                     }
 
                     public void CallLoad(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallLoadOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.CallLoadOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
                     }
 
                     public OperationResult CallAdd_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.CallAddOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
                     }
 
                     public void CallAdd(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallAddOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.CallAddOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
                     }
 
                     public OperationResult CallUpdate_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
                     }
 
                     public void CallUpdate(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallUpdateOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.CallUpdateOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
                     }
 
                     public OperationResult CallStop_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.CallStopOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
                     }
 
                     public void CallStop(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallStopOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.CallStopOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
                     }
 
                     public OperationResult CallRead_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.CallReadOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
                     }
 
                     public void CallRead(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallReadOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.CallReadOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
                     }
 
                     public OperationResult CallWrite_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
                     }
 
                     public void CallWrite(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallWriteOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.CallWriteOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
                     }
 
                     public OperationResult CallDelete_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
                     }
 
                     public void CallDelete(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
                     }
 
                     public OperationResult CallDeleteAll_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
                     }
 
                     public void CallDeleteAll(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteAllOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
                     }
 
                     /// <summary>
@@ -446,32 +446,32 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index)
                     {
-                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), index);
+                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), index);
                     }
 
                     public void CallGetImageByIndex(int index, Action<OperationResult<VisionImage>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), index, completionHandler);
+                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), index, completionHandler);
                     }
 
                     public OperationResult<List<VisionPort>> GetAllPorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllPorts_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.GetAllPorts_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
                     }
 
                     public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllPorts((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllPorts(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
                     }
 
                     public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"));
                     }
 
                     public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllDisplayablePorts((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllDisplayablePorts(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.OUTPUT"), completionHandler);
                     }
 
                     /// <summary>
@@ -493,22 +493,22 @@ namespace VisionDeviceMirror
                         // "Reset OutputList" contains a space and is matched as written. Renaming
                         // the class does not change this string, and every method of this class
                         // repeats it, so a rename on the device means editing each copy.
-                        return VisionDeviceMirrored._device.CallRunOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallRunOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"));
                     }
 
                     public void Run(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallRunOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallRunOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"), completionHandler);
                     }
 
                     public OperationResult Train_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"));
                     }
 
                     public void Train(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallTrainOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallTrainOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"), completionHandler);
                     }
 
                     /// <summary>
@@ -517,12 +517,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult Reset_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallResetOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"));
                     }
 
                     public void Reset(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallResetOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallResetOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"), completionHandler);
                     }
 
                     /// <summary>
@@ -531,92 +531,92 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionToolStatus> GetToolStatus_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"));
                     }
 
                     public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetToolStatusPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.GetToolStatusPortValue(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"), completionHandler);
                     }
 
                     public OperationResult CallLoad_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"));
                     }
 
                     public void CallLoad(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallLoadOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallLoadOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"), completionHandler);
                     }
 
                     public OperationResult CallAdd_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallAddOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"));
                     }
 
                     public void CallAdd(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallAddOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallAddOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"), completionHandler);
                     }
 
                     public OperationResult CallUpdate_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"));
                     }
 
                     public void CallUpdate(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallUpdateOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallUpdateOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"), completionHandler);
                     }
 
                     public OperationResult CallStop_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallStopOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"));
                     }
 
                     public void CallStop(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallStopOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallStopOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"), completionHandler);
                     }
 
                     public OperationResult CallRead_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallReadOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"));
                     }
 
                     public void CallRead(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallReadOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallReadOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"), completionHandler);
                     }
 
                     public OperationResult CallWrite_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"));
                     }
 
                     public void CallWrite(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallWriteOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallWriteOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"), completionHandler);
                     }
 
                     public OperationResult CallDelete_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"));
                     }
 
                     public void CallDelete(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"), completionHandler);
                     }
 
                     public OperationResult CallDeleteAll_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"));
                     }
 
                     public void CallDeleteAll(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteAllOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"), completionHandler);
                     }
 
                     /// <summary>
@@ -624,7 +624,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index)
                     {
-                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"), index);
+                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.ins_string_in_list.Reset OutputList"), index);
                     }
                 }
             }

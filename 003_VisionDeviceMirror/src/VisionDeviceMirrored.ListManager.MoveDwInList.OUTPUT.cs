@@ -21,12 +21,12 @@ namespace VisionDeviceMirror
                         // No path is cached. Each call rebuilds the port from the literal, so a
                         // change to the device's tool tree is picked up only by editing the string
                         // here.
-                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.OUTPUT"));
                     }
 
                     public void CallDeleteAll(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteAllOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.OUTPUT"), completionHandler);
                     }
 
                     /// <summary>
@@ -36,12 +36,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult<VisionSDK.VisionImage> CallGetImageByIndex_Sync(int index)
                     {
-                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.OUTPUT"), index);
+                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.OUTPUT"), index);
                     }
 
                     public void CallGetImageByIndex(int index, System.Action<VisionSDK.OperationResult<VisionSDK.VisionImage>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.OUTPUT"), index, completionHandler);
+                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.OUTPUT"), index, completionHandler);
                     }
 
                     /// <summary>
@@ -50,22 +50,22 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult<List<VisionSDK.VisionPort>> GetAllPorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllPorts_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.GetAllPorts_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.OUTPUT"));
                     }
 
                     public void GetAllPorts(System.Action<VisionSDK.OperationResult<List<VisionSDK.VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllPorts((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllPorts(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.OUTPUT"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult<List<VisionSDK.VisionPort>> GetAllDisplayablePorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.OUTPUT"));
                     }
 
                     public void GetAllDisplayablePorts(System.Action<VisionSDK.OperationResult<List<VisionSDK.VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllDisplayablePorts((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllDisplayablePorts(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.OUTPUT"), completionHandler);
                     }
 
                     /// <summary>
@@ -91,7 +91,7 @@ namespace VisionDeviceMirror
                         // repeats the literal. If the tool is renamed on the device, every copy in
                         // this class must change together, or some members will reach the old name
                         // and others the new one.
-                        return VisionDeviceMirrored._device.CallRunOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallRunOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
                     }
 
                     /// <summary>
@@ -101,27 +101,27 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void Run(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallRunOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallRunOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult Train_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
                     }
 
                     public void Train(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallTrainOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallTrainOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult Reset_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallResetOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
                     }
 
                     public void Reset(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallResetOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallResetOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
                     }
 
                     /// <summary>
@@ -130,82 +130,82 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult<VisionSDK.VisionToolStatus> GetToolStatus_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
                     }
 
                     public void GetToolStatus(System.Action<VisionSDK.OperationResult<VisionSDK.VisionToolStatus>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetToolStatusPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.GetToolStatusPortValue(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallLoad_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
                     }
 
                     public void CallLoad(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallLoadOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallLoadOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallAdd_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallAddOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
                     }
 
                     public void CallAdd(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallAddOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallAddOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallUpdate_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
                     }
 
                     public void CallUpdate(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallUpdateOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallUpdateOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallStop_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallStopOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
                     }
 
                     public void CallStop(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallStopOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallStopOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallRead_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallReadOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
                     }
 
                     public void CallRead(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallReadOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallReadOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallWrite_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
                     }
 
                     public void CallWrite(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallWriteOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallWriteOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallDelete_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
                     }
 
                     public void CallDelete(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
                     }
 
                     /// <summary>
@@ -214,12 +214,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult CallDeleteAll_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
                     }
 
                     public void CallDeleteAll(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteAllOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
                     }
 
                     /// <summary>
@@ -228,32 +228,32 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult<VisionSDK.VisionImage> CallGetImageByIndex_Sync(int index)
                     {
-                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), index);
+                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), index);
                     }
 
                     public void CallGetImageByIndex(int index, System.Action<VisionSDK.OperationResult<VisionSDK.VisionImage>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), index, completionHandler);
+                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), index, completionHandler);
                     }
 
                     public VisionSDK.OperationResult<List<VisionSDK.VisionPort>> GetAllPorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllPorts_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.GetAllPorts_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
                     }
 
                     public void GetAllPorts(System.Action<VisionSDK.OperationResult<List<VisionSDK.VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllPorts((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllPorts(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult<List<VisionSDK.VisionPort>> GetAllDisplayablePorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"));
                     }
 
                     public void GetAllDisplayablePorts(System.Action<VisionSDK.OperationResult<List<VisionSDK.VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllDisplayablePorts((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllDisplayablePorts(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList"), completionHandler);
                     }
 
                     /// <summary>
@@ -282,12 +282,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult<List<string>> GetValue_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetStringListPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList:value"));
+                        return VisionDeviceMirrored._device.GetStringListPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList:value"));
                     }
 
                     public void GetValue(System.Action<VisionSDK.OperationResult<List<string>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetStringListPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList:value"), completionHandler);
+                        VisionDeviceMirrored._device.GetStringListPortValue(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList:value"), completionHandler);
                     }
 
                     /// <summary>
@@ -297,12 +297,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult SetValue_Sync(List<string> newValue)
                     {
-                        return VisionDeviceMirrored._device.SetStringListPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList:value"), newValue);
+                        return VisionDeviceMirrored._device.SetStringListPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList:value"), newValue);
                     }
 
                     public void SetValue(List<string> newValue, System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.SetStringListPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList:value"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetStringListPortValue(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.Reset OutputList:value"), newValue, completionHandler);
                     }
                 }
 
@@ -315,152 +315,152 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult Run_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallRunOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
+                        return VisionDeviceMirrored._device.CallRunOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
                     }
 
                     public void Run(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallRunOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
+                        VisionDeviceMirrored._device.CallRunOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult Train_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
+                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
                     }
 
                     public void Train(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallTrainOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
+                        VisionDeviceMirrored._device.CallTrainOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult Reset_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
+                        return VisionDeviceMirrored._device.CallResetOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
                     }
 
                     public void Reset(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallResetOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
+                        VisionDeviceMirrored._device.CallResetOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult<VisionSDK.VisionToolStatus> GetToolStatus_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
+                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
                     }
 
                     public void GetToolStatus(System.Action<VisionSDK.OperationResult<VisionSDK.VisionToolStatus>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetToolStatusPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
+                        VisionDeviceMirrored._device.GetToolStatusPortValue(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallLoad_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
+                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
                     }
 
                     public void CallLoad(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallLoadOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
+                        VisionDeviceMirrored._device.CallLoadOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallAdd_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
+                        return VisionDeviceMirrored._device.CallAddOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
                     }
 
                     public void CallAdd(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallAddOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
+                        VisionDeviceMirrored._device.CallAddOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallUpdate_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
+                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
                     }
 
                     public void CallUpdate(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallUpdateOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
+                        VisionDeviceMirrored._device.CallUpdateOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallStop_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
+                        return VisionDeviceMirrored._device.CallStopOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
                     }
 
                     public void CallStop(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallStopOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
+                        VisionDeviceMirrored._device.CallStopOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallRead_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
+                        return VisionDeviceMirrored._device.CallReadOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
                     }
 
                     public void CallRead(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallReadOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
+                        VisionDeviceMirrored._device.CallReadOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallWrite_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
+                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
                     }
 
                     public void CallWrite(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallWriteOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
+                        VisionDeviceMirrored._device.CallWriteOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallDelete_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
+                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
                     }
 
                     public void CallDelete(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult CallDeleteAll_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
+                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
                     }
 
                     public void CallDeleteAll(System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteAllOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult<VisionSDK.VisionImage> CallGetImageByIndex_Sync(int index)
                     {
-                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), index);
+                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), index);
                     }
 
                     public void CallGetImageByIndex(int index, System.Action<VisionSDK.OperationResult<VisionSDK.VisionImage>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), index, completionHandler);
+                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), index, completionHandler);
                     }
 
                     public VisionSDK.OperationResult<List<VisionSDK.VisionPort>> GetAllPorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllPorts_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
+                        return VisionDeviceMirrored._device.GetAllPorts_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
                     }
 
                     public void GetAllPorts(System.Action<VisionSDK.OperationResult<List<VisionSDK.VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllPorts((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllPorts(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult<List<VisionSDK.VisionPort>> GetAllDisplayablePorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
+                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"));
                     }
 
                     public void GetAllDisplayablePorts(System.Action<VisionSDK.OperationResult<List<VisionSDK.VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllDisplayablePorts((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllDisplayablePorts(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement"), completionHandler);
                     }
 
                     public VisionSDK.VisionPortPath Port
@@ -484,22 +484,22 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult<bool> GetEnableToolTimeout_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetBooleanPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:Enable Tool Timeout"));
+                        return VisionDeviceMirrored._device.GetBooleanPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:Enable Tool Timeout"));
                     }
 
                     public void GetEnableToolTimeout(System.Action<VisionSDK.OperationResult<bool>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetBooleanPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:Enable Tool Timeout"), completionHandler);
+                        VisionDeviceMirrored._device.GetBooleanPortValue(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:Enable Tool Timeout"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult SetEnableToolTimeout_Sync(bool newValue)
                     {
-                        return VisionDeviceMirrored._device.SetBooleanPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:Enable Tool Timeout"), newValue);
+                        return VisionDeviceMirrored._device.SetBooleanPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:Enable Tool Timeout"), newValue);
                     }
 
                     public void SetEnableToolTimeout(bool newValue, System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.SetBooleanPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:Enable Tool Timeout"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetBooleanPortValue(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:Enable Tool Timeout"), newValue, completionHandler);
                     }
 
                     public VisionSDK.VisionPortPath ToolTimeoutMsecPort
@@ -516,22 +516,22 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult<int> GetToolTimeoutMsec_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:Tool Timeout (msec)"));
+                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:Tool Timeout (msec)"));
                     }
 
                     public void GetToolTimeoutMsec(System.Action<VisionSDK.OperationResult<int>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:Tool Timeout (msec)"), completionHandler);
+                        VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:Tool Timeout (msec)"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult SetToolTimeoutMsec_Sync(int newValue)
                     {
-                        return VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:Tool Timeout (msec)"), newValue);
+                        return VisionDeviceMirrored._device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:Tool Timeout (msec)"), newValue);
                     }
 
                     public void SetToolTimeoutMsec(int newValue, System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.SetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:Tool Timeout (msec)"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:Tool Timeout (msec)"), newValue, completionHandler);
                     }
 
                     public VisionSDK.VisionPortPath CurrIndexIntPort
@@ -544,22 +544,22 @@ namespace VisionDeviceMirror
 
                     public VisionSDK.OperationResult<int> GetCurrIndexInt_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:curr_index_int"));
+                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:curr_index_int"));
                     }
 
                     public void GetCurrIndexInt(System.Action<VisionSDK.OperationResult<int>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:curr_index_int"), completionHandler);
+                        VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:curr_index_int"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult SetCurrIndexInt_Sync(int newValue)
                     {
-                        return VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:curr_index_int"), newValue);
+                        return VisionDeviceMirrored._device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:curr_index_int"), newValue);
                     }
 
                     public void SetCurrIndexInt(int newValue, System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.SetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:curr_index_int"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:curr_index_int"), newValue, completionHandler);
                     }
 
                     /// <summary>
@@ -573,22 +573,22 @@ namespace VisionDeviceMirror
 
                     public VisionSDK.OperationResult<int> GetNextIndexInt_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:next_index_int"));
+                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:next_index_int"));
                     }
 
                     public void GetNextIndexInt(System.Action<VisionSDK.OperationResult<int>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:next_index_int"), completionHandler);
+                        VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:next_index_int"), completionHandler);
                     }
 
                     public VisionSDK.OperationResult SetNextIndexInt_Sync(int newValue)
                     {
-                        return VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:next_index_int"), newValue);
+                        return VisionDeviceMirrored._device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:next_index_int"), newValue);
                     }
 
                     public void SetNextIndexInt(int newValue, System.Action<VisionSDK.OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.SetIntegerPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:next_index_int"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:next_index_int"), newValue, completionHandler);
                     }
 
                     public VisionSDK.VisionPortPath NextElementStringPort
@@ -603,12 +603,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult<string> GetNextElementString_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetStringPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:next_element_string"));
+                        return VisionDeviceMirrored._device.GetStringPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:next_element_string"));
                     }
 
                     public void GetNextElementString(System.Action<VisionSDK.OperationResult<string>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetStringPortValue((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:next_element_string"), completionHandler);
+                        VisionDeviceMirrored._device.GetStringPortValue(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:next_element_string"), completionHandler);
                     }
 
                     /// <summary>
@@ -617,7 +617,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public VisionSDK.OperationResult SetNextElementString_Sync(string newValue)
                     {
-                        return VisionDeviceMirrored._device.SetStringPortValue_Sync((VisionSDK.VisionPort)VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:next_element_string"), newValue);
+                        return VisionDeviceMirrored._device.SetStringPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("ListManager.move_dw_in_list.NextElement:next_element_string"), newValue);
                     }
                 }
             }

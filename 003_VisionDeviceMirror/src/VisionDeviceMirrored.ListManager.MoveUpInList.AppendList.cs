@@ -19,7 +19,7 @@ namespace VisionDeviceMirror
                         // Renaming the tool on the device means changing each copy of this string
                         // in the class, since no shared constant holds it. The dots separate the
                         // job, the step and the tool name, and the tool name keeps its space.
-                        _device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"), completionHandler);
+                        _device.GetToolStatusPortValue(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"), completionHandler);
                     }
 
                     /// <summary>
@@ -29,11 +29,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult CallLoad_Sync()
                     {
-                        return _device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"));
+                        return _device.CallLoadOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"));
                     }
                     public void CallLoad(Action<OperationResult> completionHandler)
                     {
-                        _device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"), completionHandler);
+                        _device.CallLoadOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"), completionHandler);
                     }
 
                     /// <summary>
@@ -42,56 +42,56 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult CallAdd_Sync()
                     {
-                        return _device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"));
+                        return _device.CallAddOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"));
                     }
                     public void CallAdd(Action<OperationResult> completionHandler)
                     {
-                        _device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"), completionHandler);
+                        _device.CallAddOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"), completionHandler);
                     }
 
                     public OperationResult CallUpdate_Sync()
                     {
-                        return _device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"));
+                        return _device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"));
                     }
                     public void CallUpdate(Action<OperationResult> completionHandler)
                     {
-                        _device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"), completionHandler);
+                        _device.CallUpdateOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"), completionHandler);
                     }
 
                     public OperationResult CallStop_Sync()
                     {
-                        return _device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"));
+                        return _device.CallStopOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"));
                     }
                     public void CallStop(Action<OperationResult> completionHandler)
                     {
-                        _device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"), completionHandler);
+                        _device.CallStopOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"), completionHandler);
                     }
 
                     public OperationResult CallRead_Sync()
                     {
-                        return _device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"));
+                        return _device.CallReadOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"));
                     }
                     public void CallRead(Action<OperationResult> completionHandler)
                     {
-                        _device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"), completionHandler);
+                        _device.CallReadOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"), completionHandler);
                     }
 
                     public OperationResult CallWrite_Sync()
                     {
-                        return _device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"));
+                        return _device.CallWriteOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"));
                     }
                     public void CallWrite(Action<OperationResult> completionHandler)
                     {
-                        _device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"), completionHandler);
+                        _device.CallWriteOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"), completionHandler);
                     }
 
                     public OperationResult CallDelete_Sync()
                     {
-                        return _device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"));
+                        return _device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"));
                     }
                     public void CallDelete(Action<OperationResult> completionHandler)
                     {
-                        _device.CallDeleteOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"), completionHandler);
+                        _device.CallDeleteOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"), completionHandler);
                     }
 
                     /// <summary>
@@ -100,11 +100,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult CallDeleteAll_Sync()
                     {
-                        return _device.CallDeleteAllOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"));
+                        return _device.CallDeleteAllOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"));
                     }
                     public void CallDeleteAll(Action<OperationResult> completionHandler)
                     {
-                        _device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"), completionHandler);
+                        _device.CallDeleteAllOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"), completionHandler);
                     }
 
                     /// <summary>
@@ -113,7 +113,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index)
                     {
-                        return _device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"), index);
+                        return _device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"), index);
                     }
                     /// <summary>
                     /// The image, or the failure, reaches the caller through completionHandler
@@ -121,7 +121,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void CallGetImageByIndex(int index, Action<OperationResult<VisionImage>> completionHandler)
                     {
-                        _device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"), index, completionHandler);
+                        _device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"), index, completionHandler);
                     }
                     /// <summary>
                     /// The list holds the ports the device reports for this tool. Its contents and
@@ -129,11 +129,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<List<VisionPort>> GetAllPorts_Sync()
                     {
-                        return _device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"));
+                        return _device.GetAllPorts_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"));
                     }
                     public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        _device.GetAllPorts((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"), completionHandler);
+                        _device.GetAllPorts(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"), completionHandler);
                     }
                     /// <summary>
                     /// This asks for the displayable ports only, so it may return fewer entries
@@ -141,11 +141,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync()
                     {
-                        return _device.GetAllDisplayablePorts_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"));
+                        return _device.GetAllDisplayablePorts_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"));
                     }
                     public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        _device.GetAllDisplayablePorts((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"), completionHandler);
+                        _device.GetAllDisplayablePorts(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List"), completionHandler);
                     }
 
                     /// <summary>
@@ -177,11 +177,11 @@ namespace VisionDeviceMirror
                     {
                         // The value port is read as a string. Any text the device holds here is
                         // passed back unchanged inside the OperationResult.
-                        return _device.GetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List:value"));
+                        return _device.GetStringPortValue_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List:value"));
                     }
                     public void GetValue(Action<OperationResult<string>> completionHandler)
                     {
-                        _device.GetStringPortValue((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List:value"), completionHandler);
+                        _device.GetStringPortValue(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List:value"), completionHandler);
                     }
 
                     public OperationResult SetValue_Sync(string newValue)
@@ -189,13 +189,13 @@ namespace VisionDeviceMirror
                         // The new value goes to the device as given. This wrapper neither checks
                         // nor trims it, so an empty or null string is left to the device call to
                         // accept or refuse.
-                        return _device.SetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List:value"), newValue);
+                        return _device.SetStringPortValue_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List:value"), newValue);
                     }
                     public void SetValue(string newValue, Action<OperationResult> completionHandler)
                     {
                         // This asynchronous form receives no result of its own. Success or failure
                         // of the write reaches the caller only through completionHandler.
-                        _device.SetStringPortValue((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List:value"), newValue, completionHandler);
+                        _device.SetStringPortValue(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Append List:value"), newValue, completionHandler);
                     }
                 }
             }
@@ -214,38 +214,38 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult Run_Sync()
                     {
-                        return _device.CallRunOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
+                        return _device.CallRunOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
                     }
                     public void Run(Action<OperationResult> completionHandler)
                     {
-                        _device.CallRunOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
+                        _device.CallRunOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
                     }
 
                     public OperationResult Train_Sync()
                     {
-                        return _device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
+                        return _device.CallTrainOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
                     }
                     public void Train(Action<OperationResult> completionHandler)
                     {
-                        _device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
+                        _device.CallTrainOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
                     }
 
                     public OperationResult Reset_Sync()
                     {
-                        return _device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
+                        return _device.CallResetOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
                     }
                     public void Reset(Action<OperationResult> completionHandler)
                     {
-                        _device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
+                        _device.CallResetOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
                     }
 
                     public OperationResult<VisionToolStatus> GetToolStatus_Sync()
                     {
-                        return _device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
+                        return _device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
                     }
                     public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler)
                     {
-                        _device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
+                        _device.GetToolStatusPortValue(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
                     }
 
                     /// <summary>
@@ -254,74 +254,74 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult CallLoad_Sync()
                     {
-                        return _device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
+                        return _device.CallLoadOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
                     }
                     public void CallLoad(Action<OperationResult> completionHandler)
                     {
-                        _device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
+                        _device.CallLoadOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
                     }
 
                     public OperationResult CallAdd_Sync()
                     {
-                        return _device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
+                        return _device.CallAddOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
                     }
                     public void CallAdd(Action<OperationResult> completionHandler)
                     {
-                        _device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
+                        _device.CallAddOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
                     }
 
                     public OperationResult CallUpdate_Sync()
                     {
-                        return _device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
+                        return _device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
                     }
                     public void CallUpdate(Action<OperationResult> completionHandler)
                     {
-                        _device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
+                        _device.CallUpdateOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
                     }
 
                     public OperationResult CallStop_Sync()
                     {
-                        return _device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
+                        return _device.CallStopOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
                     }
                     public void CallStop(Action<OperationResult> completionHandler)
                     {
-                        _device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
+                        _device.CallStopOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
                     }
 
                     public OperationResult CallRead_Sync()
                     {
-                        return _device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
+                        return _device.CallReadOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
                     }
                     public void CallRead(Action<OperationResult> completionHandler)
                     {
-                        _device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
+                        _device.CallReadOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
                     }
 
                     public OperationResult CallWrite_Sync()
                     {
-                        return _device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
+                        return _device.CallWriteOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
                     }
                     public void CallWrite(Action<OperationResult> completionHandler)
                     {
-                        _device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
+                        _device.CallWriteOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
                     }
 
                     public OperationResult CallDelete_Sync()
                     {
-                        return _device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
+                        return _device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
                     }
                     public void CallDelete(Action<OperationResult> completionHandler)
                     {
-                        _device.CallDeleteOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
+                        _device.CallDeleteOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
                     }
 
                     public OperationResult CallDeleteAll_Sync()
                     {
-                        return _device.CallDeleteAllOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
+                        return _device.CallDeleteAllOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
                     }
                     public void CallDeleteAll(Action<OperationResult> completionHandler)
                     {
-                        _device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
+                        _device.CallDeleteAllOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
                     }
 
                     /// <summary>
@@ -329,11 +329,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index)
                     {
-                        return _device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), index);
+                        return _device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), index);
                     }
                     public void CallGetImageByIndex(int index, Action<OperationResult<VisionImage>> completionHandler)
                     {
-                        _device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), index, completionHandler);
+                        _device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), index, completionHandler);
                     }
                     /// <summary>
                     /// The ports listed here belong to List Loop. Its named ports below are a fixed
@@ -341,19 +341,19 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<List<VisionPort>> GetAllPorts_Sync()
                     {
-                        return _device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
+                        return _device.GetAllPorts_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
                     }
                     public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        _device.GetAllPorts((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
+                        _device.GetAllPorts(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
                     }
                     public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync()
                     {
-                        return _device.GetAllDisplayablePorts_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
+                        return _device.GetAllDisplayablePorts_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"));
                     }
                     public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        _device.GetAllDisplayablePorts((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
+                        _device.GetAllDisplayablePorts(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop"), completionHandler);
                     }
 
                     /// <summary>
@@ -381,11 +381,11 @@ namespace VisionDeviceMirror
                     }
                     public OperationResult<List<string>> GetList_Sync()
                     {
-                        return _device.GetStringListPortValue_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:List"));
+                        return _device.GetStringListPortValue_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:List"));
                     }
                     public void GetList(Action<OperationResult<List<string>>> completionHandler)
                     {
-                        _device.GetStringListPortValue((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:List"), completionHandler);
+                        _device.GetStringListPortValue(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:List"), completionHandler);
                     }
 
                     /// <summary>
@@ -395,14 +395,14 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult SetList_Sync(List<string> newValue)
                     {
-                        return _device.SetStringListPortValue_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:List"), newValue);
+                        return _device.SetStringListPortValue_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:List"), newValue);
                     }
                     /// <summary>
                     /// The outcome of setting the list arrives only through completionHandler.
                     /// </summary>
                     public void SetList(List<string> newValue, Action<OperationResult> completionHandler)
                     {
-                        _device.SetStringListPortValue((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:List"), newValue, completionHandler);
+                        _device.SetStringListPortValue(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:List"), newValue, completionHandler);
                     }
 
                     /// <summary>
@@ -422,11 +422,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<int> GetIndex_Sync()
                     {
-                        return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:index"));
+                        return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:index"));
                     }
                     public void GetIndex(Action<OperationResult<int>> completionHandler)
                     {
-                        _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:index"), completionHandler);
+                        _device.GetIntegerPortValue(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:index"), completionHandler);
                     }
 
                     /// <summary>
@@ -442,11 +442,11 @@ namespace VisionDeviceMirror
                     }
                     public OperationResult<int> GetCount_Sync()
                     {
-                        return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:count"));
+                        return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:count"));
                     }
                     public void GetCount(Action<OperationResult<int>> completionHandler)
                     {
-                        _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:count"), completionHandler);
+                        _device.GetIntegerPortValue(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:count"), completionHandler);
                     }
 
                     /// <summary>
@@ -465,11 +465,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<string> GetElement_Sync()
                     {
-                        return _device.GetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:element"));
+                        return _device.GetStringPortValue_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:element"));
                     }
                     public void GetElement(Action<OperationResult<string>> completionHandler)
                     {
-                        _device.GetStringPortValue((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:element"), completionHandler);
+                        _device.GetStringPortValue(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:element"), completionHandler);
                     }
 
                     /// <summary>
@@ -490,11 +490,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<List<VisionOCRVerificationParams>> GetAsVerifyString_Sync()
                     {
-                        return _device.GetOCRVerificationParamsListPortValue_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:asVerifyString"));
+                        return _device.GetOCRVerificationParamsListPortValue_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:asVerifyString"));
                     }
                     public void GetAsVerifyString(Action<OperationResult<List<VisionOCRVerificationParams>>> completionHandler)
                     {
-                        _device.GetOCRVerificationParamsListPortValue((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:asVerifyString"), completionHandler);
+                        _device.GetOCRVerificationParamsListPortValue(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:asVerifyString"), completionHandler);
                     }
 
                     /// <summary>
@@ -514,11 +514,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<List<VisionOCRVerificationParams>> GetAsFieldingString_Sync()
                     {
-                        return _device.GetOCRVerificationParamsListPortValue_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:asFieldingString"));
+                        return _device.GetOCRVerificationParamsListPortValue_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:asFieldingString"));
                     }
                     public void GetAsFieldingString(Action<OperationResult<List<VisionOCRVerificationParams>>> completionHandler)
                     {
-                        _device.GetOCRVerificationParamsListPortValue((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:asFieldingString"), completionHandler);
+                        _device.GetOCRVerificationParamsListPortValue(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:asFieldingString"), completionHandler);
                     }
 
                     /// <summary>
@@ -538,11 +538,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<List<VisionOCRVerificationParams>> GetAsCompareString_Sync()
                     {
-                        return _device.GetOCRVerificationParamsListPortValue_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:asCompareString"));
+                        return _device.GetOCRVerificationParamsListPortValue_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:asCompareString"));
                     }
                     public void GetAsCompareString(Action<OperationResult<List<VisionOCRVerificationParams>>> completionHandler)
                     {
-                        _device.GetOCRVerificationParamsListPortValue((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:asCompareString"), completionHandler);
+                        _device.GetOCRVerificationParamsListPortValue(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.List Loop:asCompareString"), completionHandler);
                     }
                 }
             }
@@ -556,11 +556,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult Run_Sync()
                     {
-                        return _device.CallRunOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"));
+                        return _device.CallRunOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"));
                     }
                     public void Run(Action<OperationResult> completionHandler)
                     {
-                        _device.CallRunOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"), completionHandler);
+                        _device.CallRunOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"), completionHandler);
                     }
 
                     /// <summary>
@@ -569,11 +569,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult Train_Sync()
                     {
-                        return _device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"));
+                        return _device.CallTrainOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"));
                     }
                     public void Train(Action<OperationResult> completionHandler)
                     {
-                        _device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"), completionHandler);
+                        _device.CallTrainOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"), completionHandler);
                     }
 
                     /// <summary>
@@ -581,11 +581,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult Reset_Sync()
                     {
-                        return _device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"));
+                        return _device.CallResetOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"));
                     }
                     public void Reset(Action<OperationResult> completionHandler)
                     {
-                        _device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"), completionHandler);
+                        _device.CallResetOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"), completionHandler);
                     }
 
                     /// <summary>
@@ -593,65 +593,65 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionToolStatus> GetToolStatus_Sync()
                     {
-                        return _device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"));
+                        return _device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"));
                     }
                     public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler)
                     {
-                        _device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"), completionHandler);
+                        _device.GetToolStatusPortValue(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"), completionHandler);
                     }
 
                     public OperationResult CallLoad_Sync()
                     {
-                        return _device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"));
+                        return _device.CallLoadOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"));
                     }
                     public void CallLoad(Action<OperationResult> completionHandler)
                     {
-                        _device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"), completionHandler);
+                        _device.CallLoadOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"), completionHandler);
                     }
 
                     public OperationResult CallAdd_Sync()
                     {
-                        return _device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"));
+                        return _device.CallAddOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"));
                     }
                     public void CallAdd(Action<OperationResult> completionHandler)
                     {
-                        _device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"), completionHandler);
+                        _device.CallAddOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"), completionHandler);
                     }
 
                     public OperationResult CallUpdate_Sync()
                     {
-                        return _device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"));
+                        return _device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"));
                     }
                     public void CallUpdate(Action<OperationResult> completionHandler)
                     {
-                        _device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"), completionHandler);
+                        _device.CallUpdateOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"), completionHandler);
                     }
 
                     public OperationResult CallStop_Sync()
                     {
-                        return _device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"));
+                        return _device.CallStopOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"));
                     }
                     public void CallStop(Action<OperationResult> completionHandler)
                     {
-                        _device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"), completionHandler);
+                        _device.CallStopOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"), completionHandler);
                     }
 
                     public OperationResult CallRead_Sync()
                     {
-                        return _device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"));
+                        return _device.CallReadOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"));
                     }
                     public void CallRead(Action<OperationResult> completionHandler)
                     {
-                        _device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"), completionHandler);
+                        _device.CallReadOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"), completionHandler);
                     }
 
                     public OperationResult CallWrite_Sync()
                     {
-                        return _device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"));
+                        return _device.CallWriteOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"));
                     }
                     public void CallWrite(Action<OperationResult> completionHandler)
                     {
-                        _device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"), completionHandler);
+                        _device.CallWriteOnTool(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"), completionHandler);
                     }
 
                     /// <summary>
@@ -659,7 +659,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult CallDelete_Sync()
                     {
-                        return _device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"));
+                        return _device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath(@"ListManager.move_up_in_list.Multiple Branch"));
                     }
                 }
             }

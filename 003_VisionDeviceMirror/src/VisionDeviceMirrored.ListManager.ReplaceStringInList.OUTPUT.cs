@@ -18,7 +18,7 @@ namespace VisionDeviceMirror
                         // cached. The cast to VisionPort is needed because CreateFromPath is used
                         // here as a port argument, while the Port property returns the same path
                         // typed as VisionPortPath.
-                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"));
                     }
                     
                     /// <summary>
@@ -28,17 +28,17 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void Train(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.CallTrainOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), completionHandler);
                     }
                     
                     public OperationResult Reset_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.CallResetOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"));
                     }
                     
                     public void Reset(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.CallResetOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), completionHandler);
                     }
                     
                     /// <summary>
@@ -47,92 +47,92 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionToolStatus> GetToolStatus_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"));
                     }
                     
                     public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.GetToolStatusPortValue(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), completionHandler);
                     }
                     
                     public OperationResult CallLoad_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"));
                     }
                     
                     public void CallLoad(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.CallLoadOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), completionHandler);
                     }
                     
                     public OperationResult CallAdd_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.CallAddOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"));
                     }
                     
                     public void CallAdd(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.CallAddOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), completionHandler);
                     }
                     
                     public OperationResult CallUpdate_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"));
                     }
                     
                     public void CallUpdate(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.CallUpdateOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), completionHandler);
                     }
                     
                     public OperationResult CallStop_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.CallStopOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"));
                     }
                     
                     public void CallStop(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.CallStopOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), completionHandler);
                     }
                     
                     public OperationResult CallRead_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.CallReadOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"));
                     }
                     
                     public void CallRead(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.CallReadOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), completionHandler);
                     }
                     
                     public OperationResult CallWrite_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"));
                     }
                     
                     public void CallWrite(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.CallWriteOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), completionHandler);
                     }
                     
                     public OperationResult CallDelete_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"));
                     }
                     
                     public void CallDelete(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), completionHandler);
                     }
                     
                     public OperationResult CallDeleteAll_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"));
                     }
                     
                     public void CallDeleteAll(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteAllOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), completionHandler);
                     }
                     
                     /// <summary>
@@ -141,12 +141,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index)
                     {
-                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), index);
+                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), index);
                     }
                     
                     public void CallGetImageByIndex(int index, Action<OperationResult<VisionImage>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), index, completionHandler);
+                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), index, completionHandler);
                     }
                     
                     /// <summary>
@@ -155,22 +155,22 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<List<VisionPort>> GetAllPorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.GetAllPorts_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"));
                     }
                     
                     public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllPorts((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllPorts(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), completionHandler);
                     }
                     
                     public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"));
+                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"));
                     }
                     
                     public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllDisplayablePorts((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllDisplayablePorts(VisionPort.CreateFromPath("ListManager.replace_string_in_list.OUTPUT"), completionHandler);
                     }
                     
                     /// <summary>
@@ -198,34 +198,34 @@ namespace VisionDeviceMirror
                     {
                         // The synchronous form blocks the calling thread until the device answers.
                         // On a WPF UI thread, prefer Run with a completion handler.
-                        return VisionDeviceMirrored._device.CallRunOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallRunOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
                     }
                     
                     public void Run(Action<OperationResult> completionHandler)
                     {
                         // The run outcome is delivered only to completionHandler. Ordering against
                         // other calls on the same tool is up to the caller.
-                        VisionDeviceMirrored._device.CallRunOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallRunOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
                     }
                     
                     public OperationResult Train_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
                     }
                     
                     public void Train(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallTrainOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
                     }
                     
                     public OperationResult Reset_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallResetOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
                     }
                     
                     public void Reset(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallResetOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
                     }
                     
                     /// <summary>
@@ -234,92 +234,92 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionToolStatus> GetToolStatus_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
                     }
                     
                     public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.GetToolStatusPortValue(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
                     }
                     
                     public OperationResult CallLoad_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
                     }
                     
                     public void CallLoad(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallLoadOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
                     }
                     
                     public OperationResult CallAdd_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallAddOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
                     }
                     
                     public void CallAdd(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallAddOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
                     }
                     
                     public OperationResult CallUpdate_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
                     }
                     
                     public void CallUpdate(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallUpdateOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
                     }
                     
                     public OperationResult CallStop_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallStopOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
                     }
                     
                     public void CallStop(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallStopOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
                     }
                     
                     public OperationResult CallRead_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallReadOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
                     }
                     
                     public void CallRead(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallReadOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
                     }
                     
                     public OperationResult CallWrite_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
                     }
                     
                     public void CallWrite(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallWriteOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
                     }
                     
                     public OperationResult CallDelete_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
                     }
                     
                     public void CallDelete(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
                     }
                     
                     public OperationResult CallDeleteAll_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
                     }
                     
                     public void CallDeleteAll(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteAllOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
                     }
                     
                     /// <summary>
@@ -328,32 +328,32 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index)
                     {
-                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), index);
+                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), index);
                     }
                     
                     public void CallGetImageByIndex(int index, Action<OperationResult<VisionImage>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), index, completionHandler);
+                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), index, completionHandler);
                     }
                     
                     public OperationResult<List<VisionPort>> GetAllPorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.GetAllPorts_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
                     }
                     
                     public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllPorts((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllPorts(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
                     }
                     
                     public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
+                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"));
                     }
                     
                     public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllDisplayablePorts((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllDisplayablePorts(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList"), completionHandler);
                     }
                     
                     public VisionPortPath Port
@@ -389,12 +389,12 @@ namespace VisionDeviceMirror
                         // Returns the whole list held on the camera as a List<string>, wrapped in
                         // an OperationResult. Callers should check the result for failure before
                         // using the list.
-                        return VisionDeviceMirrored._device.GetStringListPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList:value"));
+                        return VisionDeviceMirrored._device.GetStringListPortValue_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList:value"));
                     }
                     
                     public void GetValue(Action<OperationResult<List<string>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetStringListPortValue((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList:value"), completionHandler);
+                        VisionDeviceMirrored._device.GetStringListPortValue(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList:value"), completionHandler);
                     }
                     
                     /// <summary>
@@ -403,7 +403,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult SetValue_Sync(List<string> newValue)
                     {
-                        return VisionDeviceMirrored._device.SetStringListPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList:value"), newValue);
+                        return VisionDeviceMirrored._device.SetStringListPortValue_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList:value"), newValue);
                     }
                     
                     /// <summary>
@@ -413,7 +413,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void SetValue(List<string> newValue, Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.SetStringListPortValue((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList:value"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetStringListPortValue(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Reset OutputList:value"), newValue, completionHandler);
                     }
                 }
                 
@@ -426,32 +426,32 @@ namespace VisionDeviceMirror
                 {
                     public OperationResult Run_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallRunOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
+                        return VisionDeviceMirrored._device.CallRunOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
                     }
                     
                     public void Run(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallRunOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
+                        VisionDeviceMirrored._device.CallRunOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
                     }
                     
                     public OperationResult Train_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
+                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
                     }
                     
                     public void Train(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
+                        VisionDeviceMirrored._device.CallTrainOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
                     }
                     
                     public OperationResult Reset_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
+                        return VisionDeviceMirrored._device.CallResetOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
                     }
                     
                     public void Reset(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
+                        VisionDeviceMirrored._device.CallResetOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
                     }
                     
                     /// <summary>
@@ -460,92 +460,92 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionToolStatus> GetToolStatus_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
+                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
                     }
                     
                     public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
+                        VisionDeviceMirrored._device.GetToolStatusPortValue(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
                     }
                     
                     public OperationResult CallLoad_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
+                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
                     }
                     
                     public void CallLoad(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
+                        VisionDeviceMirrored._device.CallLoadOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
                     }
                     
                     public OperationResult CallAdd_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
+                        return VisionDeviceMirrored._device.CallAddOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
                     }
                     
                     public void CallAdd(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
+                        VisionDeviceMirrored._device.CallAddOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
                     }
                     
                     public OperationResult CallUpdate_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
+                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
                     }
                     
                     public void CallUpdate(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
+                        VisionDeviceMirrored._device.CallUpdateOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
                     }
                     
                     public OperationResult CallStop_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
+                        return VisionDeviceMirrored._device.CallStopOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
                     }
                     
                     public void CallStop(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
+                        VisionDeviceMirrored._device.CallStopOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
                     }
                     
                     public OperationResult CallRead_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
+                        return VisionDeviceMirrored._device.CallReadOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
                     }
                     
                     public void CallRead(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
+                        VisionDeviceMirrored._device.CallReadOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
                     }
                     
                     public OperationResult CallWrite_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
+                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
                     }
                     
                     public void CallWrite(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
+                        VisionDeviceMirrored._device.CallWriteOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
                     }
                     
                     public OperationResult CallDelete_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
+                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
                     }
                     
                     public void CallDelete(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
                     }
                     
                     public OperationResult CallDeleteAll_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
+                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
                     }
                     
                     public void CallDeleteAll(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteAllOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
                     }
                     
                     /// <summary>
@@ -554,32 +554,32 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index)
                     {
-                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), index);
+                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), index);
                     }
                     
                     public void CallGetImageByIndex(int index, Action<OperationResult<VisionImage>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), index, completionHandler);
+                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), index, completionHandler);
                     }
                     
                     public OperationResult<List<VisionPort>> GetAllPorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
+                        return VisionDeviceMirrored._device.GetAllPorts_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
                     }
                     
                     public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllPorts((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllPorts(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
                     }
                     
                     public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
+                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"));
                     }
                     
                     public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllDisplayablePorts((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllDisplayablePorts(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List"), completionHandler);
                     }
                     
                     public VisionPortPath Port
@@ -614,12 +614,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<string> GetValue_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List:value"));
+                        return VisionDeviceMirrored._device.GetStringPortValue_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List:value"));
                     }
                     
                     public void GetValue(Action<OperationResult<string>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetStringPortValue((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List:value"), completionHandler);
+                        VisionDeviceMirrored._device.GetStringPortValue(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List:value"), completionHandler);
                     }
                     
                     /// <summary>
@@ -628,7 +628,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult SetValue_Sync(string newValue)
                     {
-                        return VisionDeviceMirrored._device.SetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List:value"), newValue);
+                        return VisionDeviceMirrored._device.SetStringPortValue_Sync(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List:value"), newValue);
                     }
                     
                     /// <summary>
@@ -637,7 +637,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void SetValue(string newValue, Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.SetStringPortValue((VisionPort)VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List:value"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetStringPortValue(VisionPort.CreateFromPath("ListManager.replace_string_in_list.Append List:value"), newValue, completionHandler);
                     }
                 }
             }

@@ -28,22 +28,22 @@ namespace VisionDeviceMirror //namespace cannot be changed
             /// </summary>
             public OperationResult Save_Sync(int saveMode)
             {
-                return _device.SaveProgram_Sync((VisionPort)this.Port, saveMode);
+                return _device.SaveProgram_Sync(this.Port, saveMode);
             }
 
             public void Save(int saveMode, Action<OperationResult> completionHandler)
             {
-                _device.SaveProgram((VisionPort)this.Port, saveMode, completionHandler);
+                _device.SaveProgram(this.Port, saveMode, completionHandler);
             }
 
             public OperationResult SaveToFileNameName_Sync(int saveMode, VisionFile file)
             {
-                return _device.SaveProgramToFileName_Sync((VisionPort)this.Port, saveMode, file);
+                return _device.SaveProgramToFileName_Sync(this.Port, saveMode, file);
             }
 
             public void SaveToFileNameName(int saveMode, VisionFile file, Action<OperationResult> completionHandler)
             {
-                _device.SaveProgramToFileName((VisionPort)this.Port, saveMode, file, completionHandler);
+                _device.SaveProgramToFileName(this.Port, saveMode, file, completionHandler);
             }
 
             /// <summary>
@@ -66,12 +66,12 @@ namespace VisionDeviceMirror //namespace cannot be changed
             /// </summary>
             public OperationResult<List<VisionPort>> GetAllPorts_Sync()
             {
-                return _device.GetAllTasksPorts_Sync((VisionPort)this.Port);
+                return _device.GetAllTasksPorts_Sync(this.Port);
             }
 
             public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
             {
-                _device.GetAllTasksPorts((VisionPort)this.Port, completionHandler);
+                _device.GetAllTasksPorts(this.Port, completionHandler);
             }
 
             public VisionPortPath Port => VisionPort.CreateFromPath("Recipe");

@@ -31,7 +31,7 @@ namespace VisionDeviceMirror
                         // Blocks the calling thread until the device answers. Calling it from the
                         // WPF dispatcher thread freezes the UI for the round trip, so UI code
                         // should use the callback overload instead.
-                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.OnLoad.Branch"));
+                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(VisionPort.CreateFromPath("Recipe.OnLoad.Branch"));
                     }
 
                     ///<summary>
@@ -42,7 +42,7 @@ namespace VisionDeviceMirror
                         // Returns as soon as the request is queued. The result arrives only
                         // through completionHandler, so any code that depends on DeleteAll having
                         // finished belongs inside that handler.
-                        VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath("Recipe.OnLoad.Branch"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteAllOnTool(VisionPort.CreateFromPath("Recipe.OnLoad.Branch"), completionHandler);
                     }
 
 
@@ -54,7 +54,7 @@ namespace VisionDeviceMirror
                         // The index goes to the device unchecked. Whether an out-of-range or
                         // negative index gives a failed OperationResult or throws is decided by
                         // _device, not here.
-                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.OnLoad.Branch"), index);
+                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath("Recipe.OnLoad.Branch"), index);
                     }
 
                     ///<summary>
@@ -62,7 +62,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public void CallGetImageByIndex(int index, Action<OperationResult<VisionImage>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath("Recipe.OnLoad.Branch"), index, completionHandler);
+                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath("Recipe.OnLoad.Branch"), index, completionHandler);
                     }
 
 
@@ -74,7 +74,7 @@ namespace VisionDeviceMirror
                         // The path is parsed again from the literal on every call rather than
                         // taken from Port. A renamed node in the job has to be updated in every
                         // string in this class, not only in Port.
-                        return VisionDeviceMirrored._device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.OnLoad.Branch"));
+                        return VisionDeviceMirrored._device.GetAllPorts_Sync(VisionPort.CreateFromPath("Recipe.OnLoad.Branch"));
                     }
 
                     ///<summary>
@@ -82,7 +82,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllPorts((VisionPort)VisionPort.CreateFromPath("Recipe.OnLoad.Branch"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllPorts(VisionPort.CreateFromPath("Recipe.OnLoad.Branch"), completionHandler);
                     }
 
 
@@ -93,7 +93,7 @@ namespace VisionDeviceMirror
                     {
                         // This returns only the displayable subset of the ports listed by
                         // GetAllPorts_Sync under the same node.
-                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.OnLoad.Branch"));
+                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(VisionPort.CreateFromPath("Recipe.OnLoad.Branch"));
                     }
 
                     ///<summary>
@@ -101,7 +101,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllDisplayablePorts((VisionPort)VisionPort.CreateFromPath("Recipe.OnLoad.Branch"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllDisplayablePorts(VisionPort.CreateFromPath("Recipe.OnLoad.Branch"), completionHandler);
                     }
 
 
@@ -124,7 +124,7 @@ namespace VisionDeviceMirror
                         // "Recipe.OnLoad.Branch:model_string" uses the form node path, then a
                         // colon, then the port name. The part before the colon must match Port
                         // exactly for this to address a port of the same node.
-                        return VisionDeviceMirrored._device.GetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.OnLoad.Branch:model_string"));
+                        return VisionDeviceMirrored._device.GetStringPortValue_Sync(VisionPort.CreateFromPath("Recipe.OnLoad.Branch:model_string"));
                     }
 
                     ///<summary>
@@ -132,7 +132,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public void GetModelString(Action<OperationResult<string>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetStringPortValue((VisionPort)VisionPort.CreateFromPath("Recipe.OnLoad.Branch:model_string"), completionHandler);
+                        VisionDeviceMirrored._device.GetStringPortValue(VisionPort.CreateFromPath("Recipe.OnLoad.Branch:model_string"), completionHandler);
                     }
 
                     ///<summary>
@@ -144,7 +144,7 @@ namespace VisionDeviceMirror
                         // string is accepted is up to SetStringPortValue_Sync, and any refusal
                         // comes back in the returned OperationResult rather than as an exception
                         // from this wrapper.
-                        return VisionDeviceMirrored._device.SetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.OnLoad.Branch:model_string"), newValue);
+                        return VisionDeviceMirrored._device.SetStringPortValue_Sync(VisionPort.CreateFromPath("Recipe.OnLoad.Branch:model_string"), newValue);
                     }
 
                     ///<summary>
@@ -154,7 +154,7 @@ namespace VisionDeviceMirror
                     {
                         // If the completion handler runs off the UI thread, a WPF handler must
                         // marshal back through the Dispatcher before it touches any controls.
-                        VisionDeviceMirrored._device.SetStringPortValue((VisionPort)VisionPort.CreateFromPath("Recipe.OnLoad.Branch:model_string"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetStringPortValue(VisionPort.CreateFromPath("Recipe.OnLoad.Branch:model_string"), newValue, completionHandler);
                     }
 
 
@@ -170,7 +170,7 @@ namespace VisionDeviceMirror
                     {
                         // The result port is read as a boolean. Calling the integer or string
                         // getters on this path would ask the device for the wrong type.
-                        return VisionDeviceMirrored._device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.OnLoad.Branch:result"));
+                        return VisionDeviceMirrored._device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Recipe.OnLoad.Branch:result"));
                     }
 
                     ///<summary>
@@ -178,7 +178,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public void GetResult(Action<OperationResult<bool>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Recipe.OnLoad.Branch:result"), completionHandler);
+                        VisionDeviceMirrored._device.GetBooleanPortValue(VisionPort.CreateFromPath("Recipe.OnLoad.Branch:result"), completionHandler);
                     }
 
                 }
@@ -217,7 +217,7 @@ namespace VisionDeviceMirror
                     // SaveRecipe is a task, so this uses CallRunOnTask_Sync. The tool inside it is
                     // run with CallRunOnTool_Sync further down. Swapping the two would address the
                     // wrong kind of node.
-                    return VisionDeviceMirrored._device.CallRunOnTask_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe"));
+                    return VisionDeviceMirrored._device.CallRunOnTask_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe"));
                 }
 
                 ///<summary>
@@ -228,7 +228,7 @@ namespace VisionDeviceMirror
                     // The returned call completing means only that the request was queued.
                     // Statistics such as Run Count should be read after completionHandler reports
                     // success, or they may still show the previous run.
-                    VisionDeviceMirrored._device.CallRunOnTask((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe"), completionHandler);
+                    VisionDeviceMirrored._device.CallRunOnTask(VisionPort.CreateFromPath("Recipe.SaveRecipe"), completionHandler);
                 }
 
 
@@ -240,7 +240,7 @@ namespace VisionDeviceMirror
                     // This uses GetAllToolsPorts_Sync, unlike the Branch and tool wrappers, which
                     // use GetAllPorts_Sync. A task node is enumerated through its tools, so keep
                     // this call if the method is ever unified with the others.
-                    return VisionDeviceMirrored._device.GetAllToolsPorts_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe"));
+                    return VisionDeviceMirrored._device.GetAllToolsPorts_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe"));
                 }
 
                 ///<summary>
@@ -250,7 +250,7 @@ namespace VisionDeviceMirror
                 {
                     // This is the callback form of the tool-port enumeration above and has the
                     // same task-versus-tool distinction.
-                    VisionDeviceMirrored._device.GetAllToolsPorts((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe"), completionHandler);
+                    VisionDeviceMirrored._device.GetAllToolsPorts(VisionPort.CreateFromPath("Recipe.SaveRecipe"), completionHandler);
                 }
 
 
@@ -272,7 +272,7 @@ namespace VisionDeviceMirror
                 {
                     // The value is read as a 32-bit int of microseconds, which holds at most
                     // 2,147,483,647 µs. That is about 2147 seconds, or roughly 35.8 minutes.
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe:UsecsSinceRun"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe:UsecsSinceRun"));
                 }
 
                 ///<summary>
@@ -280,7 +280,7 @@ namespace VisionDeviceMirror
                 ///</summary>
                 public void GetUsecsSinceRun(Action<OperationResult<int>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe:UsecsSinceRun"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Recipe.SaveRecipe:UsecsSinceRun"), completionHandler);
                 }
 
 
@@ -296,7 +296,7 @@ namespace VisionDeviceMirror
                 {
                     // The port name contains a space ("Average UsecsSinceRun"), and it must be
                     // kept byte for byte, because the path is matched as a literal string.
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe:Average UsecsSinceRun"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe:Average UsecsSinceRun"));
                 }
 
                 ///<summary>
@@ -304,7 +304,7 @@ namespace VisionDeviceMirror
                 ///</summary>
                 public void GetAverageUsecsSinceRun(Action<OperationResult<int>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe:Average UsecsSinceRun"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Recipe.SaveRecipe:Average UsecsSinceRun"), completionHandler);
                 }
 
 
@@ -320,7 +320,7 @@ namespace VisionDeviceMirror
                 {
                     // This is read with the same integer getter and the same microsecond unit as
                     // UsecsSinceRun, so the same range of about 35.8 minutes applies.
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe:Max UsecsSinceRun"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe:Max UsecsSinceRun"));
                 }
 
                 ///<summary>
@@ -328,7 +328,7 @@ namespace VisionDeviceMirror
                 ///</summary>
                 public void GetMaxUsecsSinceRun(Action<OperationResult<int>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe:Max UsecsSinceRun"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Recipe.SaveRecipe:Max UsecsSinceRun"), completionHandler);
                 }
 
 
@@ -344,7 +344,7 @@ namespace VisionDeviceMirror
                 {
                     // UsecsSinceTrigger is kept separate from UsecsSinceRun. The two are distinct
                     // ports, and neither value is derived from the other here.
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe:UsecsSinceTrigger"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe:UsecsSinceTrigger"));
                 }
 
                 ///<summary>
@@ -352,7 +352,7 @@ namespace VisionDeviceMirror
                 ///</summary>
                 public void GetUsecsSinceTrigger(Action<OperationResult<int>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe:UsecsSinceTrigger"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Recipe.SaveRecipe:UsecsSinceTrigger"), completionHandler);
                 }
 
 
@@ -368,7 +368,7 @@ namespace VisionDeviceMirror
                 {
                     // "Average UsecsSinceTrigger" is matched literally, including the space after
                     // "Average".
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe:Average UsecsSinceTrigger"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe:Average UsecsSinceTrigger"));
                 }
 
                 ///<summary>
@@ -376,7 +376,7 @@ namespace VisionDeviceMirror
                 ///</summary>
                 public void GetAverageUsecsSinceTrigger(Action<OperationResult<int>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe:Average UsecsSinceTrigger"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Recipe.SaveRecipe:Average UsecsSinceTrigger"), completionHandler);
                 }
 
 
@@ -392,7 +392,7 @@ namespace VisionDeviceMirror
                 {
                     // This is read as an int in microseconds, like the other timing ports, with
                     // the same ceiling.
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe:Max UsecsSinceTrigger"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe:Max UsecsSinceTrigger"));
                 }
 
                 ///<summary>
@@ -400,7 +400,7 @@ namespace VisionDeviceMirror
                 ///</summary>
                 public void GetMaxUsecsSinceTrigger(Action<OperationResult<int>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe:Max UsecsSinceTrigger"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Recipe.SaveRecipe:Max UsecsSinceTrigger"), completionHandler);
                 }
 
 
@@ -416,7 +416,7 @@ namespace VisionDeviceMirror
                 {
                     // Run Count is read as a 32-bit int. Comparing two readings taken before and
                     // after Run gives the number of runs that happened in between.
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe:Run Count"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe:Run Count"));
                 }
 
                 ///<summary>
@@ -424,7 +424,7 @@ namespace VisionDeviceMirror
                 ///</summary>
                 public void GetRunCount(Action<OperationResult<int>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe:Run Count"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Recipe.SaveRecipe:Run Count"), completionHandler);
                 }
 
 
@@ -440,7 +440,7 @@ namespace VisionDeviceMirror
                 {
                     // Abort Count is read with the same integer getter as Run Count, so the two
                     // can be compared directly, for example 3 aborts out of 120 runs.
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe:Abort Count"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe:Abort Count"));
                 }
 
                 ///<summary>
@@ -448,7 +448,7 @@ namespace VisionDeviceMirror
                 ///</summary>
                 public void GetAbortCount(Action<OperationResult<int>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe:Abort Count"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Recipe.SaveRecipe:Abort Count"), completionHandler);
                 }
 
 
@@ -464,7 +464,7 @@ namespace VisionDeviceMirror
                 {
                     // The port name "Image Input Queue Overrun Count" contains several spaces, and
                     // every one is part of the literal path.
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe:Image Input Queue Overrun Count"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe:Image Input Queue Overrun Count"));
                 }
 
                 ///<summary>
@@ -472,7 +472,7 @@ namespace VisionDeviceMirror
                 ///</summary>
                 public void GetImageInputQueueOverrunCount(Action<OperationResult<int>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe:Image Input Queue Overrun Count"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Recipe.SaveRecipe:Image Input Queue Overrun Count"), completionHandler);
                 }
 
 
@@ -487,7 +487,7 @@ namespace VisionDeviceMirror
                 public OperationResult<int> GetQueuedImageInCount_Sync()
                 {
                     // This is read as an int, the same way as the other counters of this task.
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe:Queued Image In Count"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe:Queued Image In Count"));
                 }
 
                 ///<summary>
@@ -495,7 +495,7 @@ namespace VisionDeviceMirror
                 ///</summary>
                 public void GetQueuedImageInCount(Action<OperationResult<int>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe:Queued Image In Count"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Recipe.SaveRecipe:Queued Image In Count"), completionHandler);
                 }
 
 
@@ -512,7 +512,7 @@ namespace VisionDeviceMirror
                     // This is the only timing port of SaveRecipe read with GetRealPortValue_Sync,
                     // so it comes back as a double. Using the integer getter here would request
                     // the wrong type.
-                    return VisionDeviceMirrored._device.GetRealPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe:Trigger Timestamp Usecs"));
+                    return VisionDeviceMirrored._device.GetRealPortValue_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe:Trigger Timestamp Usecs"));
                 }
 
                 ///<summary>
@@ -522,7 +522,7 @@ namespace VisionDeviceMirror
                 {
                     // The callback form also delivers a double, so the handler type must stay
                     // Action<OperationResult<double>>.
-                    VisionDeviceMirrored._device.GetRealPortValue((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe:Trigger Timestamp Usecs"), completionHandler);
+                    VisionDeviceMirrored._device.GetRealPortValue(VisionPort.CreateFromPath("Recipe.SaveRecipe:Trigger Timestamp Usecs"), completionHandler);
                 }
 
                 
@@ -544,7 +544,7 @@ namespace VisionDeviceMirror
                         // The tool path ends in "Vision Program Save " with a trailing space
                         // before the end of the string. That space is part of the node name and
                         // must be kept in every path below, including before each ":" port suffix.
-                        return VisionDeviceMirrored._device.CallRunOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
+                        return VisionDeviceMirrored._device.CallRunOnTool_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
                     }
 
                     ///<summary>
@@ -552,7 +552,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public void Run(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallRunOnTool((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
+                        VisionDeviceMirrored._device.CallRunOnTool(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
                     }
 
 
@@ -563,7 +563,7 @@ namespace VisionDeviceMirror
                     {
                         // Train is sent to the same tool path, including its trailing space. Any
                         // failure comes back only in the OperationResult.
-                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
+                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
                     }
 
                     ///<summary>
@@ -571,7 +571,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public void Train(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
+                        VisionDeviceMirrored._device.CallTrainOnTool(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
                     }
 
 
@@ -582,7 +582,7 @@ namespace VisionDeviceMirror
                     {
                         // Reset addresses only this tool and not the enclosing SaveRecipe task, so
                         // the task-level counters are not touched by this wrapper.
-                        return VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
+                        return VisionDeviceMirrored._device.CallResetOnTool_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
                     }
 
                     ///<summary>
@@ -590,7 +590,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public void Reset(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
+                        VisionDeviceMirrored._device.CallResetOnTool(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
                     }
 
                     ///<summary>
@@ -599,7 +599,7 @@ namespace VisionDeviceMirror
                     public OperationResult<VisionToolStatus> GetToolStatus_Sync()
                     {
                         // Tool status is read from the tool's own path, with no ":" port suffix.
-                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
+                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
                     }
 
                     ///<summary>
@@ -607,7 +607,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
+                        VisionDeviceMirrored._device.GetToolStatusPortValue(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
                     }
 
                     ///<summary>
@@ -618,7 +618,7 @@ namespace VisionDeviceMirror
                         // Load, Add, Update, Stop, Read, Write, Delete and DeleteAll each map
                         // one-to-one onto a CallXOnTool_Sync method with the same tool path. Only
                         // the verb differs between them.
-                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
+                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
                     }
 
                     ///<summary>
@@ -626,7 +626,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public void CallLoad(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
+                        VisionDeviceMirrored._device.CallLoadOnTool(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
                     }
 
                     ///<summary>
@@ -634,7 +634,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public OperationResult CallAdd_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
+                        return VisionDeviceMirrored._device.CallAddOnTool_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
                     }
 
                     ///<summary>
@@ -642,7 +642,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public void CallAdd(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
+                        VisionDeviceMirrored._device.CallAddOnTool(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
                     }
 
                     ///<summary>
@@ -650,7 +650,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public OperationResult CallUpdate_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
+                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
                     }
 
                     ///<summary>
@@ -658,7 +658,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public void CallUpdate(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
+                        VisionDeviceMirrored._device.CallUpdateOnTool(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
                     }
 
                     ///<summary>
@@ -668,7 +668,7 @@ namespace VisionDeviceMirror
                     {
                         // Stop is a blocking call like the others. Calling it on the UI thread
                         // holds that thread until the device replies.
-                        return VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
+                        return VisionDeviceMirrored._device.CallStopOnTool_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
                     }
 
                     ///<summary>
@@ -676,7 +676,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public void CallStop(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
+                        VisionDeviceMirrored._device.CallStopOnTool(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
                     }
 
                     ///<summary>
@@ -684,7 +684,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public OperationResult CallRead_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
+                        return VisionDeviceMirrored._device.CallReadOnTool_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
                     }
 
                     ///<summary>
@@ -692,7 +692,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public void CallRead(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
+                        VisionDeviceMirrored._device.CallReadOnTool(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
                     }
 
                     ///<summary>
@@ -700,7 +700,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public OperationResult CallWrite_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
+                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
                     }
 
                     ///<summary>
@@ -708,7 +708,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public void CallWrite(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
+                        VisionDeviceMirrored._device.CallWriteOnTool(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
                     }
 
                     ///<summary>
@@ -716,7 +716,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public OperationResult CallDelete_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
+                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
                     }
 
                     ///<summary>
@@ -724,7 +724,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public void CallDelete(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteOnTool((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteOnTool(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
                     }
 
                     ///<summary>
@@ -732,7 +732,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public OperationResult CallDeleteAll_Sync()
                     {
-                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
+                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
                     }
 
                     ///<summary>
@@ -740,7 +740,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public void CallDeleteAll(Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteAllOnTool(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
                     }
 
                     ///<summary>
@@ -750,7 +750,7 @@ namespace VisionDeviceMirror
                     {
                         // The index is forwarded without any range check, the same as in the
                         // Branch wrapper.
-                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), index);
+                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), index);
                     }
 
                     ///<summary>
@@ -758,7 +758,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public void CallGetImageByIndex(int index, Action<OperationResult<VisionImage>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), index, completionHandler);
+                        VisionDeviceMirrored._device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), index, completionHandler);
                     }
 
                     ///<summary>
@@ -768,7 +768,7 @@ namespace VisionDeviceMirror
                     {
                         // This tool uses GetAllPorts_Sync. GetAllToolsPorts_Sync is used only for
                         // the task node SaveRecipe.
-                        return VisionDeviceMirrored._device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
+                        return VisionDeviceMirrored._device.GetAllPorts_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
                     }
 
                     ///<summary>
@@ -776,7 +776,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllPorts((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
+                        VisionDeviceMirrored._device.GetAllPorts(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
                     }
 
 
@@ -785,7 +785,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
+                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "));
                     }
 
                     ///<summary>
@@ -793,7 +793,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetAllDisplayablePorts((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
+                        VisionDeviceMirrored._device.GetAllDisplayablePorts(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save "), completionHandler);
                     }
 
 
@@ -815,7 +815,7 @@ namespace VisionDeviceMirror
                     {
                         // The Filename port lives on the tool node. Its path is the tool path,
                         // including the trailing space, followed by ":Filename".
-                        return VisionDeviceMirrored._device.GetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :Filename"));
+                        return VisionDeviceMirrored._device.GetStringPortValue_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :Filename"));
                     }
 
                     ///<summary>
@@ -823,7 +823,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public void GetFilename(Action<OperationResult<string>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetStringPortValue((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :Filename"), completionHandler);
+                        VisionDeviceMirrored._device.GetStringPortValue(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :Filename"), completionHandler);
                     }
 
                     ///<summary>
@@ -834,7 +834,7 @@ namespace VisionDeviceMirror
                         // Set Filename before calling Run on this tool or on SaveRecipe if the new
                         // name should apply to that run, because each setter is a separate device
                         // call.
-                        return VisionDeviceMirrored._device.SetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :Filename"), newValue);
+                        return VisionDeviceMirrored._device.SetStringPortValue_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :Filename"), newValue);
                     }
 
                     ///<summary>
@@ -842,7 +842,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public void SetFilename(string newValue, Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.SetStringPortValue((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :Filename"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetStringPortValue(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :Filename"), newValue, completionHandler);
                     }
 
 
@@ -856,7 +856,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public OperationResult<string> GetProgramName_Sync()
                     {
-                        return VisionDeviceMirrored._device.GetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :Program Name"));
+                        return VisionDeviceMirrored._device.GetStringPortValue_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :Program Name"));
                     }
 
                     ///<summary>
@@ -864,7 +864,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public void GetProgramName(Action<OperationResult<string>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetStringPortValue((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :Program Name"), completionHandler);
+                        VisionDeviceMirrored._device.GetStringPortValue(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :Program Name"), completionHandler);
                     }
 
                     ///<summary>
@@ -874,7 +874,7 @@ namespace VisionDeviceMirror
                     {
                         // Program Name is a separate string port from Filename, and each is set on
                         // its own. Nothing here keeps the two in step.
-                        return VisionDeviceMirrored._device.SetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :Program Name"), newValue);
+                        return VisionDeviceMirrored._device.SetStringPortValue_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :Program Name"), newValue);
                     }
 
                     ///<summary>
@@ -882,7 +882,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public void SetProgramName(string newValue, Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.SetStringPortValue((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :Program Name"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetStringPortValue(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :Program Name"), newValue, completionHandler);
                     }
 
 
@@ -898,7 +898,7 @@ namespace VisionDeviceMirror
                     {
                         // File Save Mode is an int port. The meaning of each value is defined on
                         // the device, and this wrapper passes it through unchanged.
-                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :File Save Mode"));
+                        return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :File Save Mode"));
                     }
 
                     ///<summary>
@@ -906,7 +906,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public void GetFileSaveMode(Action<OperationResult<int>> completionHandler)
                     {
-                        VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :File Save Mode"), completionHandler);
+                        VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :File Save Mode"), completionHandler);
                     }
 
                     ///<summary>
@@ -916,7 +916,7 @@ namespace VisionDeviceMirror
                     {
                         // The value is sent without any range check, so any rejection by the
                         // device shows up only in the returned OperationResult.
-                        return VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :File Save Mode"), newValue);
+                        return VisionDeviceMirrored._device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :File Save Mode"), newValue);
                     }
 
                     ///<summary>
@@ -924,7 +924,7 @@ namespace VisionDeviceMirror
                     ///</summary>
                     public void SetFileSaveMode(int newValue, Action<OperationResult> completionHandler)
                     {
-                        VisionDeviceMirrored._device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :File Save Mode"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetIntegerPortValue(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :File Save Mode"), newValue, completionHandler);
                     }
 
 
@@ -940,7 +940,7 @@ namespace VisionDeviceMirror
                     {
                         // Passed is read as a boolean from the tool node. Read it after a Run has
                         // completed so that it reflects that run.
-                        return VisionDeviceMirrored._device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :Passed"));
+                        return VisionDeviceMirrored._device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :Passed"));
                     }
 
 

@@ -23,7 +23,7 @@ namespace VisionDeviceMirror
 						// The path string must match the tool name in the loaded vision program
 						// exactly, including the space before the colon; a mismatch fails at run
 						// time on the device, never at compile time.
-						_device.GetBooleanPortValue ((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :Passed"), completionHandler);
+						_device.GetBooleanPortValue (VisionPort.CreateFromPath("Recipe.SaveRecipe.Vision Program Save :Passed"), completionHandler);
 					}
 	
 				
@@ -47,7 +47,7 @@ namespace VisionDeviceMirror
 					{
 						// Blocks the calling thread until the device answers; calling it from the
 						// UI thread freezes the screen for the whole save.
-						return _device.CallRunOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
+						return _device.CallRunOnTool_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
 					}
 					
 					/// <summary>
@@ -59,7 +59,7 @@ namespace VisionDeviceMirror
 						// Returns before the device finishes; the outcome, success or failure, is
 						// only known inside completionHandler, which may run on another thread
 						// than the caller.
-						_device.CallRunOnTool((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
+						_device.CallRunOnTool(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
 					}
 		
 					/// <summary>
@@ -70,7 +70,7 @@ namespace VisionDeviceMirror
 					{
 						// Same path as Run; only the command sent to the tool differs, so the tool
 						// itself decides whether training means anything for a save action.
-						return _device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
+						return _device.CallTrainOnTool_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
 					}
 					
 					/// <summary>
@@ -81,7 +81,7 @@ namespace VisionDeviceMirror
 					{
 						// Non-blocking variant of Train_Sync; check the OperationResult in the
 						// handler before acting on it.
-						_device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
+						_device.CallTrainOnTool(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
 					}
 		
 					/// <summary>
@@ -92,7 +92,7 @@ namespace VisionDeviceMirror
 					{
 						// Blocking reset; like every _Sync call here it ties up the caller until
 						// the device replies or the SDK gives up.
-						return _device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
+						return _device.CallResetOnTool_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
 					}
 					
 					/// <summary>
@@ -102,7 +102,7 @@ namespace VisionDeviceMirror
 					public void Reset(Action<OperationResult> completionHandler)
 					{
 						// Non-blocking reset; the handler is the only place a failure is reported.
-						_device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
+						_device.CallResetOnTool(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
 					}
 		
 					/// <summary>
@@ -113,7 +113,7 @@ namespace VisionDeviceMirror
 					{
 						// The status is a snapshot; it may change right after the call returns if
 						// the tool is still running.
-						return _device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
+						return _device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
 					}
 					
 					/// <summary>
@@ -124,7 +124,7 @@ namespace VisionDeviceMirror
 					{
 						// Asynchronous status query; ReturnValue is meaningful only when the
 						// result reports success.
-						_device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
+						_device.GetToolStatusPortValue(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
 					}
 		
 					/// <summary>
@@ -135,7 +135,7 @@ namespace VisionDeviceMirror
 					{
 						// Reloads the tool parameters from its XML file on the device, discarding
 						// values set since the last load.
-						return _device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
+						return _device.CallLoadOnTool_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
 					}
 					
 					/// <summary>
@@ -146,7 +146,7 @@ namespace VisionDeviceMirror
 					{
 						// Asynchronous load; do not read tool parameters until the handler reports
 						// success.
-						_device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
+						_device.CallLoadOnTool(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
 					}
 		
 					/// <summary>
@@ -159,7 +159,7 @@ namespace VisionDeviceMirror
 						// Add, Update, Read, Write, Delete and the image commands are exposed for
 						// every tool; whether they apply to this action tool is decided by the
 						// device, which reports it in the result.
-						return _device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
+						return _device.CallAddOnTool_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
 					}
 					
 					/// <summary>
@@ -170,7 +170,7 @@ namespace VisionDeviceMirror
 					public void CallAdd(Action<OperationResult> completionHandler)
 					{
 						// Asynchronous add; the handler carries any rejection from the device.
-						_device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
+						_device.CallAddOnTool(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
 					}
 		
 					/// <summary>
@@ -180,7 +180,7 @@ namespace VisionDeviceMirror
 					public OperationResult CallUpdate_Sync()
 					{
 						// Blocking update of the current recipe with the present parameter values.
-						return _device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
+						return _device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
 					}
 					
 					/// <summary>
@@ -191,7 +191,7 @@ namespace VisionDeviceMirror
 					{
 						// Asynchronous update; order it after any parameter writes have completed,
 						// or the recipe may capture older values.
-						_device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
+						_device.CallUpdateOnTool(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
 					}
 		
 					/// <summary>
@@ -201,7 +201,7 @@ namespace VisionDeviceMirror
 					public OperationResult CallStop_Sync()
 					{
 						// Blocking stop request sent to the same action port.
-						return _device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
+						return _device.CallStopOnTool_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
 					}
 					
 					/// <summary>
@@ -212,7 +212,7 @@ namespace VisionDeviceMirror
 					{
 						// Asynchronous stop; completion means the device accepted the command,
 						// shown by the result in the handler.
-						_device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
+						_device.CallStopOnTool(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
 					}
 		
 					/// <summary>
@@ -223,7 +223,7 @@ namespace VisionDeviceMirror
 					{
 						// Blocking read command; relevant only where the device treats the tool as
 						// storage.
-						return _device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
+						return _device.CallReadOnTool_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
 					}
 					
 					/// <summary>
@@ -233,7 +233,7 @@ namespace VisionDeviceMirror
 					public void CallRead(Action<OperationResult> completionHandler)
 					{
 						// Asynchronous read; the result is delivered to the handler.
-						_device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
+						_device.CallReadOnTool(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
 					}
 		
 					/// <summary>
@@ -244,7 +244,7 @@ namespace VisionDeviceMirror
 					public OperationResult CallWrite_Sync()
 					{
 						// Blocking write command on the same port.
-						return _device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
+						return _device.CallWriteOnTool_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
 					}
 					
 					/// <summary>
@@ -256,7 +256,7 @@ namespace VisionDeviceMirror
 					{
 						// Asynchronous write; check the handler result before relying on written
 						// data.
-						_device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
+						_device.CallWriteOnTool(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
 					}
 		
 					/// <summary>
@@ -268,7 +268,7 @@ namespace VisionDeviceMirror
 					{
 						// Blocking delete command; removes data on the device disk and cannot be
 						// undone from here.
-						return _device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
+						return _device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
 					}
 					
 					/// <summary>
@@ -280,7 +280,7 @@ namespace VisionDeviceMirror
 					{
 						// Asynchronous delete; the files may still exist until the handler reports
 						// success.
-						_device.CallDeleteOnTool((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
+						_device.CallDeleteOnTool(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
 					}
 		
 					/// <summary>
@@ -292,7 +292,7 @@ namespace VisionDeviceMirror
 					{
 						// Blocking delete-all; erases the whole storage folder of the tool on the
 						// device.
-						return _device.CallDeleteAllOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
+						return _device.CallDeleteAllOnTool_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
 					}
 					
 					/// <summary>
@@ -304,7 +304,7 @@ namespace VisionDeviceMirror
 					{
 						// Asynchronous delete-all; same effect as the blocking form, reported
 						// through the handler.
-						_device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
+						_device.CallDeleteAllOnTool(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
 					}
 		
 					/// <summary>
@@ -317,7 +317,7 @@ namespace VisionDeviceMirror
 					{
 						// The index is passed through unchecked; an out-of-range index is reported
 						// by the device in the result, not thrown here.
-						return _device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), index);
+						return _device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), index);
 					}
 					
 					/// <summary>
@@ -330,7 +330,7 @@ namespace VisionDeviceMirror
 					{
 						// Asynchronous image fetch; the image is in ReturnValue only when the
 						// result is a success.
-						_device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), index, completionHandler);
+						_device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), index, completionHandler);
 					}
 		
 					/// <summary>
@@ -340,7 +340,7 @@ namespace VisionDeviceMirror
 					public OperationResult<List<VisionPort>> GetAllPorts_Sync()
 					{
 						// Lists every port of the tool, including ones not meant for display.
-						return _device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
+						return _device.GetAllPorts_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
 					}
 					
 					/// <summary>
@@ -350,7 +350,7 @@ namespace VisionDeviceMirror
 					public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
 					{
 						// Asynchronous port listing delivered to the handler.
-						_device.GetAllPorts((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
+						_device.GetAllPorts(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
 					}
 		
 					/// <summary>
@@ -361,7 +361,7 @@ namespace VisionDeviceMirror
 					{
 						// Lists only the ports flagged for default display, a subset of
 						// GetAllPorts.
-						return _device.GetAllDisplayablePorts_Sync((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
+						return _device.GetAllDisplayablePorts_Sync(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"));
 					}
 					
 					/// <summary>
@@ -371,7 +371,7 @@ namespace VisionDeviceMirror
 					public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler)
 					{
 						// Asynchronous form of the displayable port listing.
-						_device.GetAllDisplayablePorts((VisionPort)VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
+						_device.GetAllDisplayablePorts(VisionPort.CreateFromPath("Recipe.SaveRecipe.Action"), completionHandler);
 					}
 		
 					/// <summary>

@@ -28,7 +28,7 @@ namespace VisionDeviceMirror
                     public void CallWrite(Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallWriteOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index"),
                             (Action<OperationResult>)completionHandler);
                     }
 
@@ -40,13 +40,13 @@ namespace VisionDeviceMirror
                     public OperationResult CallDelete_Sync()
                     {
                         return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index"));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index"));
                     }
 
                     public void CallDelete(Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallDeleteOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index"),
                             (Action<OperationResult>)completionHandler);
                     }
 
@@ -57,13 +57,13 @@ namespace VisionDeviceMirror
                     public OperationResult CallDeleteAll_Sync()
                     {
                         return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index"));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index"));
                     }
 
                     public void CallDeleteAll(Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallDeleteAllOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index"),
                             (Action<OperationResult>)completionHandler);
                     }
 
@@ -74,14 +74,14 @@ namespace VisionDeviceMirror
                     public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index)
                     {
                         return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index"),
                             index);
                     }
 
                     public void CallGetImageByIndex(int index, Action<OperationResult<VisionImage>> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallGetImageByIndexOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index"),
                             index, completionHandler);
                     }
 
@@ -93,13 +93,13 @@ namespace VisionDeviceMirror
                     public OperationResult<System.Collections.Generic.List<VisionPort>> GetAllPorts_Sync()
                     {
                         return VisionDeviceMirrored._device.GetAllPorts_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index"));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index"));
                     }
 
                     public void GetAllPorts(Action<OperationResult<System.Collections.Generic.List<VisionPort>>> completionHandler)
                     {
                         VisionDeviceMirrored._device.GetAllPorts(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index"),
                             (Action<OperationResult<System.Collections.Generic.List<VisionPort>>>)completionHandler);
                     }
 
@@ -107,14 +107,14 @@ namespace VisionDeviceMirror
                         GetAllDisplayablePorts_Sync()
                     {
                         return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index"));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index"));
                     }
 
                     public void GetAllDisplayablePorts(
                         Action<OperationResult<System.Collections.Generic.List<VisionPort>>> completionHandler)
                     {
                         VisionDeviceMirrored._device.GetAllDisplayablePorts(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index"),
                             (Action<OperationResult<System.Collections.Generic.List<VisionPort>>>)
                             completionHandler);
                     }
@@ -152,7 +152,7 @@ namespace VisionDeviceMirror
                         // This is read as an integer port, so the result carries an int, not a
                         // string form of the value.
                         return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index:value"));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index:value"));
                     }
 
                     /// <summary>
@@ -162,7 +162,7 @@ namespace VisionDeviceMirror
                     public void GetValue(Action<OperationResult<int>> completionHandler)
                     {
                         VisionDeviceMirrored._device.GetIntegerPortValue(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index:value"), completionHandler);
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index:value"), completionHandler);
                     }
 
                     /// <summary>
@@ -174,7 +174,7 @@ namespace VisionDeviceMirror
                         // No bounds check is made on newValue in this wrapper, so the whole int
                         // range is forwarded to the port.
                         return VisionDeviceMirrored._device.SetIntegerPortValue_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index:value"), newValue);
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index:value"), newValue);
                     }
 
                     /// <summary>
@@ -185,7 +185,7 @@ namespace VisionDeviceMirror
                     public void SetValue(int newValue, Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.SetIntegerPortValue(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index:value"), newValue,
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Set Index:value"), newValue,
                             completionHandler);
                     }
                 }
@@ -206,13 +206,13 @@ namespace VisionDeviceMirror
                         // same literal is repeated in every member. Editing it in some members but
                         // not others would send those members to a different path.
                         return VisionDeviceMirrored._device.CallRunOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
                     }
 
                     public void Run(Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallRunOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
                             (Action<OperationResult>)completionHandler);
                     }
 
@@ -222,13 +222,13 @@ namespace VisionDeviceMirror
                     public OperationResult Train_Sync()
                     {
                         return VisionDeviceMirrored._device.CallTrainOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
                     }
 
                     public void Train(Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallTrainOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
                             (Action<OperationResult>)completionHandler);
                     }
 
@@ -238,13 +238,13 @@ namespace VisionDeviceMirror
                     public OperationResult Reset_Sync()
                     {
                         return VisionDeviceMirrored._device.CallResetOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
                     }
 
                     public void Reset(Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallResetOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
                             (Action<OperationResult>)completionHandler);
                     }
 
@@ -255,91 +255,91 @@ namespace VisionDeviceMirror
                     public OperationResult<VisionToolStatus> GetToolStatus_Sync()
                     {
                         return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
                     }
 
                     public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler)
                     {
                         VisionDeviceMirrored._device.GetToolStatusPortValue(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
                             (Action<OperationResult<VisionToolStatus>>)completionHandler);
                     }
 
                     public OperationResult CallLoad_Sync()
                     {
                         return VisionDeviceMirrored._device.CallLoadOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
                     }
 
                     public void CallLoad(Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallLoadOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
                             (Action<OperationResult>)completionHandler);
                     }
 
                     public OperationResult CallAdd_Sync()
                     {
                         return VisionDeviceMirrored._device.CallAddOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
                     }
 
                     public void CallAdd(Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallAddOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
                             (Action<OperationResult>)completionHandler);
                     }
 
                     public OperationResult CallUpdate_Sync()
                     {
                         return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
                     }
 
                     public void CallUpdate(Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallUpdateOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
                             (Action<OperationResult>)completionHandler);
                     }
 
                     public OperationResult CallStop_Sync()
                     {
                         return VisionDeviceMirrored._device.CallStopOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
                     }
 
                     public void CallStop(Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallStopOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
                             (Action<OperationResult>)completionHandler);
                     }
 
                     public OperationResult CallRead_Sync()
                     {
                         return VisionDeviceMirrored._device.CallReadOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
                     }
 
                     public void CallRead(Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallReadOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
                             (Action<OperationResult>)completionHandler);
                     }
 
                     public OperationResult CallWrite_Sync()
                     {
                         return VisionDeviceMirrored._device.CallWriteOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
                     }
 
                     public void CallWrite(Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallWriteOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
                             (Action<OperationResult>)completionHandler);
                     }
 
@@ -351,26 +351,26 @@ namespace VisionDeviceMirror
                     public OperationResult CallDelete_Sync()
                     {
                         return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
                     }
 
                     public void CallDelete(Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallDeleteOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
                             (Action<OperationResult>)completionHandler);
                     }
 
                     public OperationResult CallDeleteAll_Sync()
                     {
                         return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
                     }
 
                     public void CallDeleteAll(Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallDeleteAllOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
                             (Action<OperationResult>)completionHandler);
                     }
 
@@ -380,27 +380,27 @@ namespace VisionDeviceMirror
                     public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index)
                     {
                         return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
                             index);
                     }
 
                     public void CallGetImageByIndex(int index, Action<OperationResult<VisionImage>> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallGetImageByIndexOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
                             index, completionHandler);
                     }
 
                     public OperationResult<System.Collections.Generic.List<VisionPort>> GetAllPorts_Sync()
                     {
                         return VisionDeviceMirrored._device.GetAllPorts_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
                     }
 
                     public void GetAllPorts(Action<OperationResult<System.Collections.Generic.List<VisionPort>>> completionHandler)
                     {
                         VisionDeviceMirrored._device.GetAllPorts(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
                             (Action<OperationResult<System.Collections.Generic.List<VisionPort>>>)completionHandler);
                     }
 
@@ -408,14 +408,14 @@ namespace VisionDeviceMirror
                         GetAllDisplayablePorts_Sync()
                     {
                         return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "));
                     }
 
                     public void GetAllDisplayablePorts(
                         Action<OperationResult<System.Collections.Generic.List<VisionPort>>> completionHandler)
                     {
                         VisionDeviceMirrored._device.GetAllDisplayablePorts(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete "),
                             (Action<OperationResult<System.Collections.Generic.List<VisionPort>>>)
                             completionHandler);
                     }
@@ -452,7 +452,7 @@ namespace VisionDeviceMirror
                         // Filename is a string port, so it is read with the string accessor and
                         // the result carries a string.
                         return VisionDeviceMirrored._device.GetStringPortValue_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete :Filename"));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete :Filename"));
                     }
 
                     /// <summary>
@@ -462,7 +462,7 @@ namespace VisionDeviceMirror
                     public void GetFilename(Action<OperationResult<string>> completionHandler)
                     {
                         VisionDeviceMirrored._device.GetStringPortValue(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete :Filename"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete :Filename"),
                             completionHandler);
                     }
 
@@ -475,7 +475,7 @@ namespace VisionDeviceMirror
                         // newValue is forwarded without any null, empty or format check in this
                         // class.
                         return VisionDeviceMirrored._device.SetStringPortValue_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete :Filename"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete :Filename"),
                             newValue);
                     }
 
@@ -487,7 +487,7 @@ namespace VisionDeviceMirror
                     public void SetFilename(string newValue, Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.SetStringPortValue(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete :Filename"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete :Filename"),
                             newValue, completionHandler);
                     }
 
@@ -512,7 +512,7 @@ namespace VisionDeviceMirror
                         // A Passed value read before the tool has run reflects whatever state the
                         // device holds. This class does not run the tool first.
                         return VisionDeviceMirrored._device.GetBooleanPortValue_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete :Passed"));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete :Passed"));
                     }
 
                     /// <summary>
@@ -522,7 +522,7 @@ namespace VisionDeviceMirror
                     public void GetPassed(Action<OperationResult<bool>> completionHandler)
                     {
                         VisionDeviceMirrored._device.GetBooleanPortValue(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete :Passed"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.Vision Program Delete :Passed"),
                             completionHandler);
                     }
                 }
@@ -543,13 +543,13 @@ namespace VisionDeviceMirror
                         // IVisionProgramSaveTool. The path literal is repeated in every member and
                         // must stay identical in all of them.
                         return VisionDeviceMirrored._device.CallRunOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
                     }
 
                     public void Run(Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallRunOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
                             (Action<OperationResult>)completionHandler);
                     }
 
@@ -559,13 +559,13 @@ namespace VisionDeviceMirror
                     public OperationResult Train_Sync()
                     {
                         return VisionDeviceMirrored._device.CallTrainOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
                     }
 
                     public void Train(Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallTrainOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
                             (Action<OperationResult>)completionHandler);
                     }
 
@@ -575,26 +575,26 @@ namespace VisionDeviceMirror
                     public OperationResult Reset_Sync()
                     {
                         return VisionDeviceMirrored._device.CallResetOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
                     }
 
                     public void Reset(Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallResetOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
                             (Action<OperationResult>)completionHandler);
                     }
 
                     public OperationResult<VisionToolStatus> GetToolStatus_Sync()
                     {
                         return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
                     }
 
                     public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler)
                     {
                         VisionDeviceMirrored._device.GetToolStatusPortValue(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
                             (Action<OperationResult<VisionToolStatus>>)completionHandler);
                     }
 
@@ -606,104 +606,104 @@ namespace VisionDeviceMirror
                     public OperationResult CallLoad_Sync()
                     {
                         return VisionDeviceMirrored._device.CallLoadOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
                     }
 
                     public void CallLoad(Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallLoadOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
                             (Action<OperationResult>)completionHandler);
                     }
 
                     public OperationResult CallAdd_Sync()
                     {
                         return VisionDeviceMirrored._device.CallAddOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
                     }
 
                     public void CallAdd(Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallAddOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
                             (Action<OperationResult>)completionHandler);
                     }
 
                     public OperationResult CallUpdate_Sync()
                     {
                         return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
                     }
 
                     public void CallUpdate(Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallUpdateOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
                             (Action<OperationResult>)completionHandler);
                     }
 
                     public OperationResult CallStop_Sync()
                     {
                         return VisionDeviceMirrored._device.CallStopOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
                     }
 
                     public void CallStop(Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallStopOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
                             (Action<OperationResult>)completionHandler);
                     }
 
                     public OperationResult CallRead_Sync()
                     {
                         return VisionDeviceMirrored._device.CallReadOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
                     }
 
                     public void CallRead(Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallReadOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
                             (Action<OperationResult>)completionHandler);
                     }
 
                     public OperationResult CallWrite_Sync()
                     {
                         return VisionDeviceMirrored._device.CallWriteOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
                     }
 
                     public void CallWrite(Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallWriteOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
                             (Action<OperationResult>)completionHandler);
                     }
 
                     public OperationResult CallDelete_Sync()
                     {
                         return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
                     }
 
                     public void CallDelete(Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallDeleteOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
                             (Action<OperationResult>)completionHandler);
                     }
 
                     public OperationResult CallDeleteAll_Sync()
                     {
                         return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
                     }
 
                     public void CallDeleteAll(Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallDeleteAllOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
                             (Action<OperationResult>)completionHandler);
                     }
 
@@ -713,13 +713,13 @@ namespace VisionDeviceMirror
                     public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index)
                     {
                         return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"), index);
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"), index);
                     }
 
                     public void CallGetImageByIndex(int index, Action<OperationResult<VisionImage>> completionHandler)
                     {
                         VisionDeviceMirrored._device.CallGetImageByIndexOnTool(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"), index,
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"), index,
                             completionHandler);
                     }
 
@@ -730,13 +730,13 @@ namespace VisionDeviceMirror
                     public OperationResult<System.Collections.Generic.List<VisionPort>> GetAllPorts_Sync()
                     {
                         return VisionDeviceMirrored._device.GetAllPorts_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
                     }
 
                     public void GetAllPorts(Action<OperationResult<System.Collections.Generic.List<VisionPort>>> completionHandler)
                     {
                         VisionDeviceMirrored._device.GetAllPorts(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
                             (Action<OperationResult<System.Collections.Generic.List<VisionPort>>>)completionHandler);
                     }
 
@@ -744,14 +744,14 @@ namespace VisionDeviceMirror
                         GetAllDisplayablePorts_Sync()
                     {
                         return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"));
                     }
 
                     public void GetAllDisplayablePorts(
                         Action<OperationResult<System.Collections.Generic.List<VisionPort>>> completionHandler)
                     {
                         VisionDeviceMirrored._device.GetAllDisplayablePorts(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager"),
                             (Action<OperationResult<System.Collections.Generic.List<VisionPort>>>)
                             completionHandler);
                     }
@@ -786,7 +786,7 @@ namespace VisionDeviceMirror
                     public OperationResult<string> GetFilename_Sync()
                     {
                         return VisionDeviceMirrored._device.GetStringPortValue_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager:Filename"));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager:Filename"));
                     }
 
                     /// <summary>
@@ -796,7 +796,7 @@ namespace VisionDeviceMirror
                     public void GetFilename(Action<OperationResult<string>> completionHandler)
                     {
                         VisionDeviceMirrored._device.GetStringPortValue(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager:Filename"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager:Filename"),
                             completionHandler);
                     }
 
@@ -809,7 +809,7 @@ namespace VisionDeviceMirror
                         // The filename is forwarded without any null, empty or path check in this
                         // class.
                         return VisionDeviceMirrored._device.SetStringPortValue_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager:Filename"), newValue);
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager:Filename"), newValue);
                     }
 
                     /// <summary>
@@ -820,7 +820,7 @@ namespace VisionDeviceMirror
                     public void SetFilename(string newValue, Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.SetStringPortValue(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager:Filename"), newValue,
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager:Filename"), newValue,
                             completionHandler);
                     }
 
@@ -843,7 +843,7 @@ namespace VisionDeviceMirror
                     public OperationResult<string> GetProgramName_Sync()
                     {
                         return VisionDeviceMirrored._device.GetStringPortValue_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager:Program Name"));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager:Program Name"));
                     }
 
                     /// <summary>
@@ -853,7 +853,7 @@ namespace VisionDeviceMirror
                     public void GetProgramName(Action<OperationResult<string>> completionHandler)
                     {
                         VisionDeviceMirrored._device.GetStringPortValue(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager:Program Name"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager:Program Name"),
                             completionHandler);
                     }
 
@@ -866,7 +866,7 @@ namespace VisionDeviceMirror
                         // The program name is forwarded as given. Setting it does not by itself
                         // save anything; a separate tool call, such as Run or Write, acts on it.
                         return VisionDeviceMirrored._device.SetStringPortValue_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager:Program Name"), newValue);
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager:Program Name"), newValue);
                     }
 
                     /// <summary>
@@ -877,7 +877,7 @@ namespace VisionDeviceMirror
                     public void SetProgramName(string newValue, Action<OperationResult> completionHandler)
                     {
                         VisionDeviceMirrored._device.SetStringPortValue(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager:Program Name"), newValue,
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager:Program Name"), newValue,
                             completionHandler);
                     }
 
@@ -902,7 +902,7 @@ namespace VisionDeviceMirror
                         // The integer is returned as read from the device. Its meaning is not
                         // decoded here.
                         return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager:File Save Mode"));
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager:File Save Mode"));
                     }
 
                     /// <summary>
@@ -912,7 +912,7 @@ namespace VisionDeviceMirror
                     public void GetFileSaveMode(Action<OperationResult<int>> completionHandler)
                     {
                         VisionDeviceMirrored._device.GetIntegerPortValue(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager:File Save Mode"),
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager:File Save Mode"),
                             completionHandler);
                     }
 
@@ -925,7 +925,7 @@ namespace VisionDeviceMirror
                         // Any int is accepted and forwarded. Values outside the modes the device
                         // supports are not rejected by this wrapper.
                         return VisionDeviceMirrored._device.SetIntegerPortValue_Sync(
-                            (VisionPort)VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager:File Save Mode"), newValue);
+                            VisionPort.CreateFromPath("RecipeManager.DelRecipe.SaveManager:File Save Mode"), newValue);
                     }
                 }
             }

@@ -17,7 +17,7 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public void Reset(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallResetOnTool((VisionPort)Port, completionHandler);
+					    VisionDeviceMirrored._device.CallResetOnTool(Port, completionHandler);
 					}
 
 					/// <summary>
@@ -27,7 +27,7 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult<VisionToolStatus> GetToolStatus_Sync()
 					{
-					    return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionPort)Port);
+					    return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(Port);
 					}
 					/// <summary>
 					/// The non-blocking pair of GetToolStatus_Sync. Each action below has the same
@@ -35,61 +35,61 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler)
 					{
-					    VisionDeviceMirrored._device.GetToolStatusPortValue((VisionPort)Port, completionHandler);
+					    VisionDeviceMirrored._device.GetToolStatusPortValue(Port, completionHandler);
 					}
 
 					public OperationResult CallLoad_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionPort)Port);
+					    return VisionDeviceMirrored._device.CallLoadOnTool_Sync(Port);
 					}
 					public void CallLoad(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallLoadOnTool((VisionPort)Port, completionHandler);
+					    VisionDeviceMirrored._device.CallLoadOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallAdd_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionPort)Port);
+					    return VisionDeviceMirrored._device.CallAddOnTool_Sync(Port);
 					}
 					public void CallAdd(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallAddOnTool((VisionPort)Port, completionHandler);
+					    VisionDeviceMirrored._device.CallAddOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallUpdate_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionPort)Port);
+					    return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(Port);
 					}
 					public void CallUpdate(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallUpdateOnTool((VisionPort)Port, completionHandler);
+					    VisionDeviceMirrored._device.CallUpdateOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallStop_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionPort)Port);
+					    return VisionDeviceMirrored._device.CallStopOnTool_Sync(Port);
 					}
 					public void CallStop(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallStopOnTool((VisionPort)Port, completionHandler);
+					    VisionDeviceMirrored._device.CallStopOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallRead_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionPort)Port);
+					    return VisionDeviceMirrored._device.CallReadOnTool_Sync(Port);
 					}
 					public void CallRead(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallReadOnTool((VisionPort)Port, completionHandler);
+					    VisionDeviceMirrored._device.CallReadOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallWrite_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionPort)Port);
+					    return VisionDeviceMirrored._device.CallWriteOnTool_Sync(Port);
 					}
 					public void CallWrite(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallWriteOnTool((VisionPort)Port, completionHandler);
+					    VisionDeviceMirrored._device.CallWriteOnTool(Port, completionHandler);
 					}
 
 					/// <summary>
@@ -98,20 +98,20 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult CallDelete_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionPort)Port);
+					    return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(Port);
 					}
 					public void CallDelete(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallDeleteOnTool((VisionPort)Port, completionHandler);
+					    VisionDeviceMirrored._device.CallDeleteOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallDeleteAll_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionPort)Port);
+					    return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(Port);
 					}
 					public void CallDeleteAll(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionPort)Port, completionHandler);
+					    VisionDeviceMirrored._device.CallDeleteAllOnTool(Port, completionHandler);
 					}
 
 					/// <summary>
@@ -120,14 +120,14 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index)
 					{
-					    return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionPort)Port, index);
+					    return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(Port, index);
 					}					
 					/// <summary>
 					/// Non-blocking form. The image arrives in the handler's OperationResult.
 					/// </summary>
 					public void CallGetImageByIndex(int index, Action<OperationResult<VisionImage>> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionPort)Port, index, completionHandler);
+					    VisionDeviceMirrored._device.CallGetImageByIndexOnTool(Port, index, completionHandler);
 					}
 
 					/// <summary>
@@ -135,22 +135,22 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult <List<VisionPort>> GetAllPorts_Sync()
 					{
-					    return VisionDeviceMirrored._device.GetAllPorts_Sync((VisionPort)Port);
+					    return VisionDeviceMirrored._device.GetAllPorts_Sync(Port);
 					}
 					public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
 					{
-					    VisionDeviceMirrored._device.GetAllPorts((VisionPort)Port, completionHandler);
+					    VisionDeviceMirrored._device.GetAllPorts(Port, completionHandler);
 					}
 					/// <summary>
 					/// As GetAllPorts, limited to the ports the device marks as displayable.
 					/// </summary>
 					public OperationResult <List<VisionPort>> GetAllDisplayablePorts_Sync()
 					{
-					    return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync((VisionPort)Port);
+					    return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(Port);
 					}
 					public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler)
 					{
-					    VisionDeviceMirrored._device.GetAllDisplayablePorts((VisionPort)Port, completionHandler);
+					    VisionDeviceMirrored._device.GetAllDisplayablePorts(Port, completionHandler);
 					}
 
 					public VisionPortPath Port
@@ -172,11 +172,11 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult<int> GetValue_Sync()
 					{
-					    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)ValuePort);
+					    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(ValuePort);
 					}
 					public void GetValue(Action<OperationResult<int>> completionHandler)
 					{
-					    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)ValuePort, completionHandler);
+					    VisionDeviceMirrored._device.GetIntegerPortValue(ValuePort, completionHandler);
 					}
 					/// <summary>
 					/// Writes the selected recipe number. No bounds are checked here, so a number
@@ -184,7 +184,7 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult SetValue_Sync(int newValue)
 					{
-					    return VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionPort)ValuePort, newValue);
+					    return VisionDeviceMirrored._device.SetIntegerPortValue_Sync(ValuePort, newValue);
 					}
 					/// <summary>
 					/// Asynchronous form of SetValue_Sync. The handler gets the write result, so a
@@ -192,7 +192,7 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public void SetValue(int newValue, Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.SetIntegerPortValue((VisionPort)ValuePort, newValue, completionHandler);
+					    VisionDeviceMirrored._device.SetIntegerPortValue(ValuePort, newValue, completionHandler);
 					}
 					
 				}
@@ -209,7 +209,7 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult Run_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallRunOnTool_Sync((VisionPort)Port);
+					    return VisionDeviceMirrored._device.CallRunOnTool_Sync(Port);
 					}
 					/// <summary>
 					/// Returns at once. The handler receives the outcome, so code that depends on
@@ -217,25 +217,25 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public void Run(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallRunOnTool((VisionPort)Port, completionHandler);
+					    VisionDeviceMirrored._device.CallRunOnTool(Port, completionHandler);
 					}
 
 					public OperationResult Train_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionPort)Port);
+					    return VisionDeviceMirrored._device.CallTrainOnTool_Sync(Port);
 					}
 					public void Train(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallTrainOnTool((VisionPort)Port, completionHandler);
+					    VisionDeviceMirrored._device.CallTrainOnTool(Port, completionHandler);
 					}
 
 					public OperationResult Reset_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionPort)Port);
+					    return VisionDeviceMirrored._device.CallResetOnTool_Sync(Port);
 					}
 					public void Reset(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallResetOnTool((VisionPort)Port, completionHandler);
+					    VisionDeviceMirrored._device.CallResetOnTool(Port, completionHandler);
 					}
 
 					/// <summary>
@@ -244,109 +244,109 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult<VisionToolStatus> GetToolStatus_Sync()
 					{
-					    return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionPort)Port);
+					    return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(Port);
 					}
 					public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler)
 					{
-					    VisionDeviceMirrored._device.GetToolStatusPortValue((VisionPort)Port, completionHandler);
+					    VisionDeviceMirrored._device.GetToolStatusPortValue(Port, completionHandler);
 					}
 
 					public OperationResult CallLoad_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionPort)Port);
+					    return VisionDeviceMirrored._device.CallLoadOnTool_Sync(Port);
 					}
 					public void CallLoad(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallLoadOnTool((VisionPort)Port, completionHandler);
+					    VisionDeviceMirrored._device.CallLoadOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallAdd_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionPort)Port);
+					    return VisionDeviceMirrored._device.CallAddOnTool_Sync(Port);
 					}
 					public void CallAdd(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallAddOnTool((VisionPort)Port, completionHandler);
+					    VisionDeviceMirrored._device.CallAddOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallUpdate_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionPort)Port);
+					    return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(Port);
 					}
 					public void CallUpdate(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallUpdateOnTool((VisionPort)Port, completionHandler);
+					    VisionDeviceMirrored._device.CallUpdateOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallStop_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionPort)Port);
+					    return VisionDeviceMirrored._device.CallStopOnTool_Sync(Port);
 					}
 					public void CallStop(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallStopOnTool((VisionPort)Port, completionHandler);
+					    VisionDeviceMirrored._device.CallStopOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallRead_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionPort)Port);
+					    return VisionDeviceMirrored._device.CallReadOnTool_Sync(Port);
 					}
 					public void CallRead(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallReadOnTool((VisionPort)Port, completionHandler);
+					    VisionDeviceMirrored._device.CallReadOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallWrite_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionPort)Port);
+					    return VisionDeviceMirrored._device.CallWriteOnTool_Sync(Port);
 					}
 					public void CallWrite(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallWriteOnTool((VisionPort)Port, completionHandler);
+					    VisionDeviceMirrored._device.CallWriteOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallDelete_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionPort)Port);
+					    return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(Port);
 					}
 					public void CallDelete(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallDeleteOnTool((VisionPort)Port, completionHandler);
+					    VisionDeviceMirrored._device.CallDeleteOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallDeleteAll_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionPort)Port);
+					    return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(Port);
 					}
 					public void CallDeleteAll(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionPort)Port, completionHandler);
+					    VisionDeviceMirrored._device.CallDeleteAllOnTool(Port, completionHandler);
 					}
 
 					public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index)
 					{
-					    return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionPort)Port, index);
+					    return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(Port, index);
 					}					
 					public void CallGetImageByIndex(int index, Action<OperationResult<VisionImage>> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionPort)Port, index, completionHandler);
+					    VisionDeviceMirrored._device.CallGetImageByIndexOnTool(Port, index, completionHandler);
 					}
 
 					public OperationResult <List<VisionPort>> GetAllPorts_Sync()
 					{
-					    return VisionDeviceMirrored._device.GetAllPorts_Sync((VisionPort)Port);
+					    return VisionDeviceMirrored._device.GetAllPorts_Sync(Port);
 					}
 					public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
 					{
-					    VisionDeviceMirrored._device.GetAllPorts((VisionPort)Port, completionHandler);
+					    VisionDeviceMirrored._device.GetAllPorts(Port, completionHandler);
 					}
 					public OperationResult <List<VisionPort>> GetAllDisplayablePorts_Sync()
 					{
-					    return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync((VisionPort)Port);
+					    return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(Port);
 					}
 					public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler)
 					{
-					    VisionDeviceMirrored._device.GetAllDisplayablePorts((VisionPort)Port, completionHandler);
+					    VisionDeviceMirrored._device.GetAllDisplayablePorts(Port, completionHandler);
 					}
 
 					public VisionPortPath Port
@@ -371,11 +371,11 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult<string> GetFilename_Sync()
 					{
-					    return VisionDeviceMirrored._device.GetStringPortValue_Sync((VisionPort)FilenamePort);
+					    return VisionDeviceMirrored._device.GetStringPortValue_Sync(FilenamePort);
 					}
 					public void GetFilename(Action<OperationResult<string>> completionHandler)
 					{
-					    VisionDeviceMirrored._device.GetStringPortValue((VisionPort)FilenamePort, completionHandler);
+					    VisionDeviceMirrored._device.GetStringPortValue(FilenamePort, completionHandler);
 					}
 					/// <summary>
 					/// The string goes to the device unchanged. Null or empty values are not
@@ -383,11 +383,11 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult SetFilename_Sync(string newValue)
 					{
-					    return VisionDeviceMirrored._device.SetStringPortValue_Sync((VisionPort)FilenamePort, newValue);
+					    return VisionDeviceMirrored._device.SetStringPortValue_Sync(FilenamePort, newValue);
 					}
 					public void SetFilename(string newValue, Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.SetStringPortValue((VisionPort)FilenamePort, newValue, completionHandler);
+					    VisionDeviceMirrored._device.SetStringPortValue(FilenamePort, newValue, completionHandler);
 					}
 
 					public VisionPortPath ProgramNamePort
@@ -400,22 +400,22 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult<string> GetProgramName_Sync()
 					{
-					    return VisionDeviceMirrored._device.GetStringPortValue_Sync((VisionPort)ProgramNamePort);
+					    return VisionDeviceMirrored._device.GetStringPortValue_Sync(ProgramNamePort);
 					}
 					public void GetProgramName(Action<OperationResult<string>> completionHandler)
 					{
-					    VisionDeviceMirrored._device.GetStringPortValue((VisionPort)ProgramNamePort, completionHandler);
+					    VisionDeviceMirrored._device.GetStringPortValue(ProgramNamePort, completionHandler);
 					}
 					/// <summary>
 					/// Passed through unchanged, as with SetFilename.
 					/// </summary>
 					public OperationResult SetProgramName_Sync(string newValue)
 					{
-					    return VisionDeviceMirrored._device.SetStringPortValue_Sync((VisionPort)ProgramNamePort, newValue);
+					    return VisionDeviceMirrored._device.SetStringPortValue_Sync(ProgramNamePort, newValue);
 					}
 					public void SetProgramName(string newValue, Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.SetStringPortValue((VisionPort)ProgramNamePort, newValue, completionHandler);
+					    VisionDeviceMirrored._device.SetStringPortValue(ProgramNamePort, newValue, completionHandler);
 					}
 
 					public VisionPortPath FileSaveModePort
@@ -429,11 +429,11 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult<int> GetFileSaveMode_Sync()
 					{
-					    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)FileSaveModePort);
+					    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(FileSaveModePort);
 					}
 					public void GetFileSaveMode(Action<OperationResult<int>> completionHandler)
 					{
-					    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)FileSaveModePort, completionHandler);
+					    VisionDeviceMirrored._device.GetIntegerPortValue(FileSaveModePort, completionHandler);
 					}
 					/// <summary>
 					/// The value goes to the device without a check. Whether a value is accepted is
@@ -441,11 +441,11 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult SetFileSaveMode_Sync(int newValue)
 					{
-					    return VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionPort)FileSaveModePort, newValue);
+					    return VisionDeviceMirrored._device.SetIntegerPortValue_Sync(FileSaveModePort, newValue);
 					}
 					public void SetFileSaveMode(int newValue, Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.SetIntegerPortValue((VisionPort)FileSaveModePort, newValue, completionHandler);
+					    VisionDeviceMirrored._device.SetIntegerPortValue(FileSaveModePort, newValue, completionHandler);
 					}
 
 					/// <summary>
@@ -464,11 +464,11 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult<bool> GetPassed_Sync()
 					{
-					    return VisionDeviceMirrored._device.GetBooleanPortValue_Sync((VisionPort)PassedPort);
+					    return VisionDeviceMirrored._device.GetBooleanPortValue_Sync(PassedPort);
 					}
 					public void GetPassed(Action<OperationResult<bool>> completionHandler)
 					{
-					    VisionDeviceMirrored._device.GetBooleanPortValue((VisionPort)PassedPort, completionHandler);
+					    VisionDeviceMirrored._device.GetBooleanPortValue(PassedPort, completionHandler);
 					}
 					
 				}
@@ -483,92 +483,92 @@ namespace VisionDeviceMirror
 					    // This class has no Port property. Every member builds its own
 					    // "RecipeManager.InsRecipe.split_name" path, so a rename has to be made in
 					    // every method below.
-					    return VisionDeviceMirrored._device.CallRunOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"));
+					    return VisionDeviceMirrored._device.CallRunOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"));
 					}
 					public void Run(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallRunOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"), completionHandler);
+					    VisionDeviceMirrored._device.CallRunOnTool(VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"), completionHandler);
 					}
 
 					public OperationResult Train_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"));
+					    return VisionDeviceMirrored._device.CallTrainOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"));
 					}
 					public void Train(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"), completionHandler);
+					    VisionDeviceMirrored._device.CallTrainOnTool(VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"), completionHandler);
 					}
 
 					public OperationResult Reset_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"));
+					    return VisionDeviceMirrored._device.CallResetOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"));
 					}
 					public void Reset(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"), completionHandler);
+					    VisionDeviceMirrored._device.CallResetOnTool(VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"), completionHandler);
 					}
 
 					public OperationResult<VisionToolStatus> GetToolStatus_Sync()
 					{
-					    return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"));
+					    return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"));
 					}
 					public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler)
 					{
-					    VisionDeviceMirrored._device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"), completionHandler);
+					    VisionDeviceMirrored._device.GetToolStatusPortValue(VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"), completionHandler);
 					}
 
 					public OperationResult CallLoad_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"));
+					    return VisionDeviceMirrored._device.CallLoadOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"));
 					}
 					public void CallLoad(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"), completionHandler);
+					    VisionDeviceMirrored._device.CallLoadOnTool(VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"), completionHandler);
 					}
 
 					public OperationResult CallAdd_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"));
+					    return VisionDeviceMirrored._device.CallAddOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"));
 					}
 					public void CallAdd(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"), completionHandler);
+					    VisionDeviceMirrored._device.CallAddOnTool(VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"), completionHandler);
 					}
 
 					public OperationResult CallUpdate_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"));
+					    return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"));
 					}
 					public void CallUpdate(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"), completionHandler);
+					    VisionDeviceMirrored._device.CallUpdateOnTool(VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"), completionHandler);
 					}
 
 					public OperationResult CallStop_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"));
+					    return VisionDeviceMirrored._device.CallStopOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"));
 					}
 					public void CallStop(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"), completionHandler);
+					    VisionDeviceMirrored._device.CallStopOnTool(VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"), completionHandler);
 					}
 
 					public OperationResult CallRead_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"));
+					    return VisionDeviceMirrored._device.CallReadOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"));
 					}
 					public void CallRead(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"), completionHandler);
+					    VisionDeviceMirrored._device.CallReadOnTool(VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"), completionHandler);
 					}
 
 					public OperationResult CallWrite_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"));
+					    return VisionDeviceMirrored._device.CallWriteOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"));
 					}
 					public void CallWrite(Action<OperationResult> completionHandler)
 					{
-					    VisionDeviceMirrored._device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"), completionHandler);
+					    VisionDeviceMirrored._device.CallWriteOnTool(VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"), completionHandler);
 					}
 
 					/// <summary>
@@ -577,7 +577,7 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult CallDelete_Sync()
 					{
-					    return VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"));
+					    return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.InsRecipe.split_name"));
 					}
 
 				}

@@ -23,7 +23,7 @@ namespace VisionDeviceMirror
 						// The path string must match the tool's name in the job exactly, including
 						// the space before "1". Renaming the tool in the job breaks every member
 						// of this class, and the compiler will not catch it.
-						_device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1"), index, completionHandler);
+						_device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1"), index, completionHandler);
 					}
 					
 					/// <summary>
@@ -33,7 +33,7 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult<List<VisionPort>> GetAllPorts_Sync()
 					{
-						return _device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1"));
+						return _device.GetAllPorts_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1"));
 					}
 
 					/// <summary>
@@ -44,19 +44,19 @@ namespace VisionDeviceMirror
 					public void GetAllPorts(
 						Action<OperationResult<List<VisionPort>>> completionHandler)
 					{
-						_device.GetAllPorts((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1"), completionHandler);
+						_device.GetAllPorts(VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1"), completionHandler);
 					}
 
 					public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync()
 					{
-						return _device.GetAllDisplayablePorts_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1"));
+						return _device.GetAllDisplayablePorts_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1"));
 					}
 
 					public void GetAllDisplayablePorts(
 						Action<OperationResult<List<VisionPort>>> completionHandler)
 					{
 						_device.GetAllDisplayablePorts(
-							(VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1"), completionHandler);
+							VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1"), completionHandler);
 					}
 					public VisionPortPath
 						Port
@@ -85,14 +85,14 @@ namespace VisionDeviceMirror
 						OperationResult<bool>
 						GetEnableToolTimeout_Sync()
 					{
-						return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:Enable Tool Timeout"));
+						return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:Enable Tool Timeout"));
 					}
 
 					public void
 						GetEnableToolTimeout(
 						Action<OperationResult<bool>> completionHandler)
 					{
-						_device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:Enable Tool Timeout"), completionHandler);
+						_device.GetBooleanPortValue(VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:Enable Tool Timeout"), completionHandler);
 					}
 
 					/// <summary>
@@ -104,14 +104,14 @@ namespace VisionDeviceMirror
 						OperationResult
 						SetEnableToolTimeout_Sync(bool newValue)
 					{
-						return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:Enable Tool Timeout"), newValue);
+						return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:Enable Tool Timeout"), newValue);
 					}
 
 					public void
 						SetEnableToolTimeout(bool newValue,
 						Action<OperationResult> completionHandler)
 					{
-						_device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:Enable Tool Timeout"), newValue, completionHandler);
+						_device.SetBooleanPortValue(VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:Enable Tool Timeout"), newValue, completionHandler);
 					}
 
 					public VisionPortPath
@@ -129,14 +129,14 @@ namespace VisionDeviceMirror
 						OperationResult<int>
 						GetToolTimeoutMsec_Sync()
 					{
-						return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:Tool Timeout (msec)"));
+						return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:Tool Timeout (msec)"));
 					}
 
 					public void
 						GetToolTimeoutMsec(
 						Action<OperationResult<int>> completionHandler)
 					{
-						_device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:Tool Timeout (msec)"), completionHandler);
+						_device.GetIntegerPortValue(VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:Tool Timeout (msec)"), completionHandler);
 					}
 
 					public
@@ -146,14 +146,14 @@ namespace VisionDeviceMirror
 						// Any int is passed through unchanged. Whether zero or a negative timeout
 						// is accepted is decided by the device, and the outcome comes back through
 						// the returned OperationResult.
-						return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:Tool Timeout (msec)"), newValue);
+						return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:Tool Timeout (msec)"), newValue);
 					}
 
 					public void
 						SetToolTimeoutMsec(int newValue,
 						Action<OperationResult> completionHandler)
 					{
-						_device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:Tool Timeout (msec)"), newValue, completionHandler);
+						_device.SetIntegerPortValue(VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:Tool Timeout (msec)"), newValue, completionHandler);
 					}
 
 					public VisionPortPath
@@ -172,14 +172,14 @@ namespace VisionDeviceMirror
 						OperationResult<int>
 						GetCurrindexInt_Sync()
 					{
-						return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:currindex_int"));
+						return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:currindex_int"));
 					}
 
 					public void
 						GetCurrindexInt(
 						Action<OperationResult<int>> completionHandler)
 					{
-						_device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:currindex_int"), completionHandler);
+						_device.GetIntegerPortValue(VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:currindex_int"), completionHandler);
 					}
 
 					public
@@ -188,14 +188,14 @@ namespace VisionDeviceMirror
 					{
 						// Writing this value changes the job's state directly. A later Run on a
 						// step that reads it will see the new value.
-						return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:currindex_int"), newValue);
+						return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:currindex_int"), newValue);
 					}
 
 					public void
 						SetCurrindexInt(int newValue,
 						Action<OperationResult> completionHandler)
 					{
-						_device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:currindex_int"), newValue, completionHandler);
+						_device.SetIntegerPortValue(VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:currindex_int"), newValue, completionHandler);
 					}
 
 					public VisionPortPath
@@ -213,28 +213,28 @@ namespace VisionDeviceMirror
 						OperationResult<int>
 						GetNewindexInt_Sync()
 					{
-						return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:newindex_int"));
+						return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:newindex_int"));
 					}
 
 					public void
 						GetNewindexInt(
 						Action<OperationResult<int>> completionHandler)
 					{
-						_device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:newindex_int"), completionHandler);
+						_device.GetIntegerPortValue(VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:newindex_int"), completionHandler);
 					}
 
 					public
 						OperationResult
 						SetNewindexInt_Sync(int newValue)
 					{
-						return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:newindex_int"), newValue);
+						return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:newindex_int"), newValue);
 					}
 
 					public void
 						SetNewindexInt(int newValue,
 						Action<OperationResult> completionHandler)
 					{
-						_device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:newindex_int"), newValue, completionHandler);
+						_device.SetIntegerPortValue(VisionPort.CreateFromPath("RecipeManager.MoveDw.Basic 1:newindex_int"), newValue, completionHandler);
 					}
 				}
 				/// <summary>
@@ -251,7 +251,7 @@ namespace VisionDeviceMirror
 						// The _Sync form blocks the calling thread until the device replies.
 						// Calling it from the WPF UI thread freezes the window for the length of
 						// the tool run, so the callback form is the one to use there.
-						return _device.CallRunOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
+						return _device.CallRunOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
 					}
 
 					public void
@@ -261,21 +261,21 @@ namespace VisionDeviceMirror
 						// The completion handler receives the result when the device answers. It
 						// is not guaranteed to run on the thread that made the call, so any UI
 						// update made from it has to be marshalled to the dispatcher.
-						_device.CallRunOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
+						_device.CallRunOnTool(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
 					}
 
 					public
 						OperationResult
 						Train_Sync()
 					{
-						return _device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
+						return _device.CallTrainOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
 					}
 
 					public void
 						Train(
 						Action<OperationResult> completionHandler)
 					{
-						_device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
+						_device.CallTrainOnTool(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
 					}
 
 					public
@@ -285,14 +285,14 @@ namespace VisionDeviceMirror
 						// Reset and the other tool commands in this class target the whole tool
 						// path, with no port suffix, which is why they share the bare literal used
 						// by Port.
-						return _device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
+						return _device.CallResetOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
 					}
 
 					public void
 						Reset(
 						Action<OperationResult> completionHandler)
 					{
-						_device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
+						_device.CallResetOnTool(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
 					}
 
 					public
@@ -301,126 +301,126 @@ namespace VisionDeviceMirror
 					{
 						// The status is read from the tool path itself rather than from a named
 						// port.
-						return _device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
+						return _device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
 					}
 
 					public void
 						GetToolStatus(
 						Action<OperationResult<VisionToolStatus>> completionHandler)
 					{
-						_device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
+						_device.GetToolStatusPortValue(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
 					}
 
 					public
 						OperationResult
 						CallLoad_Sync()
 					{
-						return _device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
+						return _device.CallLoadOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
 					}
 
 					public void
 						CallLoad(
 						Action<OperationResult> completionHandler)
 					{
-						_device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
+						_device.CallLoadOnTool(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
 					}
 
 					public
 						OperationResult
 						CallAdd_Sync()
 					{
-						return _device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
+						return _device.CallAddOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
 					}
 
 					public void
 						CallAdd(
 						Action<OperationResult> completionHandler)
 					{
-						_device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
+						_device.CallAddOnTool(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
 					}
 
 					public
 						OperationResult
 						CallUpdate_Sync()
 					{
-						return _device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
+						return _device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
 					}
 
 					public void
 						CallUpdate(
 						Action<OperationResult> completionHandler)
 					{
-						_device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
+						_device.CallUpdateOnTool(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
 					}
 
 					public
 						OperationResult
 						CallStop_Sync()
 					{
-						return _device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
+						return _device.CallStopOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
 					}
 
 					public void
 						CallStop(
 						Action<OperationResult> completionHandler)
 					{
-						_device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
+						_device.CallStopOnTool(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
 					}
 
 					public
 						OperationResult
 						CallRead_Sync()
 					{
-						return _device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
+						return _device.CallReadOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
 					}
 
 					public void
 						CallRead(
 						Action<OperationResult> completionHandler)
 					{
-						_device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
+						_device.CallReadOnTool(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
 					}
 
 					public
 						OperationResult
 						CallWrite_Sync()
 					{
-						return _device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
+						return _device.CallWriteOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
 					}
 
 					public void
 						CallWrite(
 						Action<OperationResult> completionHandler)
 					{
-						_device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
+						_device.CallWriteOnTool(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
 					}
 
 					public
 						OperationResult
 						CallDelete_Sync()
 					{
-						return _device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
+						return _device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
 					}
 
 					public void
 						CallDelete(
 						Action<OperationResult> completionHandler)
 					{
-						_device.CallDeleteOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
+						_device.CallDeleteOnTool(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
 					}
 
 					public
 						OperationResult
 						CallDeleteAll_Sync()
 					{
-						return _device.CallDeleteAllOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
+						return _device.CallDeleteAllOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
 					}
 
 					public void
 						CallDeleteAll(
 						Action<OperationResult> completionHandler)
 					{
-						_device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
+						_device.CallDeleteAllOnTool(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
 					}
 
 					public
@@ -429,37 +429,37 @@ namespace VisionDeviceMirror
 					{
 						// The index is forwarded unchecked. Its valid range depends on the images
 						// the tool holds on the device.
-						return _device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), index);
+						return _device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), index);
 					}
 
 					public void
 						CallGetImageByIndex(int index,
 						Action<OperationResult<VisionImage>> completionHandler)
 					{
-						_device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), index, completionHandler);
+						_device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), index, completionHandler);
 					}
 
 					public OperationResult<List<VisionPort>> GetAllPorts_Sync()
 					{
-						return _device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
+						return _device.GetAllPorts_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
 					}
 
 					public void GetAllPorts(
 						Action<OperationResult<List<VisionPort>>> completionHandler)
 					{
-						_device.GetAllPorts((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
+						_device.GetAllPorts(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
 					}
 
 					public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync()
 					{
-						return _device.GetAllDisplayablePorts_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
+						return _device.GetAllDisplayablePorts_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"));
 					}
 
 					public void GetAllDisplayablePorts(
 						Action<OperationResult<List<VisionPort>>> completionHandler)
 					{
 						_device.GetAllDisplayablePorts(
-							(VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
+							VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1"), completionHandler);
 					}
 					public VisionPortPath
 						Port
@@ -486,14 +486,14 @@ namespace VisionDeviceMirror
 						OperationResult<int>
 						GetValue_Sync()
 					{
-						return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1:value"));
+						return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1:value"));
 					}
 
 					public void
 						GetValue(
 						Action<OperationResult<int>> completionHandler)
 					{
-						_device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1:value"), completionHandler);
+						_device.GetIntegerPortValue(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1:value"), completionHandler);
 					}
 
 					public
@@ -502,14 +502,14 @@ namespace VisionDeviceMirror
 					{
 						// The set goes straight to the device. Nothing in this class links it to
 						// Run, so the new value only takes effect if the step is run afterwards.
-						return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1:value"), newValue);
+						return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1:value"), newValue);
 					}
 
 					public void
 						SetValue(int newValue,
 						Action<OperationResult> completionHandler)
 					{
-						_device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1:value"), newValue, completionHandler);
+						_device.SetIntegerPortValue(VisionPort.CreateFromPath("RecipeManager.MoveDw.Set Current Recipe 1:value"), newValue, completionHandler);
 					}
 				}
 				public partial class _IndexCurrRecipe
@@ -520,42 +520,42 @@ namespace VisionDeviceMirror
 					{
 						// The tool name contains spaces, an equals sign and a question mark. These
 						// must be kept verbatim, since the path is matched by name.
-						return _device.CallRunOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
+						return _device.CallRunOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
 					}
 
 					public void
 						Run(
 						Action<OperationResult> completionHandler)
 					{
-						_device.CallRunOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
+						_device.CallRunOnTool(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
 					}
 
 					public
 						OperationResult
 						Train_Sync()
 					{
-						return _device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
+						return _device.CallTrainOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
 					}
 
 					public void
 						Train(
 						Action<OperationResult> completionHandler)
 					{
-						_device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
+						_device.CallTrainOnTool(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
 					}
 
 					public
 						OperationResult
 						Reset_Sync()
 					{
-						return _device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
+						return _device.CallResetOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
 					}
 
 					public void
 						Reset(
 						Action<OperationResult> completionHandler)
 					{
-						_device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
+						_device.CallResetOnTool(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
 					}
 
 					public
@@ -564,126 +564,126 @@ namespace VisionDeviceMirror
 					{
 						// This reads the same kind of status as the other step classes, taken from
 						// the tool path with no port suffix.
-						return _device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
+						return _device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
 					}
 
 					public void
 						GetToolStatus(
 						Action<OperationResult<VisionToolStatus>> completionHandler)
 					{
-						_device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
+						_device.GetToolStatusPortValue(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
 					}
 
 					public
 						OperationResult
 						CallLoad_Sync()
 					{
-						return _device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
+						return _device.CallLoadOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
 					}
 
 					public void
 						CallLoad(
 						Action<OperationResult> completionHandler)
 					{
-						_device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
+						_device.CallLoadOnTool(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
 					}
 
 					public
 						OperationResult
 						CallAdd_Sync()
 					{
-						return _device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
+						return _device.CallAddOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
 					}
 
 					public void
 						CallAdd(
 						Action<OperationResult> completionHandler)
 					{
-						_device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
+						_device.CallAddOnTool(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
 					}
 
 					public
 						OperationResult
 						CallUpdate_Sync()
 					{
-						return _device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
+						return _device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
 					}
 
 					public void
 						CallUpdate(
 						Action<OperationResult> completionHandler)
 					{
-						_device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
+						_device.CallUpdateOnTool(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
 					}
 
 					public
 						OperationResult
 						CallStop_Sync()
 					{
-						return _device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
+						return _device.CallStopOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
 					}
 
 					public void
 						CallStop(
 						Action<OperationResult> completionHandler)
 					{
-						_device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
+						_device.CallStopOnTool(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
 					}
 
 					public
 						OperationResult
 						CallRead_Sync()
 					{
-						return _device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
+						return _device.CallReadOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
 					}
 
 					public void
 						CallRead(
 						Action<OperationResult> completionHandler)
 					{
-						_device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
+						_device.CallReadOnTool(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
 					}
 
 					public
 						OperationResult
 						CallWrite_Sync()
 					{
-						return _device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
+						return _device.CallWriteOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
 					}
 
 					public void
 						CallWrite(
 						Action<OperationResult> completionHandler)
 					{
-						_device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
+						_device.CallWriteOnTool(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
 					}
 
 					public
 						OperationResult
 						CallDelete_Sync()
 					{
-						return _device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
+						return _device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
 					}
 
 					public void
 						CallDelete(
 						Action<OperationResult> completionHandler)
 					{
-						_device.CallDeleteOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
+						_device.CallDeleteOnTool(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
 					}
 
 					public
 						OperationResult
 						CallDeleteAll_Sync()
 					{
-						return _device.CallDeleteAllOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
+						return _device.CallDeleteAllOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
 					}
 
 					public void
 						CallDeleteAll(
 						Action<OperationResult> completionHandler)
 					{
-						_device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
+						_device.CallDeleteAllOnTool(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
 					}
 
 					public
@@ -691,37 +691,37 @@ namespace VisionDeviceMirror
 						CallGetImageByIndex_Sync(int index)
 					{
 						// This has the same unchecked-index behaviour as the other image calls.
-						return _device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), index);
+						return _device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), index);
 					}
 
 					public void
 						CallGetImageByIndex(int index,
 						Action<OperationResult<VisionImage>> completionHandler)
 					{
-						_device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), index, completionHandler);
+						_device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), index, completionHandler);
 					}
 
 					public OperationResult<List<VisionPort>> GetAllPorts_Sync()
 					{
-						return _device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
+						return _device.GetAllPorts_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
 					}
 
 					public void GetAllPorts(
 						Action<OperationResult<List<VisionPort>>> completionHandler)
 					{
-						_device.GetAllPorts((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
+						_device.GetAllPorts(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
 					}
 
 					public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync()
 					{
-						return _device.GetAllDisplayablePorts_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
+						return _device.GetAllDisplayablePorts_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"));
 					}
 
 					public void GetAllDisplayablePorts(
 						Action<OperationResult<List<VisionPort>>> completionHandler)
 					{
 						_device.GetAllDisplayablePorts(
-							(VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
+							VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?"), completionHandler);
 					}
 					public VisionPortPath
 						Port
@@ -750,14 +750,14 @@ namespace VisionDeviceMirror
 					{
 						// This is a typed integer read. If the port in the job holds another type,
 						// the failure shows up in the result and no exception is thrown here.
-						return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?:currrecipe_int"));
+						return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?:currrecipe_int"));
 					}
 
 					public void
 						GetCurrrecipeInt(
 						Action<OperationResult<int>> completionHandler)
 					{
-						_device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?:currrecipe_int"), completionHandler);
+						_device.GetIntegerPortValue(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?:currrecipe_int"), completionHandler);
 					}
 
 					public
@@ -766,14 +766,14 @@ namespace VisionDeviceMirror
 					{
 						// Writing currrecipe_int only changes the stored value. The comparison
 						// this step makes uses it only on the step's next run.
-						return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?:currrecipe_int"), newValue);
+						return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?:currrecipe_int"), newValue);
 					}
 
 					public void
 						SetCurrrecipeInt(int newValue,
 						Action<OperationResult> completionHandler)
 					{
-						_device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?:currrecipe_int"), newValue, completionHandler);
+						_device.SetIntegerPortValue(VisionPort.CreateFromPath("RecipeManager.MoveDw.index = currRecipe?:currrecipe_int"), newValue, completionHandler);
 					}
 
 					public VisionPortPath

@@ -38,7 +38,7 @@ namespace VisionDeviceMirror
           /// </summary>
           public OperationResult<Int32> GetRunCount_Sync()
           {
-            return (VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Call ReplaceStringInList:Run Count")));
+            return (VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Call ReplaceStringInList:Run Count")));
           }
 
           /// <summary>
@@ -47,7 +47,7 @@ namespace VisionDeviceMirror
           /// </summary>
           public void GetRunCount(Action<OperationResult<Int32>> completionHandler)
           {
-            VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Call ReplaceStringInList:Run Count"), completionHandler);
+            VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Call ReplaceStringInList:Run Count"), completionHandler);
           }
 
           /// <summary>
@@ -69,12 +69,12 @@ namespace VisionDeviceMirror
           /// </summary>
           public OperationResult<Double> GetTriggerTimestampUsecs_Sync()
           {
-            return (VisionDeviceMirrored._device.GetRealPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Call ReplaceStringInList:Trigger Timestamp Usecs")));
+            return (VisionDeviceMirrored._device.GetRealPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Call ReplaceStringInList:Trigger Timestamp Usecs")));
           }
 
           public void GetTriggerTimestampUsecs(Action<OperationResult<Double>> completionHandler)
           {
-            VisionDeviceMirrored._device.GetRealPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Call ReplaceStringInList:Trigger Timestamp Usecs"), completionHandler);
+            VisionDeviceMirrored._device.GetRealPortValue(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Call ReplaceStringInList:Trigger Timestamp Usecs"), completionHandler);
           }
 
           public VisionPortPath OutputStringListPort
@@ -91,12 +91,12 @@ namespace VisionDeviceMirror
           /// </summary>
           public OperationResult<List<string>> GetOutputStringList_Sync()
           {
-            return (VisionDeviceMirrored._device.GetStringListPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Call ReplaceStringInList:OutputStringList")));
+            return (VisionDeviceMirrored._device.GetStringListPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Call ReplaceStringInList:OutputStringList")));
           }
 
           public void GetOutputStringList(Action<OperationResult<List<string>>> completionHandler)
           {
-            VisionDeviceMirrored._device.GetStringListPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Call ReplaceStringInList:OutputStringList"), completionHandler);
+            VisionDeviceMirrored._device.GetStringListPortValue(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Call ReplaceStringInList:OutputStringList"), completionHandler);
           }
 
           public VisionPortPath OutputPrevStringPort
@@ -113,12 +113,12 @@ namespace VisionDeviceMirror
           /// </summary>
           public OperationResult<String> GetOutputPrevString_Sync()
           {
-            return (VisionDeviceMirrored._device.GetStringPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Call ReplaceStringInList:Output Prev String")));
+            return (VisionDeviceMirrored._device.GetStringPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Call ReplaceStringInList:Output Prev String")));
           }
 
           public void GetOutputPrevString(Action<OperationResult<String>> completionHandler)
           {
-            VisionDeviceMirrored._device.GetStringPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Call ReplaceStringInList:Output Prev String"), completionHandler);
+            VisionDeviceMirrored._device.GetStringPortValue(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Call ReplaceStringInList:Output Prev String"), completionHandler);
           }
 
           /// <summary>
@@ -128,7 +128,7 @@ namespace VisionDeviceMirror
           /// </summary>
           public void GetMaxUsecsSinceTrigger(Action<OperationResult<Int32>> completionHandler)
           {
-            VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Call ReplaceStringInList:Max UsecsSinceTrigger"), completionHandler);
+            VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Call ReplaceStringInList:Max UsecsSinceTrigger"), completionHandler);
           }
         }
 
@@ -145,7 +145,7 @@ namespace VisionDeviceMirror
           /// </summary>
           public OperationResult Run_Sync()
           {
-            return (VisionDeviceMirrored._device.CallRunOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
+            return (VisionDeviceMirrored._device.CallRunOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
           }
 
           /// <summary>
@@ -155,27 +155,27 @@ namespace VisionDeviceMirror
           /// </summary>
           public void Run(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallRunOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
+            VisionDeviceMirrored._device.CallRunOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
           }
 
           public OperationResult Train_Sync()
           {
-            return (VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
+            return (VisionDeviceMirrored._device.CallTrainOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
           }
 
           public void Train(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallTrainOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
+            VisionDeviceMirrored._device.CallTrainOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
           }
 
           public OperationResult Reset_Sync()
           {
-            return (VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
+            return (VisionDeviceMirrored._device.CallResetOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
           }
 
           public void Reset(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallResetOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
+            VisionDeviceMirrored._device.CallResetOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
           }
 
           /// <summary>
@@ -184,92 +184,92 @@ namespace VisionDeviceMirror
           /// </summary>
           public OperationResult<VisionToolStatus> GetToolStatus_Sync()
           {
-            return (VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
+            return (VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
           }
 
           public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler)
           {
-            VisionDeviceMirrored._device.GetToolStatusPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
+            VisionDeviceMirrored._device.GetToolStatusPortValue(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
           }
 
           public OperationResult CallLoad_Sync()
           {
-            return (VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
+            return (VisionDeviceMirrored._device.CallLoadOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
           }
 
           public void CallLoad(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallLoadOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
+            VisionDeviceMirrored._device.CallLoadOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
           }
 
           public OperationResult CallAdd_Sync()
           {
-            return (VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
+            return (VisionDeviceMirrored._device.CallAddOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
           }
 
           public void CallAdd(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallAddOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
+            VisionDeviceMirrored._device.CallAddOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
           }
 
           public OperationResult CallUpdate_Sync()
           {
-            return (VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
+            return (VisionDeviceMirrored._device.CallUpdateOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
           }
 
           public void CallUpdate(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallUpdateOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
+            VisionDeviceMirrored._device.CallUpdateOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
           }
 
           public OperationResult CallStop_Sync()
           {
-            return (VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
+            return (VisionDeviceMirrored._device.CallStopOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
           }
 
           public void CallStop(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallStopOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
+            VisionDeviceMirrored._device.CallStopOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
           }
 
           public OperationResult CallRead_Sync()
           {
-            return (VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
+            return (VisionDeviceMirrored._device.CallReadOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
           }
 
           public void CallRead(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallReadOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
+            VisionDeviceMirrored._device.CallReadOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
           }
 
           public OperationResult CallWrite_Sync()
           {
-            return (VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
+            return (VisionDeviceMirrored._device.CallWriteOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
           }
 
           public void CallWrite(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallWriteOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
+            VisionDeviceMirrored._device.CallWriteOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
           }
 
           public OperationResult CallDelete_Sync()
           {
-            return (VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
+            return (VisionDeviceMirrored._device.CallDeleteOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
           }
 
           public void CallDelete(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallDeleteOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
+            VisionDeviceMirrored._device.CallDeleteOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
           }
 
           public OperationResult CallDeleteAll_Sync()
           {
-            return (VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
+            return (VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
           }
 
           public void CallDeleteAll(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
+            VisionDeviceMirrored._device.CallDeleteAllOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
           }
 
           /// <summary>
@@ -278,12 +278,12 @@ namespace VisionDeviceMirror
           /// </summary>
           public OperationResult<VisionImage> CallGetImageByIndex_Sync(Int32 index)
           {
-            return (VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), index));
+            return (VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), index));
           }
 
           public void CallGetImageByIndex(Int32 index, Action<OperationResult<VisionImage>> completionHandler)
           {
-            VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), index, completionHandler);
+            VisionDeviceMirrored._device.CallGetImageByIndexOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), index, completionHandler);
           }
 
           /// <summary>
@@ -292,12 +292,12 @@ namespace VisionDeviceMirror
           /// </summary>
           public OperationResult<List<VisionPort>> GetAllPorts_Sync()
           {
-            return (VisionDeviceMirrored._device.GetAllPorts_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
+            return (VisionDeviceMirrored._device.GetAllPorts_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
           }
 
           public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
           {
-            VisionDeviceMirrored._device.GetAllPorts((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
+            VisionDeviceMirrored._device.GetAllPorts(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
           }
 
           /// <summary>
@@ -306,12 +306,12 @@ namespace VisionDeviceMirror
           /// </summary>
           public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync()
           {
-            return (VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
+            return (VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList")));
           }
 
           public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler)
           {
-            VisionDeviceMirrored._device.GetAllDisplayablePorts((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
+            VisionDeviceMirrored._device.GetAllDisplayablePorts(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList"), completionHandler);
           }
 
           /// <summary>
@@ -343,12 +343,12 @@ namespace VisionDeviceMirror
           /// </summary>
           public OperationResult<List<string>> GetValue_Sync()
           {
-            return (VisionDeviceMirrored._device.GetStringListPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList:value")));
+            return (VisionDeviceMirrored._device.GetStringListPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList:value")));
           }
 
           public void GetValue(Action<OperationResult<List<string>>> completionHandler)
           {
-            VisionDeviceMirrored._device.GetStringListPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList:value"), completionHandler);
+            VisionDeviceMirrored._device.GetStringListPortValue(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList:value"), completionHandler);
           }
 
           /// <summary>
@@ -358,7 +358,7 @@ namespace VisionDeviceMirror
           /// </summary>
           public OperationResult SetValue_Sync(List<string> newValue)
           {
-            return (VisionDeviceMirrored._device.SetStringListPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList:value"), newValue));
+            return (VisionDeviceMirrored._device.SetStringListPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList:value"), newValue));
           }
 
           /// <summary>
@@ -367,7 +367,7 @@ namespace VisionDeviceMirror
           /// </summary>
           public void SetValue(List<string> newValue, Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.SetStringListPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList:value"), newValue, completionHandler);
+            VisionDeviceMirrored._device.SetStringListPortValue(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.UpdateRecipeList:value"), newValue, completionHandler);
           }
         }
 
@@ -380,152 +380,152 @@ namespace VisionDeviceMirror
         {
           public OperationResult Run_Sync()
           {
-            return (VisionDeviceMirrored._device.CallRunOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
+            return (VisionDeviceMirrored._device.CallRunOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
           }
 
           public void Run(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallRunOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
+            VisionDeviceMirrored._device.CallRunOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
           }
 
           public OperationResult Train_Sync()
           {
-            return (VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
+            return (VisionDeviceMirrored._device.CallTrainOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
           }
 
           public void Train(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallTrainOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
+            VisionDeviceMirrored._device.CallTrainOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
           }
 
           public OperationResult Reset_Sync()
           {
-            return (VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
+            return (VisionDeviceMirrored._device.CallResetOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
           }
 
           public void Reset(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallResetOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
+            VisionDeviceMirrored._device.CallResetOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
           }
 
           public OperationResult<VisionToolStatus> GetToolStatus_Sync()
           {
-            return (VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
+            return (VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
           }
 
           public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler)
           {
-            VisionDeviceMirrored._device.GetToolStatusPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
+            VisionDeviceMirrored._device.GetToolStatusPortValue(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
           }
 
           public OperationResult CallLoad_Sync()
           {
-            return (VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
+            return (VisionDeviceMirrored._device.CallLoadOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
           }
 
           public void CallLoad(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallLoadOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
+            VisionDeviceMirrored._device.CallLoadOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
           }
 
           public OperationResult CallAdd_Sync()
           {
-            return (VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
+            return (VisionDeviceMirrored._device.CallAddOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
           }
 
           public void CallAdd(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallAddOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
+            VisionDeviceMirrored._device.CallAddOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
           }
 
           public OperationResult CallUpdate_Sync()
           {
-            return (VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
+            return (VisionDeviceMirrored._device.CallUpdateOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
           }
 
           public void CallUpdate(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallUpdateOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
+            VisionDeviceMirrored._device.CallUpdateOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
           }
 
           public OperationResult CallStop_Sync()
           {
-            return (VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
+            return (VisionDeviceMirrored._device.CallStopOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
           }
 
           public void CallStop(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallStopOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
+            VisionDeviceMirrored._device.CallStopOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
           }
 
           public OperationResult CallRead_Sync()
           {
-            return (VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
+            return (VisionDeviceMirrored._device.CallReadOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
           }
 
           public void CallRead(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallReadOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
+            VisionDeviceMirrored._device.CallReadOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
           }
 
           public OperationResult CallWrite_Sync()
           {
-            return (VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
+            return (VisionDeviceMirrored._device.CallWriteOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
           }
 
           public void CallWrite(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallWriteOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
+            VisionDeviceMirrored._device.CallWriteOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
           }
 
           public OperationResult CallDelete_Sync()
           {
-            return (VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
+            return (VisionDeviceMirrored._device.CallDeleteOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
           }
 
           public void CallDelete(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallDeleteOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
+            VisionDeviceMirrored._device.CallDeleteOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
           }
 
           public OperationResult CallDeleteAll_Sync()
           {
-            return (VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
+            return (VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
           }
 
           public void CallDeleteAll(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
+            VisionDeviceMirrored._device.CallDeleteAllOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
           }
 
           public OperationResult<VisionImage> CallGetImageByIndex_Sync(Int32 index)
           {
-            return (VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), index));
+            return (VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), index));
           }
 
           public void CallGetImageByIndex(Int32 index, Action<OperationResult<VisionImage>> completionHandler)
           {
-            VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), index, completionHandler);
+            VisionDeviceMirrored._device.CallGetImageByIndexOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), index, completionHandler);
           }
 
           public OperationResult<List<VisionPort>> GetAllPorts_Sync()
           {
-            return (VisionDeviceMirrored._device.GetAllPorts_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
+            return (VisionDeviceMirrored._device.GetAllPorts_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
           }
 
           public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
           {
-            VisionDeviceMirrored._device.GetAllPorts((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
+            VisionDeviceMirrored._device.GetAllPorts(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
           }
 
           public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync()
           {
-            return (VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
+            return (VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe")));
           }
 
           public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler)
           {
-            VisionDeviceMirrored._device.GetAllDisplayablePorts((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
+            VisionDeviceMirrored._device.GetAllDisplayablePorts(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe"), completionHandler);
           }
 
           public VisionPortPath Port
@@ -552,12 +552,12 @@ namespace VisionDeviceMirror
           /// </summary>
           public OperationResult<Int32> GetValue_Sync()
           {
-            return (VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe:value")));
+            return (VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe:value")));
           }
 
           public void GetValue(Action<OperationResult<Int32>> completionHandler)
           {
-            VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe:value"), completionHandler);
+            VisionDeviceMirrored._device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe:value"), completionHandler);
           }
 
           /// <summary>
@@ -566,7 +566,7 @@ namespace VisionDeviceMirror
           /// </summary>
           public OperationResult SetValue_Sync(Int32 newValue)
           {
-            return (VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe:value"), newValue));
+            return (VisionDeviceMirrored._device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe:value"), newValue));
           }
 
           /// <summary>
@@ -575,7 +575,7 @@ namespace VisionDeviceMirror
           /// </summary>
           public void SetValue(Int32 newValue, Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe:value"), newValue, completionHandler);
+            VisionDeviceMirrored._device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.Set CurrRecipe:value"), newValue, completionHandler);
           }
         }
 
@@ -589,62 +589,62 @@ namespace VisionDeviceMirror
           /// </summary>
           public OperationResult Run_Sync()
           {
-            return (VisionDeviceMirrored._device.CallRunOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.split_name")));
+            return (VisionDeviceMirrored._device.CallRunOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.split_name")));
           }
 
           public void Run(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallRunOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.split_name"), completionHandler);
+            VisionDeviceMirrored._device.CallRunOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.split_name"), completionHandler);
           }
 
           public OperationResult Train_Sync()
           {
-            return (VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.split_name")));
+            return (VisionDeviceMirrored._device.CallTrainOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.split_name")));
           }
 
           public void Train(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallTrainOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.split_name"), completionHandler);
+            VisionDeviceMirrored._device.CallTrainOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.split_name"), completionHandler);
           }
 
           public OperationResult Reset_Sync()
           {
-            return (VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.split_name")));
+            return (VisionDeviceMirrored._device.CallResetOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.split_name")));
           }
 
           public void Reset(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallResetOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.split_name"), completionHandler);
+            VisionDeviceMirrored._device.CallResetOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.split_name"), completionHandler);
           }
 
           public OperationResult<VisionToolStatus> GetToolStatus_Sync()
           {
-            return (VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.split_name")));
+            return (VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.split_name")));
           }
 
           public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler)
           {
-            VisionDeviceMirrored._device.GetToolStatusPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.split_name"), completionHandler);
+            VisionDeviceMirrored._device.GetToolStatusPortValue(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.split_name"), completionHandler);
           }
 
           public OperationResult CallLoad_Sync()
           {
-            return (VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.split_name")));
+            return (VisionDeviceMirrored._device.CallLoadOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.split_name")));
           }
 
           public void CallLoad(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallLoadOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.split_name"), completionHandler);
+            VisionDeviceMirrored._device.CallLoadOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.split_name"), completionHandler);
           }
 
           public OperationResult CallAdd_Sync()
           {
-            return (VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.split_name")));
+            return (VisionDeviceMirrored._device.CallAddOnTool_Sync(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.split_name")));
           }
 
           public void CallAdd(Action<OperationResult> completionHandler)
           {
-            VisionDeviceMirrored._device.CallAddOnTool((VisionPort)VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.split_name"), completionHandler);
+            VisionDeviceMirrored._device.CallAddOnTool(VisionSDK.VisionPort.CreateFromPath("RecipeManager.ReplaceRecipe.split_name"), completionHandler);
           }
         }
       }

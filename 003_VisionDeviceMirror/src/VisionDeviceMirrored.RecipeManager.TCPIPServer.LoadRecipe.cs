@@ -19,57 +19,57 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public void CallWrite(Action<OperationResult> completionHandler)
 					{
-						_device.CallWriteOnTool((VisionPort)Port, completionHandler);
+						_device.CallWriteOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallDelete_Sync()
 					{
-						return _device.CallDeleteOnTool_Sync((VisionPort)Port);
+						return _device.CallDeleteOnTool_Sync(Port);
 					}
 
 					public void CallDelete(Action<OperationResult> completionHandler)
 					{
-						_device.CallDeleteOnTool((VisionPort)Port, completionHandler);
+						_device.CallDeleteOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallDeleteAll_Sync()
 					{
-						return _device.CallDeleteAllOnTool_Sync((VisionPort)Port);
+						return _device.CallDeleteAllOnTool_Sync(Port);
 					}
 
 					public void CallDeleteAll(Action<OperationResult> completionHandler)
 					{
-						_device.CallDeleteAllOnTool((VisionPort)Port, completionHandler);
+						_device.CallDeleteAllOnTool(Port, completionHandler);
 					}
 
 					public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index)
 					{
-						return _device.CallGetImageByIndexOnTool_Sync((VisionPort)Port, index);
+						return _device.CallGetImageByIndexOnTool_Sync(Port, index);
 					}
 
 					public void CallGetImageByIndex(int index, Action<OperationResult<VisionImage>> completionHandler)
 					{
-						_device.CallGetImageByIndexOnTool((VisionPort)Port, index, completionHandler);
+						_device.CallGetImageByIndexOnTool(Port, index, completionHandler);
 					}
 
 					public OperationResult<List<VisionPort>> GetAllPorts_Sync()
 					{
-						return _device.GetAllPorts_Sync((VisionPort)Port);
+						return _device.GetAllPorts_Sync(Port);
 					}
 
 					public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
 					{
-						_device.GetAllPorts((VisionPort)Port, completionHandler);
+						_device.GetAllPorts(Port, completionHandler);
 					}
 
 					public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync()
 					{
-						return _device.GetAllDisplayablePorts_Sync((VisionPort)Port);
+						return _device.GetAllDisplayablePorts_Sync(Port);
 					}
 
 					public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler)
 					{
-						_device.GetAllDisplayablePorts((VisionPort)Port, completionHandler);
+						_device.GetAllDisplayablePorts(Port, completionHandler);
 					}
 
 					/// <summary>
@@ -98,12 +98,12 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult<int> GetUsecsSinceRun_Sync()
 					{
-						return _device.GetIntegerPortValue_Sync((VisionPort)UsecsSinceRunPort);
+						return _device.GetIntegerPortValue_Sync(UsecsSinceRunPort);
 					}
 
 					public void GetUsecsSinceRun(Action<OperationResult<int>> completionHandler)
 					{
-						_device.GetIntegerPortValue((VisionPort)UsecsSinceRunPort, completionHandler);
+						_device.GetIntegerPortValue(UsecsSinceRunPort, completionHandler);
 					}
 
 					public VisionPortPath AverageUsecsSinceRunPort
@@ -113,12 +113,12 @@ namespace VisionDeviceMirror
 
 					public OperationResult<int> GetAverageUsecsSinceRun_Sync()
 					{
-						return _device.GetIntegerPortValue_Sync((VisionPort)AverageUsecsSinceRunPort);
+						return _device.GetIntegerPortValue_Sync(AverageUsecsSinceRunPort);
 					}
 
 					public void GetAverageUsecsSinceRun(Action<OperationResult<int>> completionHandler)
 					{
-						_device.GetIntegerPortValue((VisionPort)AverageUsecsSinceRunPort, completionHandler);
+						_device.GetIntegerPortValue(AverageUsecsSinceRunPort, completionHandler);
 					}
 
 					public VisionPortPath MaxUsecsSinceRunPort
@@ -128,12 +128,12 @@ namespace VisionDeviceMirror
 
 					public OperationResult<int> GetMaxUsecsSinceRun_Sync()
 					{
-						return _device.GetIntegerPortValue_Sync((VisionPort)MaxUsecsSinceRunPort);
+						return _device.GetIntegerPortValue_Sync(MaxUsecsSinceRunPort);
 					}
 
 					public void GetMaxUsecsSinceRun(Action<OperationResult<int>> completionHandler)
 					{
-						_device.GetIntegerPortValue((VisionPort)MaxUsecsSinceRunPort, completionHandler);
+						_device.GetIntegerPortValue(MaxUsecsSinceRunPort, completionHandler);
 					}
 
 					public VisionPortPath UsecsSinceTriggerPort
@@ -143,12 +143,12 @@ namespace VisionDeviceMirror
 
 					public OperationResult<int> GetUsecsSinceTrigger_Sync()
 					{
-						return _device.GetIntegerPortValue_Sync((VisionPort)UsecsSinceTriggerPort);
+						return _device.GetIntegerPortValue_Sync(UsecsSinceTriggerPort);
 					}
 
 					public void GetUsecsSinceTrigger(Action<OperationResult<int>> completionHandler)
 					{
-						_device.GetIntegerPortValue((VisionPort)UsecsSinceTriggerPort, completionHandler);
+						_device.GetIntegerPortValue(UsecsSinceTriggerPort, completionHandler);
 					}
 
 					public VisionPortPath AverageUsecsSinceTriggerPort
@@ -158,12 +158,12 @@ namespace VisionDeviceMirror
 
 					public OperationResult<int> GetAverageUsecsSinceTrigger_Sync()
 					{
-						return _device.GetIntegerPortValue_Sync((VisionPort)AverageUsecsSinceTriggerPort);
+						return _device.GetIntegerPortValue_Sync(AverageUsecsSinceTriggerPort);
 					}
 
 					public void GetAverageUsecsSinceTrigger(Action<OperationResult<int>> completionHandler)
 					{
-						_device.GetIntegerPortValue((VisionPort)AverageUsecsSinceTriggerPort, completionHandler);
+						_device.GetIntegerPortValue(AverageUsecsSinceTriggerPort, completionHandler);
 					}
 
 					public VisionPortPath MaxUsecsSinceTriggerPort
@@ -173,12 +173,12 @@ namespace VisionDeviceMirror
 
 					public OperationResult<int> GetMaxUsecsSinceTrigger_Sync()
 					{
-						return _device.GetIntegerPortValue_Sync((VisionPort)MaxUsecsSinceTriggerPort);
+						return _device.GetIntegerPortValue_Sync(MaxUsecsSinceTriggerPort);
 					}
 
 					public void GetMaxUsecsSinceTrigger(Action<OperationResult<int>> completionHandler)
 					{
-						_device.GetIntegerPortValue((VisionPort)MaxUsecsSinceTriggerPort, completionHandler);
+						_device.GetIntegerPortValue(MaxUsecsSinceTriggerPort, completionHandler);
 					}
 
 					public VisionPortPath RunCountPort
@@ -188,12 +188,12 @@ namespace VisionDeviceMirror
 
 					public OperationResult<int> GetRunCount_Sync()
 					{
-						return _device.GetIntegerPortValue_Sync((VisionPort)RunCountPort);
+						return _device.GetIntegerPortValue_Sync(RunCountPort);
 					}
 
 					public void GetRunCount(Action<OperationResult<int>> completionHandler)
 					{
-						_device.GetIntegerPortValue((VisionPort)RunCountPort, completionHandler);
+						_device.GetIntegerPortValue(RunCountPort, completionHandler);
 					}
 
 					/// <summary>
@@ -211,12 +211,12 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult<double> GetTriggerTimestampUsecs_Sync()
 					{
-						return _device.GetRealPortValue_Sync((VisionPort)TriggerTimestampUsecsPort);
+						return _device.GetRealPortValue_Sync(TriggerTimestampUsecsPort);
 					}
 
 					public void GetTriggerTimestampUsecs(Action<OperationResult<double>> completionHandler)
 					{
-						_device.GetRealPortValue((VisionPort)TriggerTimestampUsecsPort, completionHandler);
+						_device.GetRealPortValue(TriggerTimestampUsecsPort, completionHandler);
 					}
 				}
 
@@ -232,32 +232,32 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult Run_Sync()
 					{
-						return _device.CallRunOnTool_Sync((VisionPort)Port);
+						return _device.CallRunOnTool_Sync(Port);
 					}
 
 					public void Run(Action<OperationResult> completionHandler)
 					{
-						_device.CallRunOnTool((VisionPort)Port, completionHandler);
+						_device.CallRunOnTool(Port, completionHandler);
 					}
 
 					public OperationResult Train_Sync()
 					{
-						return _device.CallTrainOnTool_Sync((VisionPort)Port);
+						return _device.CallTrainOnTool_Sync(Port);
 					}
 
 					public void Train(Action<OperationResult> completionHandler)
 					{
-						_device.CallTrainOnTool((VisionPort)Port, completionHandler);
+						_device.CallTrainOnTool(Port, completionHandler);
 					}
 
 					public OperationResult Reset_Sync()
 					{
-						return _device.CallResetOnTool_Sync((VisionPort)Port);
+						return _device.CallResetOnTool_Sync(Port);
 					}
 
 					public void Reset(Action<OperationResult> completionHandler)
 					{
-						_device.CallResetOnTool((VisionPort)Port, completionHandler);
+						_device.CallResetOnTool(Port, completionHandler);
 					}
 
 					/// <summary>
@@ -265,92 +265,92 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult<VisionToolStatus> GetToolStatus_Sync()
 					{
-						return _device.GetToolStatusPortValue_Sync((VisionPort)Port);
+						return _device.GetToolStatusPortValue_Sync(Port);
 					}
 
 					public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler)
 					{
-						_device.GetToolStatusPortValue((VisionPort)Port, completionHandler);
+						_device.GetToolStatusPortValue(Port, completionHandler);
 					}
 
 					public OperationResult CallLoad_Sync()
 					{
-						return _device.CallLoadOnTool_Sync((VisionPort)Port);
+						return _device.CallLoadOnTool_Sync(Port);
 					}
 
 					public void CallLoad(Action<OperationResult> completionHandler)
 					{
-						_device.CallLoadOnTool((VisionPort)Port, completionHandler);
+						_device.CallLoadOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallAdd_Sync()
 					{
-						return _device.CallAddOnTool_Sync((VisionPort)Port);
+						return _device.CallAddOnTool_Sync(Port);
 					}
 
 					public void CallAdd(Action<OperationResult> completionHandler)
 					{
-						_device.CallAddOnTool((VisionPort)Port, completionHandler);
+						_device.CallAddOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallUpdate_Sync()
 					{
-						return _device.CallUpdateOnTool_Sync((VisionPort)Port);
+						return _device.CallUpdateOnTool_Sync(Port);
 					}
 
 					public void CallUpdate(Action<OperationResult> completionHandler)
 					{
-						_device.CallUpdateOnTool((VisionPort)Port, completionHandler);
+						_device.CallUpdateOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallStop_Sync()
 					{
-						return _device.CallStopOnTool_Sync((VisionPort)Port);
+						return _device.CallStopOnTool_Sync(Port);
 					}
 
 					public void CallStop(Action<OperationResult> completionHandler)
 					{
-						_device.CallStopOnTool((VisionPort)Port, completionHandler);
+						_device.CallStopOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallRead_Sync()
 					{
-						return _device.CallReadOnTool_Sync((VisionPort)Port);
+						return _device.CallReadOnTool_Sync(Port);
 					}
 
 					public void CallRead(Action<OperationResult> completionHandler)
 					{
-						_device.CallReadOnTool((VisionPort)Port, completionHandler);
+						_device.CallReadOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallWrite_Sync()
 					{
-						return _device.CallWriteOnTool_Sync((VisionPort)Port);
+						return _device.CallWriteOnTool_Sync(Port);
 					}
 
 					public void CallWrite(Action<OperationResult> completionHandler)
 					{
-						_device.CallWriteOnTool((VisionPort)Port, completionHandler);
+						_device.CallWriteOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallDelete_Sync()
 					{
-						return _device.CallDeleteOnTool_Sync((VisionPort)Port);
+						return _device.CallDeleteOnTool_Sync(Port);
 					}
 
 					public void CallDelete(Action<OperationResult> completionHandler)
 					{
-						_device.CallDeleteOnTool((VisionPort)Port, completionHandler);
+						_device.CallDeleteOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallDeleteAll_Sync()
 					{
-						return _device.CallDeleteAllOnTool_Sync((VisionPort)Port);
+						return _device.CallDeleteAllOnTool_Sync(Port);
 					}
 
 					public void CallDeleteAll(Action<OperationResult> completionHandler)
 					{
-						_device.CallDeleteAllOnTool((VisionPort)Port, completionHandler);
+						_device.CallDeleteAllOnTool(Port, completionHandler);
 					}
 
 					/// <summary>
@@ -359,32 +359,32 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index)
 					{
-						return _device.CallGetImageByIndexOnTool_Sync((VisionPort)Port, index);
+						return _device.CallGetImageByIndexOnTool_Sync(Port, index);
 					}
 
 					public void CallGetImageByIndex(int index, Action<OperationResult<VisionImage>> completionHandler)
 					{
-						_device.CallGetImageByIndexOnTool((VisionPort)Port, index, completionHandler);
+						_device.CallGetImageByIndexOnTool(Port, index, completionHandler);
 					}
 
 					public OperationResult<List<VisionPort>> GetAllPorts_Sync()
 					{
-						return _device.GetAllPorts_Sync((VisionPort)Port);
+						return _device.GetAllPorts_Sync(Port);
 					}
 
 					public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
 					{
-						_device.GetAllPorts((VisionPort)Port, completionHandler);
+						_device.GetAllPorts(Port, completionHandler);
 					}
 
 					public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync()
 					{
-						return _device.GetAllDisplayablePorts_Sync((VisionPort)Port);
+						return _device.GetAllDisplayablePorts_Sync(Port);
 					}
 
 					public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler)
 					{
-						_device.GetAllDisplayablePorts((VisionPort)Port, completionHandler);
+						_device.GetAllDisplayablePorts(Port, completionHandler);
 					}
 
 					/// <summary>
@@ -407,12 +407,12 @@ namespace VisionDeviceMirror
 
 					public OperationResult<int> GetValue_Sync()
 					{
-						return _device.GetIntegerPortValue_Sync((VisionPort)ValuePort);
+						return _device.GetIntegerPortValue_Sync(ValuePort);
 					}
 
 					public void GetValue(Action<OperationResult<int>> completionHandler)
 					{
-						_device.GetIntegerPortValue((VisionPort)ValuePort, completionHandler);
+						_device.GetIntegerPortValue(ValuePort, completionHandler);
 					}
 
 					/// <summary>
@@ -421,7 +421,7 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult SetValue_Sync(int newValue)
 					{
-						return _device.SetIntegerPortValue_Sync((VisionPort)ValuePort, newValue);
+						return _device.SetIntegerPortValue_Sync(ValuePort, newValue);
 					}
 
 					/// <summary>
@@ -431,7 +431,7 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public void SetValue(int newValue, Action<OperationResult> completionHandler)
 					{
-						_device.SetIntegerPortValue((VisionPort)ValuePort, newValue, completionHandler);
+						_device.SetIntegerPortValue(ValuePort, newValue, completionHandler);
 					}
 				}
 
@@ -443,142 +443,142 @@ namespace VisionDeviceMirror
 					/// </summary>
 					public OperationResult Run_Sync()
 					{
-						return _device.CallRunOnTool_Sync((VisionPort)Port);
+						return _device.CallRunOnTool_Sync(Port);
 					}
 
 					public void Run(Action<OperationResult> completionHandler)
 					{
-						_device.CallRunOnTool((VisionPort)Port, completionHandler);
+						_device.CallRunOnTool(Port, completionHandler);
 					}
 
 					public OperationResult Train_Sync()
 					{
-						return _device.CallTrainOnTool_Sync((VisionPort)Port);
+						return _device.CallTrainOnTool_Sync(Port);
 					}
 
 					public void Train(Action<OperationResult> completionHandler)
 					{
-						_device.CallTrainOnTool((VisionPort)Port, completionHandler);
+						_device.CallTrainOnTool(Port, completionHandler);
 					}
 
 					public OperationResult Reset_Sync()
 					{
-						return _device.CallResetOnTool_Sync((VisionPort)Port);
+						return _device.CallResetOnTool_Sync(Port);
 					}
 
 					public void Reset(Action<OperationResult> completionHandler)
 					{
-						_device.CallResetOnTool((VisionPort)Port, completionHandler);
+						_device.CallResetOnTool(Port, completionHandler);
 					}
 
 					public OperationResult<VisionToolStatus> GetToolStatus_Sync()
 					{
-						return _device.GetToolStatusPortValue_Sync((VisionPort)Port);
+						return _device.GetToolStatusPortValue_Sync(Port);
 					}
 
 					public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler)
 					{
-						_device.GetToolStatusPortValue((VisionPort)Port, completionHandler);
+						_device.GetToolStatusPortValue(Port, completionHandler);
 					}
 
 					public OperationResult CallLoad_Sync()
 					{
-						return _device.CallLoadOnTool_Sync((VisionPort)Port);
+						return _device.CallLoadOnTool_Sync(Port);
 					}
 
 					public void CallLoad(Action<OperationResult> completionHandler)
 					{
-						_device.CallLoadOnTool((VisionPort)Port, completionHandler);
+						_device.CallLoadOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallAdd_Sync()
 					{
-						return _device.CallAddOnTool_Sync((VisionPort)Port);
+						return _device.CallAddOnTool_Sync(Port);
 					}
 
 					public void CallAdd(Action<OperationResult> completionHandler)
 					{
-						_device.CallAddOnTool((VisionPort)Port, completionHandler);
+						_device.CallAddOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallUpdate_Sync()
 					{
-						return _device.CallUpdateOnTool_Sync((VisionPort)Port);
+						return _device.CallUpdateOnTool_Sync(Port);
 					}
 
 					public void CallUpdate(Action<OperationResult> completionHandler)
 					{
-						_device.CallUpdateOnTool((VisionPort)Port, completionHandler);
+						_device.CallUpdateOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallStop_Sync()
 					{
-						return _device.CallStopOnTool_Sync((VisionPort)Port);
+						return _device.CallStopOnTool_Sync(Port);
 					}
 
 					public void CallStop(Action<OperationResult> completionHandler)
 					{
-						_device.CallStopOnTool((VisionPort)Port, completionHandler);
+						_device.CallStopOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallRead_Sync()
 					{
-						return _device.CallReadOnTool_Sync((VisionPort)Port);
+						return _device.CallReadOnTool_Sync(Port);
 					}
 
 					public void CallRead(Action<OperationResult> completionHandler)
 					{
-						_device.CallReadOnTool((VisionPort)Port, completionHandler);
+						_device.CallReadOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallWrite_Sync()
 					{
-						return _device.CallWriteOnTool_Sync((VisionPort)Port);
+						return _device.CallWriteOnTool_Sync(Port);
 					}
 
 					public void CallWrite(Action<OperationResult> completionHandler)
 					{
-						_device.CallWriteOnTool((VisionPort)Port, completionHandler);
+						_device.CallWriteOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallDelete_Sync()
 					{
-						return _device.CallDeleteOnTool_Sync((VisionPort)Port);
+						return _device.CallDeleteOnTool_Sync(Port);
 					}
 
 					public void CallDelete(Action<OperationResult> completionHandler)
 					{
-						_device.CallDeleteOnTool((VisionPort)Port, completionHandler);
+						_device.CallDeleteOnTool(Port, completionHandler);
 					}
 
 					public OperationResult CallDeleteAll_Sync()
 					{
-						return _device.CallDeleteAllOnTool_Sync((VisionPort)Port);
+						return _device.CallDeleteAllOnTool_Sync(Port);
 					}
 
 					public void CallDeleteAll(Action<OperationResult> completionHandler)
 					{
-						_device.CallDeleteAllOnTool((VisionPort)Port, completionHandler);
+						_device.CallDeleteAllOnTool(Port, completionHandler);
 					}
 
 					public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index)
 					{
-						return _device.CallGetImageByIndexOnTool_Sync((VisionPort)Port, index);
+						return _device.CallGetImageByIndexOnTool_Sync(Port, index);
 					}
 
 					public void CallGetImageByIndex(int index, Action<OperationResult<VisionImage>> completionHandler)
 					{
-						_device.CallGetImageByIndexOnTool((VisionPort)Port, index, completionHandler);
+						_device.CallGetImageByIndexOnTool(Port, index, completionHandler);
 					}
 
 					public OperationResult<List<VisionPort>> GetAllPorts_Sync()
 					{
-						return _device.GetAllPorts_Sync((VisionPort)Port);
+						return _device.GetAllPorts_Sync(Port);
 					}
 
 					public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
 					{
-						_device.GetAllPorts((VisionPort)Port, completionHandler);
+						_device.GetAllPorts(Port, completionHandler);
 					}
 				}
 			}

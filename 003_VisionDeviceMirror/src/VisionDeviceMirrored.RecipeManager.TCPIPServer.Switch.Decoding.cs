@@ -40,7 +40,7 @@ namespace VisionDeviceMirror
                         // ("RecipeManager.TCPIPServer.Switch") and the text after it names the
                         // property on that tool. Renaming the tool or the property in the job
                         // means editing this string and every copy of it in this class.
-                        return VisionDeviceMirrored._device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:String Case Sensitivity"));
+                        return VisionDeviceMirrored._device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:String Case Sensitivity"));
                     }
 
                     /// <summary>
@@ -51,7 +51,7 @@ namespace VisionDeviceMirror
                         // The result is not returned here. It reaches the caller only through
                         // completionHandler, which receives the same OperationResult<bool> that
                         // GetStringCaseSensitivity_Sync would return.
-                        VisionDeviceMirrored._device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:String Case Sensitivity"), completionHandler);
+                        VisionDeviceMirrored._device.GetBooleanPortValue(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:String Case Sensitivity"), completionHandler);
                     }
 
                     /// <summary>
@@ -63,7 +63,7 @@ namespace VisionDeviceMirror
                         // identical, or reads and writes will address different ports. The outcome
                         // is reported only through the returned OperationResult, which carries no
                         // value.
-                        return VisionDeviceMirrored._device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:String Case Sensitivity"), newValue);
+                        return VisionDeviceMirrored._device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:String Case Sensitivity"), newValue);
                     }
 
                     /// <summary>
@@ -74,7 +74,7 @@ namespace VisionDeviceMirror
                         // The write is handed to the device and this method returns at once. A
                         // caller that needs to know whether the write happened must inspect the
                         // OperationResult given to completionHandler.
-                        VisionDeviceMirrored._device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:String Case Sensitivity"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetBooleanPortValue(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:String Case Sensitivity"), newValue, completionHandler);
                     }
 
                     /// <summary>
@@ -91,7 +91,7 @@ namespace VisionDeviceMirror
                         // "Case 1" here is a string property on the Switch tool, read through the
                         // string port accessor. It is not the separate tool named "Case 1" that
                         // _Case1 addresses through the path without "Switch:".
-                        return VisionDeviceMirrored._device.GetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Case 1"));
+                        return VisionDeviceMirrored._device.GetStringPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Case 1"));
                     }
 
                     /// <summary>
@@ -101,7 +101,7 @@ namespace VisionDeviceMirror
                     {
                         // This is the asynchronous form of GetCase1_Sync. The string arrives
                         // inside the OperationResult<string> passed to completionHandler.
-                        VisionDeviceMirrored._device.GetStringPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Case 1"), completionHandler);
+                        VisionDeviceMirrored._device.GetStringPortValue(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Case 1"), completionHandler);
                     }
 
                     /// <summary>
@@ -111,7 +111,7 @@ namespace VisionDeviceMirror
                     {
                         // newValue is passed to the device unchanged. This wrapper does no
                         // validation, trimming or null check before the write.
-                        return VisionDeviceMirrored._device.SetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Case 1"), newValue);
+                        return VisionDeviceMirrored._device.SetStringPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Case 1"), newValue);
                     }
 
                     /// <summary>
@@ -121,7 +121,7 @@ namespace VisionDeviceMirror
                     {
                         // This is the asynchronous form of SetCase1_Sync on the same "Switch:Case
                         // 1" port. Completion is reported only through completionHandler.
-                        VisionDeviceMirrored._device.SetStringPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Case 1"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetStringPortValue(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Case 1"), newValue, completionHandler);
                     }
 
                     /// <summary>
@@ -137,7 +137,7 @@ namespace VisionDeviceMirror
                     {
                         // "Case 2" is read as a string, like "Case 1". Only the property name
                         // after the colon differs, so a typo in it addresses a different port.
-                        return VisionDeviceMirrored._device.GetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Case 2"));
+                        return VisionDeviceMirrored._device.GetStringPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Case 2"));
                     }
 
                     /// <summary>
@@ -147,7 +147,7 @@ namespace VisionDeviceMirror
                     {
                         // This is the asynchronous form of GetCase2_Sync. The value is delivered
                         // only through completionHandler.
-                        VisionDeviceMirrored._device.GetStringPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Case 2"), completionHandler);
+                        VisionDeviceMirrored._device.GetStringPortValue(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Case 2"), completionHandler);
                     }
 
                     /// <summary>
@@ -156,7 +156,7 @@ namespace VisionDeviceMirror
                     public OperationResult SetCase2_Sync(string newValue)
                     {
                         // newValue is forwarded unchanged to the "Switch:Case 2" string port.
-                        return VisionDeviceMirrored._device.SetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Case 2"), newValue);
+                        return VisionDeviceMirrored._device.SetStringPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Case 2"), newValue);
                     }
 
                     /// <summary>
@@ -166,7 +166,7 @@ namespace VisionDeviceMirror
                     {
                         // This is the asynchronous form of SetCase2_Sync. The call returns before
                         // the write completes.
-                        VisionDeviceMirrored._device.SetStringPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Case 2"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetStringPortValue(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Case 2"), newValue, completionHandler);
                     }
 
                     /// <summary>
@@ -183,7 +183,7 @@ namespace VisionDeviceMirror
                         // "Default Case 1" on the Switch is a boolean property and is read through
                         // the boolean accessor. It shares its name with the tool addressed by
                         // _DefaultCase1, but the "Switch:" prefix makes this a different port.
-                        return VisionDeviceMirrored._device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Default Case 1"));
+                        return VisionDeviceMirrored._device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Default Case 1"));
                     }
 
                     /// <summary>
@@ -193,7 +193,7 @@ namespace VisionDeviceMirror
                     {
                         // This is the asynchronous form of GetDefaultCase1_Sync. The bool arrives
                         // inside the OperationResult<bool> given to completionHandler.
-                        VisionDeviceMirrored._device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Default Case 1"), completionHandler);
+                        VisionDeviceMirrored._device.GetBooleanPortValue(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Default Case 1"), completionHandler);
                     }
 
                     /// <summary>
@@ -203,7 +203,7 @@ namespace VisionDeviceMirror
                     {
                         // This writes the boolean "Default Case 1" property on the Switch tool,
                         // not the tool of the same name.
-                        return VisionDeviceMirrored._device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Default Case 1"), newValue);
+                        return VisionDeviceMirrored._device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Default Case 1"), newValue);
                     }
 
                     /// <summary>
@@ -213,7 +213,7 @@ namespace VisionDeviceMirror
                     {
                         // This is the asynchronous form of SetDefaultCase1_Sync. The outcome is
                         // reported only through completionHandler.
-                        VisionDeviceMirrored._device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Default Case 1"), newValue, completionHandler);
+                        VisionDeviceMirrored._device.SetBooleanPortValue(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Default Case 1"), newValue, completionHandler);
                     }
 
                     /// <summary>
@@ -229,7 +229,7 @@ namespace VisionDeviceMirror
                     {
                         // "Passed" has only getters in this class, so this wrapper offers no way
                         // to write it.
-                        return VisionDeviceMirrored._device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Passed"));
+                        return VisionDeviceMirrored._device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Passed"));
                     }
 
                     /// <summary>
@@ -239,7 +239,7 @@ namespace VisionDeviceMirror
                     {
                         // This is the asynchronous form of GetPassed_Sync. The bool is delivered
                         // through completionHandler.
-                        VisionDeviceMirrored._device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Passed"), completionHandler);
+                        VisionDeviceMirrored._device.GetBooleanPortValue(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Switch:Passed"), completionHandler);
                     }
                 }
 
@@ -255,7 +255,7 @@ namespace VisionDeviceMirror
                         // Tool-level calls use the tool path with no colon and no property name.
                         // "Default Case 1" here is a tool directly under TCPIPServer, not the
                         // Switch property of the same name.
-                        return VisionDeviceMirrored._device.CallRunOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
+                        return VisionDeviceMirrored._device.CallRunOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
                     }
 
                     /// <summary>
@@ -265,7 +265,7 @@ namespace VisionDeviceMirror
                     {
                             // The run is started and this method returns without waiting. Messages
                             // from the run are read afterwards with GetToolStatus.
-                            VisionDeviceMirrored._device.CallRunOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
+                            VisionDeviceMirrored._device.CallRunOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
                     }
         
                     /// <summary>
@@ -275,7 +275,7 @@ namespace VisionDeviceMirror
                     {
                         // Train targets the same tool path as Run. Only the device method chosen
                         // differs.
-                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
+                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
                     }
 
                     /// <summary>
@@ -285,7 +285,7 @@ namespace VisionDeviceMirror
                     {
                             // This is the asynchronous form of Train_Sync. Follow it with
                             // GetToolStatus to read the messages of the training.
-                            VisionDeviceMirrored._device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
+                            VisionDeviceMirrored._device.CallTrainOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
                     }
         
                     /// <summary>
@@ -295,7 +295,7 @@ namespace VisionDeviceMirror
                     {
                         // Reset is sent to the "Default Case 1" tool path, the same path that Run
                         // and Train use.
-                        return VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
+                        return VisionDeviceMirrored._device.CallResetOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
                     }
 
                     /// <summary>
@@ -305,7 +305,7 @@ namespace VisionDeviceMirror
                     {
                             // This is the asynchronous form of Reset_Sync. Completion arrives
                             // through completionHandler.
-                            VisionDeviceMirrored._device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
+                            VisionDeviceMirrored._device.CallResetOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
                     }
         
                     /// <summary>
@@ -316,7 +316,7 @@ namespace VisionDeviceMirror
                         // The status describes the last operation that ran in this tool. It is
                         // therefore only meaningful after Run, Train or another operation has been
                         // sent to this tool.
-                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
+                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
                     }
 
                     /// <summary>
@@ -327,7 +327,7 @@ namespace VisionDeviceMirror
                     {
                             // The status is read from the same tool path as the operations, so it
                             // can describe an asynchronous Run or Train started earlier.
-                            VisionDeviceMirrored._device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
+                            VisionDeviceMirrored._device.GetToolStatusPortValue(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
                     }
 
                     /// <summary>
@@ -337,7 +337,7 @@ namespace VisionDeviceMirror
                     {
                         // Load is sent with no arguments. The only input the device receives is
                         // the tool path.
-                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
+                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
                     }
 
                     /// <summary>
@@ -347,7 +347,7 @@ namespace VisionDeviceMirror
                     {
                         // This is the asynchronous form of CallLoad_Sync. The result is given only
                         // to completionHandler.
-                        VisionDeviceMirrored._device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
+                        VisionDeviceMirrored._device.CallLoadOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
                     }
                     /// <summary>
                     /// Call the Vision Tools Library subroutine "Add" on the Data Communication tool.
@@ -356,7 +356,7 @@ namespace VisionDeviceMirror
                     {
                         // Add takes no value from the caller. The device receives only the tool
                         // path.
-                        return VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
+                        return VisionDeviceMirrored._device.CallAddOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
                     }
 
                     /// <summary>
@@ -365,7 +365,7 @@ namespace VisionDeviceMirror
                     public void CallAdd(Action<OperationResult> completionHandler)
                     {
                         // This is the asynchronous form of CallAdd_Sync.
-                        VisionDeviceMirrored._device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
+                        VisionDeviceMirrored._device.CallAddOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
                     }
                     /// <summary>
                     /// Call the Vision Tools Library subroutine "Update" on the Data Communication tool.
@@ -373,7 +373,7 @@ namespace VisionDeviceMirror
                     public OperationResult CallUpdate_Sync()
                     {
                         // Update takes no arguments beyond the tool path.
-                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
+                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
                     }
 
                     /// <summary>
@@ -382,7 +382,7 @@ namespace VisionDeviceMirror
                     public void CallUpdate(Action<OperationResult> completionHandler)
                     {
                         // This is the asynchronous form of CallUpdate_Sync.
-                        VisionDeviceMirrored._device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
+                        VisionDeviceMirrored._device.CallUpdateOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
                     }
                     /// <summary>
                     /// Call the Vision Tools Library subroutine "Stop" on the Data Communication tool.
@@ -390,7 +390,7 @@ namespace VisionDeviceMirror
                     public OperationResult CallStop_Sync()
                     {
                         // Stop is addressed to this tool path alone.
-                        return VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
+                        return VisionDeviceMirrored._device.CallStopOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
                     }
 
                     /// <summary>
@@ -399,7 +399,7 @@ namespace VisionDeviceMirror
                     public void CallStop(Action<OperationResult> completionHandler)
                     {
                         // This is the asynchronous form of CallStop_Sync.
-                        VisionDeviceMirrored._device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
+                        VisionDeviceMirrored._device.CallStopOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
                     }
                     /// <summary>
                     /// Call the Vision Tools Library subroutine "Read" on the Data Communication tool.
@@ -408,7 +408,7 @@ namespace VisionDeviceMirror
                     {
                         // Read takes no arguments. Its outcome is reported only as an
                         // OperationResult with no value.
-                        return VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
+                        return VisionDeviceMirrored._device.CallReadOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
                     }
 
                     /// <summary>
@@ -417,7 +417,7 @@ namespace VisionDeviceMirror
                     public void CallRead(Action<OperationResult> completionHandler)
                     {
                         // This is the asynchronous form of CallRead_Sync.
-                        VisionDeviceMirrored._device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
+                        VisionDeviceMirrored._device.CallReadOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
                     }
                     /// <summary>
                     /// Call the Vision Tools Library subroutine "Write" on the Data Communication tool.
@@ -425,7 +425,7 @@ namespace VisionDeviceMirror
                     public OperationResult CallWrite_Sync()
                     {
                         // Write sends no data from the caller. Only the tool path is passed.
-                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
+                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
                     }
 
                     /// <summary>
@@ -434,7 +434,7 @@ namespace VisionDeviceMirror
                     public void CallWrite(Action<OperationResult> completionHandler)
                     {
                         // This is the asynchronous form of CallWrite_Sync.
-                        VisionDeviceMirrored._device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
+                        VisionDeviceMirrored._device.CallWriteOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
                     }
                     /// <summary>
                     /// Call the Vision Tools Library subroutine "Delete" on the Data Communication tool.
@@ -442,7 +442,7 @@ namespace VisionDeviceMirror
                     public OperationResult CallDelete_Sync()
                     {
                         // Delete takes no index or key from the caller.
-                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
+                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
                     }
 
                     /// <summary>
@@ -451,7 +451,7 @@ namespace VisionDeviceMirror
                     public void CallDelete(Action<OperationResult> completionHandler)
                     {
                         // This is the asynchronous form of CallDelete_Sync.
-                        VisionDeviceMirrored._device.CallDeleteOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
                     }
                     /// <summary>
                     /// Call the Vision Tools Library subroutine "DeleteAll" on the Data Communication tool.
@@ -459,7 +459,7 @@ namespace VisionDeviceMirror
                     public OperationResult CallDeleteAll_Sync()
                     {
                         // DeleteAll is addressed to this tool path only.
-                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
+                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
                     }
 
                     /// <summary>
@@ -468,7 +468,7 @@ namespace VisionDeviceMirror
                     public void CallDeleteAll(Action<OperationResult> completionHandler)
                     {
                         // This is the asynchronous form of CallDeleteAll_Sync.
-                        VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteAllOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
                     }
                     /// <summary>
                     /// Get an input image by index on the tool in Vision Tools Part.
@@ -477,7 +477,7 @@ namespace VisionDeviceMirror
                     {
                         // index is forwarded unchanged. This wrapper does no range or sign check
                         // on it, so whether a given value is valid is decided by the device.
-                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), index);
+                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), index);
                     }
 
                     /// <summary>
@@ -488,7 +488,7 @@ namespace VisionDeviceMirror
                             // This is the asynchronous form of CallGetImageByIndex_Sync. The image
                             // arrives inside the OperationResult<VisionImage> passed to
                             // completionHandler.
-                            VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), index, completionHandler);
+                            VisionDeviceMirrored._device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), index, completionHandler);
                     }
 
                     /// <summary>
@@ -499,7 +499,7 @@ namespace VisionDeviceMirror
                         // The list is built from the "Default Case 1" tool path, so it describes
                         // the ports of that tool rather than those of the Switch property with the
                         // same name.
-                        return VisionDeviceMirrored._device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
+                        return VisionDeviceMirrored._device.GetAllPorts_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
                     }
 
                     /// <summary>
@@ -509,7 +509,7 @@ namespace VisionDeviceMirror
                     {
                         // This is the asynchronous form of GetAllPorts_Sync. The list is delivered
                         // through completionHandler.
-                        VisionDeviceMirrored._device.GetAllPorts((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllPorts(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
                     }
 
                     /// <summary>
@@ -519,7 +519,7 @@ namespace VisionDeviceMirror
                     {
                         // This returns only the subset of this tool's ports that are marked
                         // displayable.
-                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
+                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"));
                     }
 
                     /// <summary>
@@ -528,7 +528,7 @@ namespace VisionDeviceMirror
                     public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
                         // This is the asynchronous form of GetAllDisplayablePorts_Sync.
-                        VisionDeviceMirrored._device.GetAllDisplayablePorts((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllDisplayablePorts(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Default Case 1"), completionHandler);
                     }
                     /// <summary>
                     /// Get the port path object for this tool instance. This port path has the same relative path within the server as this tool has within the Recipe. Please note that this object is only valid for the current tool and no others. Also note that if the job is changed this path may become invalid if the tool does not exist in the new job, if the name has changed in the new job or if the tool is not in the same subfolder in the Vision Tools Part containing the tool hierarchy in the new job.
@@ -547,7 +547,7 @@ namespace VisionDeviceMirror
                     {
                         // "Case 1" here is a tool directly under TCPIPServer. The Switch property
                         // of the same name is a different port, reached through "Switch:Case 1".
-                        return VisionDeviceMirrored._device.CallRunOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
+                        return VisionDeviceMirrored._device.CallRunOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
                     }
 
                     /// <summary>
@@ -557,7 +557,7 @@ namespace VisionDeviceMirror
                     {
                             // The run is started and this method returns at once. Read its
                             // messages afterwards with GetToolStatus.
-                            VisionDeviceMirrored._device.CallRunOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
+                            VisionDeviceMirrored._device.CallRunOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
                     }
         
                     /// <summary>
@@ -566,7 +566,7 @@ namespace VisionDeviceMirror
                     public OperationResult Train_Sync()
                     {
                         // Train uses the same "Case 1" tool path as Run.
-                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
+                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
                     }
 
                     /// <summary>
@@ -575,7 +575,7 @@ namespace VisionDeviceMirror
                     public void Train(Action<OperationResult> completionHandler)
                     {
                             // This is the asynchronous form of Train_Sync.
-                            VisionDeviceMirrored._device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
+                            VisionDeviceMirrored._device.CallTrainOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
                     }
         
                     /// <summary>
@@ -584,7 +584,7 @@ namespace VisionDeviceMirror
                     public OperationResult Reset_Sync()
                     {
                         // Reset is sent to the "Case 1" tool path.
-                        return VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
+                        return VisionDeviceMirrored._device.CallResetOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
                     }
 
                     /// <summary>
@@ -593,7 +593,7 @@ namespace VisionDeviceMirror
                     public void Reset(Action<OperationResult> completionHandler)
                     {
                             // This is the asynchronous form of Reset_Sync.
-                            VisionDeviceMirrored._device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
+                            VisionDeviceMirrored._device.CallResetOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
                     }
         
                     /// <summary>
@@ -602,7 +602,7 @@ namespace VisionDeviceMirror
                     public OperationResult<VisionToolStatus> GetToolStatus_Sync()
                     {
                         // The status describes the last operation that ran in the "Case 1" tool.
-                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
+                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
                     }
 
                     /// <summary>
@@ -613,7 +613,7 @@ namespace VisionDeviceMirror
                     {
                             // This reads the status of an asynchronous Run or Train sent earlier
                             // to this same path.
-                            VisionDeviceMirrored._device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
+                            VisionDeviceMirrored._device.GetToolStatusPortValue(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
                     }
 
                     /// <summary>
@@ -622,7 +622,7 @@ namespace VisionDeviceMirror
                     public OperationResult CallLoad_Sync()
                     {
                         // Load sends only the tool path.
-                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
+                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
                     }
 
                     /// <summary>
@@ -631,7 +631,7 @@ namespace VisionDeviceMirror
                     public void CallLoad(Action<OperationResult> completionHandler)
                     {
                         // This is the asynchronous form of CallLoad_Sync.
-                        VisionDeviceMirrored._device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
+                        VisionDeviceMirrored._device.CallLoadOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
                     }
                     /// <summary>
                     /// Call the Vision Tools Library subroutine "Add" on the Data Communication tool.
@@ -639,7 +639,7 @@ namespace VisionDeviceMirror
                     public OperationResult CallAdd_Sync()
                     {
                         // Add sends only the tool path.
-                        return VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
+                        return VisionDeviceMirrored._device.CallAddOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
                     }
 
                     /// <summary>
@@ -648,7 +648,7 @@ namespace VisionDeviceMirror
                     public void CallAdd(Action<OperationResult> completionHandler)
                     {
                         // This is the asynchronous form of CallAdd_Sync.
-                        VisionDeviceMirrored._device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
+                        VisionDeviceMirrored._device.CallAddOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
                     }
                     /// <summary>
                     /// Call the Vision Tools Library subroutine "Update" on the Data Communication tool.
@@ -656,7 +656,7 @@ namespace VisionDeviceMirror
                     public OperationResult CallUpdate_Sync()
                     {
                         // Update sends only the tool path.
-                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
+                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
                     }
 
                     /// <summary>
@@ -665,7 +665,7 @@ namespace VisionDeviceMirror
                     public void CallUpdate(Action<OperationResult> completionHandler)
                     {
                         // This is the asynchronous form of CallUpdate_Sync.
-                        VisionDeviceMirrored._device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
+                        VisionDeviceMirrored._device.CallUpdateOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
                     }
                     /// <summary>
                     /// Call the Vision Tools Library subroutine "Stop" on the Data Communication tool.
@@ -673,7 +673,7 @@ namespace VisionDeviceMirror
                     public OperationResult CallStop_Sync()
                     {
                         // Stop is addressed to the "Case 1" tool only.
-                        return VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
+                        return VisionDeviceMirrored._device.CallStopOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
                     }
 
                     /// <summary>
@@ -682,7 +682,7 @@ namespace VisionDeviceMirror
                     public void CallStop(Action<OperationResult> completionHandler)
                     {
                         // This is the asynchronous form of CallStop_Sync.
-                        VisionDeviceMirrored._device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
+                        VisionDeviceMirrored._device.CallStopOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
                     }
                     /// <summary>
                     /// Call the Vision Tools Library subroutine "Read" on the Data Communication tool.
@@ -690,7 +690,7 @@ namespace VisionDeviceMirror
                     public OperationResult CallRead_Sync()
                     {
                         // Read sends only the tool path.
-                        return VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
+                        return VisionDeviceMirrored._device.CallReadOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
                     }
 
                     /// <summary>
@@ -699,7 +699,7 @@ namespace VisionDeviceMirror
                     public void CallRead(Action<OperationResult> completionHandler)
                     {
                         // This is the asynchronous form of CallRead_Sync.
-                        VisionDeviceMirrored._device.CallReadOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
+                        VisionDeviceMirrored._device.CallReadOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
                     }
                     /// <summary>
                     /// Call the Vision Tools Library subroutine "Write" on the Data Communication tool.
@@ -707,7 +707,7 @@ namespace VisionDeviceMirror
                     public OperationResult CallWrite_Sync()
                     {
                         // Write sends no data from the caller.
-                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
+                        return VisionDeviceMirrored._device.CallWriteOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
                     }
 
                     /// <summary>
@@ -716,7 +716,7 @@ namespace VisionDeviceMirror
                     public void CallWrite(Action<OperationResult> completionHandler)
                     {
                         // This is the asynchronous form of CallWrite_Sync.
-                        VisionDeviceMirrored._device.CallWriteOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
+                        VisionDeviceMirrored._device.CallWriteOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
                     }
                     /// <summary>
                     /// Call the Vision Tools Library subroutine "Delete" on the Data Communication tool.
@@ -724,7 +724,7 @@ namespace VisionDeviceMirror
                     public OperationResult CallDelete_Sync()
                     {
                         // Delete sends only the tool path.
-                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
+                        return VisionDeviceMirrored._device.CallDeleteOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
                     }
 
                     /// <summary>
@@ -733,7 +733,7 @@ namespace VisionDeviceMirror
                     public void CallDelete(Action<OperationResult> completionHandler)
                     {
                         // This is the asynchronous form of CallDelete_Sync.
-                        VisionDeviceMirrored._device.CallDeleteOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
                     }
                     /// <summary>
                     /// Call the Vision Tools Library subroutine "DeleteAll" on the Data Communication tool.
@@ -741,7 +741,7 @@ namespace VisionDeviceMirror
                     public OperationResult CallDeleteAll_Sync()
                     {
                         // DeleteAll is addressed to the "Case 1" tool only.
-                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
+                        return VisionDeviceMirrored._device.CallDeleteAllOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
                     }
 
                     /// <summary>
@@ -750,7 +750,7 @@ namespace VisionDeviceMirror
                     public void CallDeleteAll(Action<OperationResult> completionHandler)
                     {
                         // This is the asynchronous form of CallDeleteAll_Sync.
-                        VisionDeviceMirrored._device.CallDeleteAllOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
+                        VisionDeviceMirrored._device.CallDeleteAllOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
                     }
                     /// <summary>
                     /// Get an input image by index on the tool in Vision Tools Part.
@@ -759,7 +759,7 @@ namespace VisionDeviceMirror
                     {
                         // index is passed through unchanged, and range checking is left to the
                         // device.
-                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), index);
+                        return VisionDeviceMirrored._device.CallGetImageByIndexOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), index);
                     }
 
                     /// <summary>
@@ -768,7 +768,7 @@ namespace VisionDeviceMirror
                     public void CallGetImageByIndex(Int32 index, Action<OperationResult<VisionImage>> completionHandler)
                     {
                             // This is the asynchronous form of CallGetImageByIndex_Sync.
-                            VisionDeviceMirrored._device.CallGetImageByIndexOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), index, completionHandler);
+                            VisionDeviceMirrored._device.CallGetImageByIndexOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), index, completionHandler);
                     }
 
                     /// <summary>
@@ -777,7 +777,7 @@ namespace VisionDeviceMirror
                     public OperationResult<List<VisionPort>> GetAllPorts_Sync()
                     {
                         // The list covers the ports of the "Case 1" tool only.
-                        return VisionDeviceMirrored._device.GetAllPorts_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
+                        return VisionDeviceMirrored._device.GetAllPorts_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
                     }
 
                     /// <summary>
@@ -786,7 +786,7 @@ namespace VisionDeviceMirror
                     public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
                         // This is the asynchronous form of GetAllPorts_Sync.
-                        VisionDeviceMirrored._device.GetAllPorts((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllPorts(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
                     }
 
                     /// <summary>
@@ -796,7 +796,7 @@ namespace VisionDeviceMirror
                     {
                         // This returns only those ports of the "Case 1" tool that are marked
                         // displayable.
-                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
+                        return VisionDeviceMirrored._device.GetAllDisplayablePorts_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"));
                     }
 
                     /// <summary>
@@ -805,7 +805,7 @@ namespace VisionDeviceMirror
                     public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
                         // This is the asynchronous form of GetAllDisplayablePorts_Sync.
-                        VisionDeviceMirrored._device.GetAllDisplayablePorts((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
+                        VisionDeviceMirrored._device.GetAllDisplayablePorts(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Case 1"), completionHandler);
                     }
                     /// <summary>
                     /// Get the port path object for this tool instance. This port path has the same relative path within the server as this tool has within the Recipe. Please note that this object is only valid for the current tool and no others. Also note that if the job is changed this path may become invalid if the tool does not exist in the new job, if the name has changed in the new job or if the tool is not in the same subfolder in the Vision Tools Part containing the tool hierarchy in the new job.
@@ -824,7 +824,7 @@ namespace VisionDeviceMirror
                     {
                         // "Decoding" is addressed as a tool path with no property part, in the
                         // same way as the case tools.
-                        return VisionDeviceMirrored._device.CallRunOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"));
+                        return VisionDeviceMirrored._device.CallRunOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"));
                     }
 
                     /// <summary>
@@ -834,7 +834,7 @@ namespace VisionDeviceMirror
                     {
                             // The run is started and this method returns without waiting. Use
                             // GetToolStatus for its messages.
-                            VisionDeviceMirrored._device.CallRunOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"), completionHandler);
+                            VisionDeviceMirrored._device.CallRunOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"), completionHandler);
                     }
         
                     /// <summary>
@@ -843,7 +843,7 @@ namespace VisionDeviceMirror
                     public OperationResult Train_Sync()
                     {
                         // Train uses the same "Decoding" path as Run.
-                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"));
+                        return VisionDeviceMirrored._device.CallTrainOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"));
                     }
 
                     /// <summary>
@@ -852,7 +852,7 @@ namespace VisionDeviceMirror
                     public void Train(Action<OperationResult> completionHandler)
                     {
                             // This is the asynchronous form of Train_Sync.
-                            VisionDeviceMirrored._device.CallTrainOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"), completionHandler);
+                            VisionDeviceMirrored._device.CallTrainOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"), completionHandler);
                     }
         
                     /// <summary>
@@ -861,7 +861,7 @@ namespace VisionDeviceMirror
                     public OperationResult Reset_Sync()
                     {
                         // Reset is sent to the "Decoding" tool path.
-                        return VisionDeviceMirrored._device.CallResetOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"));
+                        return VisionDeviceMirrored._device.CallResetOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"));
                     }
 
                     /// <summary>
@@ -870,7 +870,7 @@ namespace VisionDeviceMirror
                     public void Reset(Action<OperationResult> completionHandler)
                     {
                             // This is the asynchronous form of Reset_Sync.
-                            VisionDeviceMirrored._device.CallResetOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"), completionHandler);
+                            VisionDeviceMirrored._device.CallResetOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"), completionHandler);
                     }
         
                     /// <summary>
@@ -879,7 +879,7 @@ namespace VisionDeviceMirror
                     public OperationResult<VisionToolStatus> GetToolStatus_Sync()
                     {
                         // The status describes the last operation that ran in "Decoding".
-                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"));
+                        return VisionDeviceMirrored._device.GetToolStatusPortValue_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"));
                     }
 
                     /// <summary>
@@ -890,7 +890,7 @@ namespace VisionDeviceMirror
                     {
                             // This reads the status after an asynchronous Run or Train sent to
                             // "Decoding".
-                            VisionDeviceMirrored._device.GetToolStatusPortValue((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"), completionHandler);
+                            VisionDeviceMirrored._device.GetToolStatusPortValue(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"), completionHandler);
                     }
 
                     /// <summary>
@@ -899,7 +899,7 @@ namespace VisionDeviceMirror
                     public OperationResult CallLoad_Sync()
                     {
                         // Load sends only the tool path.
-                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"));
+                        return VisionDeviceMirrored._device.CallLoadOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"));
                     }
 
                     /// <summary>
@@ -908,7 +908,7 @@ namespace VisionDeviceMirror
                     public void CallLoad(Action<OperationResult> completionHandler)
                     {
                         // This is the asynchronous form of CallLoad_Sync.
-                        VisionDeviceMirrored._device.CallLoadOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"), completionHandler);
+                        VisionDeviceMirrored._device.CallLoadOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"), completionHandler);
                     }
                     /// <summary>
                     /// Call the Vision Tools Library subroutine "Add" on the Data Communication tool.
@@ -916,7 +916,7 @@ namespace VisionDeviceMirror
                     public OperationResult CallAdd_Sync()
                     {
                         // Add sends only the tool path.
-                        return VisionDeviceMirrored._device.CallAddOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"));
+                        return VisionDeviceMirrored._device.CallAddOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"));
                     }
 
                     /// <summary>
@@ -925,7 +925,7 @@ namespace VisionDeviceMirror
                     public void CallAdd(Action<OperationResult> completionHandler)
                     {
                         // This is the asynchronous form of CallAdd_Sync.
-                        VisionDeviceMirrored._device.CallAddOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"), completionHandler);
+                        VisionDeviceMirrored._device.CallAddOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"), completionHandler);
                     }
                     /// <summary>
                     /// Call the Vision Tools Library subroutine "Update" on the Data Communication tool.
@@ -933,7 +933,7 @@ namespace VisionDeviceMirror
                     public OperationResult CallUpdate_Sync()
                     {
                         // Update sends only the tool path.
-                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"));
+                        return VisionDeviceMirrored._device.CallUpdateOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"));
                     }
 
                     /// <summary>
@@ -942,7 +942,7 @@ namespace VisionDeviceMirror
                     public void CallUpdate(Action<OperationResult> completionHandler)
                     {
                         // This is the asynchronous form of CallUpdate_Sync.
-                        VisionDeviceMirrored._device.CallUpdateOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"), completionHandler);
+                        VisionDeviceMirrored._device.CallUpdateOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"), completionHandler);
                     }
                     /// <summary>
                     /// Call the Vision Tools Library subroutine "Stop" on the Data Communication tool.
@@ -950,7 +950,7 @@ namespace VisionDeviceMirror
                     public OperationResult CallStop_Sync()
                     {
                         // Stop is addressed to "Decoding" only.
-                        return VisionDeviceMirrored._device.CallStopOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"));
+                        return VisionDeviceMirrored._device.CallStopOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"));
                     }
 
                     /// <summary>
@@ -959,7 +959,7 @@ namespace VisionDeviceMirror
                     public void CallStop(Action<OperationResult> completionHandler)
                     {
                         // This is the asynchronous form of CallStop_Sync.
-                        VisionDeviceMirrored._device.CallStopOnTool((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"), completionHandler);
+                        VisionDeviceMirrored._device.CallStopOnTool(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"), completionHandler);
                     }
                     /// <summary>
                     /// Call the Vision Tools Library subroutine "Read" on the Data Communication tool.
@@ -967,7 +967,7 @@ namespace VisionDeviceMirror
                     public OperationResult CallRead_Sync()
                     {
                         // Read sends only the tool path, and its outcome carries no value.
-                        return VisionDeviceMirrored._device.CallReadOnTool_Sync((VisionPort)VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"));
+                        return VisionDeviceMirrored._device.CallReadOnTool_Sync(VisionPort.CreateFromPath("RecipeManager.TCPIPServer.Decoding"));
                     }
                 }
             }

@@ -25,7 +25,7 @@ namespace VisionDeviceMirror
                         // Every tool command passes this tool's own port path; the device decides
                         // what the command does for this tool type, so a command the tool does not
                         // support comes back as a failed result rather than an exception here.
-                        _device.CallResetOnTool((VisionSDK.VisionPort)this.Port, completionHandler);
+                        _device.CallResetOnTool(this.Port, completionHandler);
                     }
 
                     /// <summary>
@@ -34,92 +34,92 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionToolStatus> GetToolStatus_Sync()
                     {   
-                        return _device.GetToolStatusPortValue_Sync((VisionSDK.VisionPort)this.Port);
+                        return _device.GetToolStatusPortValue_Sync(this.Port);
                     }
 
                     public void GetToolStatus(System.Action<OperationResult<VisionToolStatus>> completionHandler)
                     {   
-                        _device.GetToolStatusPortValue((VisionSDK.VisionPort)this.Port, completionHandler);
+                        _device.GetToolStatusPortValue(this.Port, completionHandler);
                     }
 
                     public OperationResult CallLoad_Sync()
                     {   
-                        return _device.CallLoadOnTool_Sync((VisionSDK.VisionPort)this.Port);
+                        return _device.CallLoadOnTool_Sync(this.Port);
                     }
 
                     public void CallLoad(System.Action<OperationResult> completionHandler)
                     {   
-                        _device.CallLoadOnTool((VisionSDK.VisionPort)this.Port, completionHandler);
+                        _device.CallLoadOnTool(this.Port, completionHandler);
                     }
 
                     public OperationResult CallAdd_Sync()
                     {   
-                        return _device.CallAddOnTool_Sync((VisionSDK.VisionPort)this.Port);
+                        return _device.CallAddOnTool_Sync(this.Port);
                     }
 
                     public void CallAdd(System.Action<OperationResult> completionHandler)
                     {   
-                        _device.CallAddOnTool((VisionSDK.VisionPort)this.Port, completionHandler);
+                        _device.CallAddOnTool(this.Port, completionHandler);
                     }
 
                     public OperationResult CallUpdate_Sync()
                     {   
-                        return _device.CallUpdateOnTool_Sync((VisionSDK.VisionPort)this.Port);
+                        return _device.CallUpdateOnTool_Sync(this.Port);
                     }
 
                     public void CallUpdate(System.Action<OperationResult> completionHandler)
                     {   
-                        _device.CallUpdateOnTool((VisionSDK.VisionPort)this.Port, completionHandler);
+                        _device.CallUpdateOnTool(this.Port, completionHandler);
                     }
 
                     public OperationResult CallStop_Sync()
                     {   
-                        return _device.CallStopOnTool_Sync((VisionSDK.VisionPort)this.Port);
+                        return _device.CallStopOnTool_Sync(this.Port);
                     }
 
                     public void CallStop(System.Action<OperationResult> completionHandler)
                     {   
-                        _device.CallStopOnTool((VisionSDK.VisionPort)this.Port, completionHandler);
+                        _device.CallStopOnTool(this.Port, completionHandler);
                     }
 
                     public OperationResult CallRead_Sync()
                     {   
-                        return _device.CallReadOnTool_Sync((VisionSDK.VisionPort)this.Port);
+                        return _device.CallReadOnTool_Sync(this.Port);
                     }
 
                     public void CallRead(System.Action<OperationResult> completionHandler)
                     {   
-                        _device.CallReadOnTool((VisionSDK.VisionPort)this.Port, completionHandler);
+                        _device.CallReadOnTool(this.Port, completionHandler);
                     }
 
                     public OperationResult CallWrite_Sync()
                     {   
-                        return _device.CallWriteOnTool_Sync((VisionSDK.VisionPort)this.Port);
+                        return _device.CallWriteOnTool_Sync(this.Port);
                     }
 
                     public void CallWrite(System.Action<OperationResult> completionHandler)
                     {   
-                        _device.CallWriteOnTool((VisionSDK.VisionPort)this.Port, completionHandler);
+                        _device.CallWriteOnTool(this.Port, completionHandler);
                     }
 
                     public OperationResult CallDelete_Sync()
                     {   
-                        return _device.CallDeleteOnTool_Sync((VisionSDK.VisionPort)this.Port);
+                        return _device.CallDeleteOnTool_Sync(this.Port);
                     }
 
                     public void CallDelete(System.Action<OperationResult> completionHandler)
                     {   
-                        _device.CallDeleteOnTool((VisionSDK.VisionPort)this.Port, completionHandler);
+                        _device.CallDeleteOnTool(this.Port, completionHandler);
                     }
 
                     public OperationResult CallDeleteAll_Sync()
                     {   
-                        return _device.CallDeleteAllOnTool_Sync((VisionSDK.VisionPort)this.Port);
+                        return _device.CallDeleteAllOnTool_Sync(this.Port);
                     }
 
                     public void CallDeleteAll(System.Action<OperationResult> completionHandler)
                     {   
-                        _device.CallDeleteAllOnTool((VisionSDK.VisionPort)this.Port, completionHandler);
+                        _device.CallDeleteAllOnTool(this.Port, completionHandler);
                     }
 
                     /// <summary>
@@ -129,12 +129,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index)
                     {   
-                        return _device.CallGetImageByIndexOnTool_Sync((VisionSDK.VisionPort)this.Port, index);
+                        return _device.CallGetImageByIndexOnTool_Sync(this.Port, index);
                     }
 
                     public void CallGetImageByIndex(int index, System.Action<OperationResult<VisionImage>> completionHandler)
                     {   
-                        _device.CallGetImageByIndexOnTool((VisionSDK.VisionPort)this.Port, index, completionHandler);
+                        _device.CallGetImageByIndexOnTool(this.Port, index, completionHandler);
                     }
 
                     /// <summary>
@@ -143,22 +143,22 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<System.Collections.Generic.List<VisionPort>> GetAllPorts_Sync()
                     {   
-                        return _device.GetAllPorts_Sync((VisionSDK.VisionPort)this.Port);
+                        return _device.GetAllPorts_Sync(this.Port);
                     }
 
                     public void GetAllPorts(System.Action<OperationResult<System.Collections.Generic.List<VisionPort>>> completionHandler)
                     {   
-                        _device.GetAllPorts((VisionSDK.VisionPort)this.Port, completionHandler);
+                        _device.GetAllPorts(this.Port, completionHandler);
                     }
 
                     public OperationResult<System.Collections.Generic.List<VisionPort>> GetAllDisplayablePorts_Sync()
                     {   
-                        return _device.GetAllDisplayablePorts_Sync((VisionSDK.VisionPort)this.Port);
+                        return _device.GetAllDisplayablePorts_Sync(this.Port);
                     }
 
                     public void GetAllDisplayablePorts(System.Action<OperationResult<System.Collections.Generic.List<VisionPort>>> completionHandler)
                     {   
-                        _device.GetAllDisplayablePorts((VisionSDK.VisionPort)this.Port, completionHandler);
+                        _device.GetAllDisplayablePorts(this.Port, completionHandler);
                     }
 
                     /// <summary>
@@ -189,12 +189,12 @@ namespace VisionDeviceMirror
 
                     public OperationResult<int> GetIndexInt_Sync()
                     {   
-                    return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)this.IndexIntPort);
+                    return _device.GetIntegerPortValue_Sync(this.IndexIntPort);
                     }
 
                     public void GetIndexInt(System.Action<OperationResult<int>> completionHandler)
                     {   
-                        _device.GetIntegerPortValue((VisionSDK.VisionPort)this.IndexIntPort, completionHandler);
+                        _device.GetIntegerPortValue(this.IndexIntPort, completionHandler);
                     }
 
 
@@ -204,11 +204,11 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult SetIndexInt_Sync(int newValue)
                     {
-                    return _device.SetIntegerPortValue_Sync((VisionSDK.VisionPort)this.IndexIntPort, newValue);
+                    return _device.SetIntegerPortValue_Sync(this.IndexIntPort, newValue);
                     }
                     public void SetIndexInt(int newValue, System.Action<OperationResult> completionHandler)
                     {
-                        _device.SetIntegerPortValue((VisionSDK.VisionPort)this.IndexIntPort, newValue, completionHandler);
+                        _device.SetIntegerPortValue(this.IndexIntPort, newValue, completionHandler);
                     }
 
                     public VisionPortPath ResultPort
@@ -222,12 +222,12 @@ namespace VisionDeviceMirror
 
                     public OperationResult<bool> GetResult_Sync()
                     {   
-                    return _device.GetBooleanPortValue_Sync((VisionSDK.VisionPort)this.ResultPort);
+                    return _device.GetBooleanPortValue_Sync(this.ResultPort);
                     }
 
                     public void GetResult(System.Action<OperationResult<bool>> completionHandler)
                     {   
-                        _device.GetBooleanPortValue((VisionSDK.VisionPort)this.ResultPort, completionHandler);
+                        _device.GetBooleanPortValue(this.ResultPort, completionHandler);
                     }
 
                 }
@@ -257,11 +257,11 @@ namespace VisionDeviceMirror
             /// </summary>
             public OperationResult Save_Sync(int saveMode)
             {
-        return _device.SaveProgram_Sync((VisionSDK.VisionPort)this.Port, (int)saveMode);
+        return _device.SaveProgram_Sync(this.Port, (int)saveMode);
             }
             public void Save(int saveMode, System.Action<OperationResult> completionHandler)
             {
-                _device.SaveProgram((VisionSDK.VisionPort)this.Port, (int)saveMode, completionHandler);
+                _device.SaveProgram(this.Port, (int)saveMode, completionHandler);
             }
 
             /// <summary>
@@ -270,11 +270,11 @@ namespace VisionDeviceMirror
             /// </summary>
             public OperationResult SaveToFileNameName_Sync(int saveMode, VisionFile file)
             {
-        return _device.SaveProgramToFileName_Sync((VisionSDK.VisionPort)this.Port, (int)saveMode, file);
+        return _device.SaveProgramToFileName_Sync(this.Port, (int)saveMode, file);
             }
             public void SaveToFileNameName(int saveMode, VisionFile file, System.Action<OperationResult> completionHandler)
             {
-                _device.SaveProgramToFileName((VisionSDK.VisionPort)this.Port, (int)saveMode, file, completionHandler);
+                _device.SaveProgramToFileName(this.Port, (int)saveMode, file, completionHandler);
             }
 
             public OperationResult Unload_Sync()
@@ -294,12 +294,12 @@ namespace VisionDeviceMirror
             {   
                 // At program level the listing asks for task ports, whereas tasks list tool ports
                 // and tools list their own ports.
-                return _device.GetAllTasksPorts_Sync((VisionSDK.VisionPort)this.Port);
+                return _device.GetAllTasksPorts_Sync(this.Port);
             }
 
             public void GetAllPorts(System.Action<OperationResult<System.Collections.Generic.List<VisionPort>>> completionHandler)
             {   
-                _device.GetAllTasksPorts((VisionSDK.VisionPort)this.Port, completionHandler);
+                _device.GetAllTasksPorts(this.Port, completionHandler);
             }
 
 
@@ -327,12 +327,12 @@ namespace VisionDeviceMirror
 
             public OperationResult<string> GetFilename_Sync()
             {   
-                return _device.GetStringPortValue_Sync((VisionSDK.VisionPort)this.FilenamePort);
+                return _device.GetStringPortValue_Sync(this.FilenamePort);
             }
 
             public void GetFilename(System.Action<OperationResult<string>> completionHandler)
             {   
-                _device.GetStringPortValue((VisionSDK.VisionPort)this.FilenamePort, completionHandler);
+                _device.GetStringPortValue(this.FilenamePort, completionHandler);
             }
 
             public VisionPortPath ProgramNamePort
@@ -345,12 +345,12 @@ namespace VisionDeviceMirror
 
             public OperationResult<string> GetProgramName_Sync()
             {   
-                return _device.GetStringPortValue_Sync((VisionSDK.VisionPort)this.ProgramNamePort);
+                return _device.GetStringPortValue_Sync(this.ProgramNamePort);
             }
 
             public void GetProgramName(System.Action<OperationResult<string>> completionHandler)
             {   
-                _device.GetStringPortValue((VisionSDK.VisionPort)this.ProgramNamePort, completionHandler);
+                _device.GetStringPortValue(this.ProgramNamePort, completionHandler);
             }
 
             public VisionPortPath FileNamePort
@@ -363,12 +363,12 @@ namespace VisionDeviceMirror
 
             public OperationResult<string> GetFileName_Sync()
             {   
-                return _device.GetStringPortValue_Sync((VisionSDK.VisionPort)this.FileNamePort);
+                return _device.GetStringPortValue_Sync(this.FileNamePort);
             }
 
             public void GetFileName(System.Action<OperationResult<string>> completionHandler)
             {   
-                _device.GetStringPortValue((VisionSDK.VisionPort)this.FileNamePort, completionHandler);
+                _device.GetStringPortValue(this.FileNamePort, completionHandler);
             }
 
             public _ImageIn ImageIn
@@ -447,22 +447,22 @@ namespace VisionDeviceMirror
                 {
                 // Running a task works at task level, via CallRunOnTask, unlike the tool commands,
                 // which address a single tool.
-                return _device.CallRunOnTask_Sync((VisionSDK.VisionPort)this.Port);
+                return _device.CallRunOnTask_Sync(this.Port);
                 }
             
                 public void Run(System.Action<OperationResult> completionHandler)
                 {
-                    _device.CallRunOnTask((VisionSDK.VisionPort)this.Port, completionHandler);
+                    _device.CallRunOnTask(this.Port, completionHandler);
                 }
 
                 public OperationResult<System.Collections.Generic.List<VisionPort>> GetAllPorts_Sync()
                 {   
-                    return _device.GetAllToolsPorts_Sync((VisionSDK.VisionPort)this.Port);
+                    return _device.GetAllToolsPorts_Sync(this.Port);
                 }
 
                 public void GetAllPorts(System.Action<OperationResult<System.Collections.Generic.List<VisionPort>>> completionHandler)
                 {   
-                    _device.GetAllToolsPorts((VisionSDK.VisionPort)this.Port, completionHandler);
+                    _device.GetAllToolsPorts(this.Port, completionHandler);
                 }
 
                 public VisionPortPath Port
@@ -485,12 +485,12 @@ namespace VisionDeviceMirror
 
                 public OperationResult<VisionSDK.VisionImage> GetImage_Sync()
                 {   
-                    return _device.GetImagePortValue_Sync((VisionSDK.VisionPort)this.ImagePort);
+                    return _device.GetImagePortValue_Sync(this.ImagePort);
                 }
 
                 public void GetImage(System.Action<OperationResult<VisionSDK.VisionImage>> completionHandler)
                 {   
-                    _device.GetImagePortValue((VisionSDK.VisionPort)this.ImagePort, completionHandler);
+                    _device.GetImagePortValue(this.ImagePort, completionHandler);
                 }
 
                 /// <summary>
@@ -499,12 +499,12 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult SetImage_Sync(VisionSDK.VisionImage newValue)
                 {
-                    return _device.SetImagePortValue_Sync((VisionSDK.VisionPort)this.ImagePort, newValue);
+                    return _device.SetImagePortValue_Sync(this.ImagePort, newValue);
                 }
 
                 public void SetImage(VisionSDK.VisionImage newValue, System.Action<OperationResult> completionHandler)
                 {
-                    _device.SetImagePortValue((VisionSDK.VisionPort)this.ImagePort, newValue, completionHandler);
+                    _device.SetImagePortValue(this.ImagePort, newValue, completionHandler);
                 }
 
                 public VisionPortPath TriggerIdPort
@@ -517,22 +517,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<int> GetTriggerId_Sync()
                 {   
-                    return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)this.TriggerIdPort);
+                    return _device.GetIntegerPortValue_Sync(this.TriggerIdPort);
                 }
 
                 public void GetTriggerId(System.Action<OperationResult<int>> completionHandler)
                 {   
-                    _device.GetIntegerPortValue((VisionSDK.VisionPort)this.TriggerIdPort, completionHandler);
+                    _device.GetIntegerPortValue(this.TriggerIdPort, completionHandler);
                 }
 
 
                 public OperationResult SetTriggerId_Sync(int newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionSDK.VisionPort)this.TriggerIdPort, newValue);
+                    return _device.SetIntegerPortValue_Sync(this.TriggerIdPort, newValue);
                 }
                 public void SetTriggerId(int newValue, System.Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionSDK.VisionPort)this.TriggerIdPort, newValue, completionHandler);
+                    _device.SetIntegerPortValue(this.TriggerIdPort, newValue, completionHandler);
                 }
 
                 /// <summary>
@@ -550,12 +550,12 @@ namespace VisionDeviceMirror
 
                 public OperationResult<int> GetUsecsSinceRun_Sync()
                 {   
-                    return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)this.UsecsSinceRunPort);
+                    return _device.GetIntegerPortValue_Sync(this.UsecsSinceRunPort);
                 }
 
                 public void GetUsecsSinceRun(System.Action<OperationResult<int>> completionHandler)
                 {   
-                    _device.GetIntegerPortValue((VisionSDK.VisionPort)this.UsecsSinceRunPort, completionHandler);
+                    _device.GetIntegerPortValue(this.UsecsSinceRunPort, completionHandler);
                 }
 
                 public VisionPortPath AverageUsecsSinceRunPort
@@ -568,12 +568,12 @@ namespace VisionDeviceMirror
 
                 public OperationResult<int> GetAverageUsecsSinceRun_Sync()
                 {   
-                    return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)this.AverageUsecsSinceRunPort);
+                    return _device.GetIntegerPortValue_Sync(this.AverageUsecsSinceRunPort);
                 }
 
                 public void GetAverageUsecsSinceRun(System.Action<OperationResult<int>> completionHandler)
                 {   
-                    _device.GetIntegerPortValue((VisionSDK.VisionPort)this.AverageUsecsSinceRunPort, completionHandler);
+                    _device.GetIntegerPortValue(this.AverageUsecsSinceRunPort, completionHandler);
                 }
 
                 public VisionPortPath MaxUsecsSinceRunPort
@@ -586,12 +586,12 @@ namespace VisionDeviceMirror
 
                 public OperationResult<int> GetMaxUsecsSinceRun_Sync()
                 {   
-                    return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)this.MaxUsecsSinceRunPort);
+                    return _device.GetIntegerPortValue_Sync(this.MaxUsecsSinceRunPort);
                 }
 
                 public void GetMaxUsecsSinceRun(System.Action<OperationResult<int>> completionHandler)
                 {   
-                    _device.GetIntegerPortValue((VisionSDK.VisionPort)this.MaxUsecsSinceRunPort, completionHandler);
+                    _device.GetIntegerPortValue(this.MaxUsecsSinceRunPort, completionHandler);
                 }
 
                 public VisionPortPath UsecsSinceTriggerPort
@@ -604,12 +604,12 @@ namespace VisionDeviceMirror
 
                 public OperationResult<int> GetUsecsSinceTrigger_Sync()
                 {   
-                    return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)this.UsecsSinceTriggerPort);
+                    return _device.GetIntegerPortValue_Sync(this.UsecsSinceTriggerPort);
                 }
 
                 public void GetUsecsSinceTrigger(System.Action<OperationResult<int>> completionHandler)
                 {   
-                    _device.GetIntegerPortValue((VisionSDK.VisionPort)this.UsecsSinceTriggerPort, completionHandler);
+                    _device.GetIntegerPortValue(this.UsecsSinceTriggerPort, completionHandler);
                 }
 
                 public VisionPortPath AverageUsecsSinceTriggerPort
@@ -622,12 +622,12 @@ namespace VisionDeviceMirror
 
                 public OperationResult<int> GetAverageUsecsSinceTrigger_Sync()
                 {   
-                    return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)this.AverageUsecsSinceTriggerPort);
+                    return _device.GetIntegerPortValue_Sync(this.AverageUsecsSinceTriggerPort);
                 }
 
                 public void GetAverageUsecsSinceTrigger(System.Action<OperationResult<int>> completionHandler)
                 {   
-                    _device.GetIntegerPortValue((VisionSDK.VisionPort)this.AverageUsecsSinceTriggerPort, completionHandler);
+                    _device.GetIntegerPortValue(this.AverageUsecsSinceTriggerPort, completionHandler);
                 }
 
                 public VisionPortPath MaxUsecsSinceTriggerPort
@@ -640,12 +640,12 @@ namespace VisionDeviceMirror
 
                 public OperationResult<int> GetMaxUsecsSinceTrigger_Sync()
                 {   
-                    return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)this.MaxUsecsSinceTriggerPort);
+                    return _device.GetIntegerPortValue_Sync(this.MaxUsecsSinceTriggerPort);
                 }
 
                 public void GetMaxUsecsSinceTrigger(System.Action<OperationResult<int>> completionHandler)
                 {   
-                    _device.GetIntegerPortValue((VisionSDK.VisionPort)this.MaxUsecsSinceTriggerPort, completionHandler);
+                    _device.GetIntegerPortValue(this.MaxUsecsSinceTriggerPort, completionHandler);
                 }
 
                 public VisionPortPath RunCountPort
@@ -660,12 +660,12 @@ namespace VisionDeviceMirror
 
                 public OperationResult<int> GetRunCount_Sync()
                 {   
-                    return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)this.RunCountPort);
+                    return _device.GetIntegerPortValue_Sync(this.RunCountPort);
                 }
 
                 public void GetRunCount(System.Action<OperationResult<int>> completionHandler)
                 {   
-                    _device.GetIntegerPortValue((VisionSDK.VisionPort)this.RunCountPort, completionHandler);
+                    _device.GetIntegerPortValue(this.RunCountPort, completionHandler);
                 }
 
                 public VisionPortPath AbortCountPort
@@ -678,12 +678,12 @@ namespace VisionDeviceMirror
 
                 public OperationResult<int> GetAbortCount_Sync()
                 {   
-                    return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)this.AbortCountPort);
+                    return _device.GetIntegerPortValue_Sync(this.AbortCountPort);
                 }
 
                 public void GetAbortCount(System.Action<OperationResult<int>> completionHandler)
                 {   
-                    _device.GetIntegerPortValue((VisionSDK.VisionPort)this.AbortCountPort, completionHandler);
+                    _device.GetIntegerPortValue(this.AbortCountPort, completionHandler);
                 }
 
                 /// <summary>
@@ -700,12 +700,12 @@ namespace VisionDeviceMirror
 
                 public OperationResult<int> GetImageInputQueueOverrunCount_Sync()
                 {   
-                    return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)this.ImageInputQueueOverrunCountPort);
+                    return _device.GetIntegerPortValue_Sync(this.ImageInputQueueOverrunCountPort);
                 }
 
                 public void GetImageInputQueueOverrunCount(System.Action<OperationResult<int>> completionHandler)
                 {   
-                    _device.GetIntegerPortValue((VisionSDK.VisionPort)this.ImageInputQueueOverrunCountPort, completionHandler);
+                    _device.GetIntegerPortValue(this.ImageInputQueueOverrunCountPort, completionHandler);
                 }
 
                 public VisionPortPath QueuedImageInCountPort
@@ -718,12 +718,12 @@ namespace VisionDeviceMirror
 
                 public OperationResult<int> GetQueuedImageInCount_Sync()
                 {   
-                    return _device.GetIntegerPortValue_Sync((VisionSDK.VisionPort)this.QueuedImageInCountPort);
+                    return _device.GetIntegerPortValue_Sync(this.QueuedImageInCountPort);
                 }
 
                 public void GetQueuedImageInCount(System.Action<OperationResult<int>> completionHandler)
                 {   
-                    _device.GetIntegerPortValue((VisionSDK.VisionPort)this.QueuedImageInCountPort, completionHandler);
+                    _device.GetIntegerPortValue(this.QueuedImageInCountPort, completionHandler);
                 }
 
                 public VisionPortPath TriggerTimestampUsecsPort
@@ -740,12 +740,12 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult<double> GetTriggerTimestampUsecs_Sync()
                 {   
-                    return _device.GetRealPortValue_Sync((VisionSDK.VisionPort)this.TriggerTimestampUsecsPort);
+                    return _device.GetRealPortValue_Sync(this.TriggerTimestampUsecsPort);
                 }
 
                 public void GetTriggerTimestampUsecs(System.Action<OperationResult<double>> completionHandler)
                 {   
-                    _device.GetRealPortValue((VisionSDK.VisionPort)this.TriggerTimestampUsecsPort, completionHandler);
+                    _device.GetRealPortValue(this.TriggerTimestampUsecsPort, completionHandler);
                 }
 
                 /// <summary>

@@ -16,7 +16,7 @@ public partial class _Camera
     /// </summary>
     public void SetShutterSpeed(Int32 newValue, Action<OperationResult> completionHandler)
     {
-        _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Shutter Speed"), newValue, completionHandler);
+        _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Shutter Speed"), newValue, completionHandler);
     }
 
         /// <summary>
@@ -33,7 +33,7 @@ public partial class _Camera
         /// </summary>
         public OperationResult<Int32> GetHDRMode_Sync()
         {
-            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:HDR Mode"));
+            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:HDR Mode"));
         }
 
         /// <summary>
@@ -44,12 +44,12 @@ public partial class _Camera
         /// </summary>
         public void GetHDRMode(Action<OperationResult<Int32>> completionHandler)
         {
-            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:HDR Mode"), completionHandler);
+            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:HDR Mode"), completionHandler);
         }
 
         public OperationResult SetHDRMode_Sync(Int32 newValue)
         {
-            return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:HDR Mode"), newValue);
+            return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:HDR Mode"), newValue);
         }
 
         /// <summary>
@@ -58,7 +58,7 @@ public partial class _Camera
         /// </summary>
         public void SetHDRMode(Int32 newValue, Action<OperationResult> completionHandler)
         {
-            _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:HDR Mode"), newValue, completionHandler);
+            _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:HDR Mode"), newValue, completionHandler);
         }
 
 
@@ -71,22 +71,22 @@ public partial class _Camera
 
         public OperationResult<Int32> GetNextImageNumber_Sync()
         {
-            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Next Image Number"));
+            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Next Image Number"));
         }
 
         public void GetNextImageNumber(Action<OperationResult<Int32>> completionHandler)
         {
-            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Next Image Number"), completionHandler);
+            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Next Image Number"), completionHandler);
         }
 
         public OperationResult SetNextImageNumber_Sync(Int32 newValue)
         {
-            return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Next Image Number"), newValue);
+            return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Next Image Number"), newValue);
         }
 
         public void SetNextImageNumber(Int32 newValue, Action<OperationResult> completionHandler)
         {
-            _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Next Image Number"), newValue, completionHandler);
+            _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Next Image Number"), newValue, completionHandler);
         }
 
 
@@ -100,22 +100,22 @@ public partial class _Camera
 
         public OperationResult<Int32> GetImageScanLeftEdge_Sync()
         {
-            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Image Scan Left Edge"));
+            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Image Scan Left Edge"));
         }
 
         public void GetImageScanLeftEdge(Action<OperationResult<Int32>> completionHandler)
         {
-            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Image Scan Left Edge"), completionHandler);
+            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Image Scan Left Edge"), completionHandler);
         }
 
         public OperationResult SetImageScanLeftEdge_Sync(Int32 newValue)
         {
-            return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Image Scan Left Edge"), newValue);
+            return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Image Scan Left Edge"), newValue);
         }
 
         public void SetImageScanLeftEdge(Int32 newValue, Action<OperationResult> completionHandler)
         {
-            _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Image Scan Left Edge"), newValue, completionHandler);
+            _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Image Scan Left Edge"), newValue, completionHandler);
         }
 
 
@@ -126,22 +126,22 @@ public partial class _Camera
         {
             // Reading one edge gives no consistency guarantee with the others. Four reads made
             // while another caller is writing can return edges from different moments.
-            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Image Scan Right Edge"));
+            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Image Scan Right Edge"));
         }
 
         public void GetImageScanRightEdge(Action<OperationResult<Int32>> completionHandler)
         {
-            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Image Scan Right Edge"), completionHandler);
+            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Image Scan Right Edge"), completionHandler);
         }
 
         public OperationResult SetImageScanRightEdge_Sync(Int32 newValue)
         {
-            return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Image Scan Right Edge"), newValue);
+            return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Image Scan Right Edge"), newValue);
         }
 
         public void SetImageScanRightEdge(Int32 newValue, Action<OperationResult> completionHandler)
         {
-            _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Image Scan Right Edge"), newValue, completionHandler);
+            _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Image Scan Right Edge"), newValue, completionHandler);
         }
 
 
@@ -150,22 +150,22 @@ public partial class _Camera
 
         public OperationResult<Int32> GetImageScanTopEdge_Sync()
         {
-            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Image Scan Top Edge"));
+            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Image Scan Top Edge"));
         }
 
         public void GetImageScanTopEdge(Action<OperationResult<Int32>> completionHandler)
         {
-            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Image Scan Top Edge"), completionHandler);
+            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Image Scan Top Edge"), completionHandler);
         }
 
         public OperationResult SetImageScanTopEdge_Sync(Int32 newValue)
         {
-            return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Image Scan Top Edge"), newValue);
+            return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Image Scan Top Edge"), newValue);
         }
 
         public void SetImageScanTopEdge(Int32 newValue, Action<OperationResult> completionHandler)
         {
-            _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Image Scan Top Edge"), newValue, completionHandler);
+            _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Image Scan Top Edge"), newValue, completionHandler);
         }
 
 
@@ -174,22 +174,22 @@ public partial class _Camera
 
         public OperationResult<Int32> GetImageScanBottomEdge_Sync()
         {
-            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Image Scan Bottom Edge"));
+            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Image Scan Bottom Edge"));
         }
 
         public void GetImageScanBottomEdge(Action<OperationResult<Int32>> completionHandler)
         {
-            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Image Scan Bottom Edge"), completionHandler);
+            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Image Scan Bottom Edge"), completionHandler);
         }
 
         public OperationResult SetImageScanBottomEdge_Sync(Int32 newValue)
         {
-            return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Image Scan Bottom Edge"), newValue);
+            return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Image Scan Bottom Edge"), newValue);
         }
 
         public void SetImageScanBottomEdge(Int32 newValue, Action<OperationResult> completionHandler)
         {
-            _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Image Scan Bottom Edge"), newValue, completionHandler);
+            _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Image Scan Bottom Edge"), newValue, completionHandler);
         }
 
 
@@ -202,22 +202,22 @@ public partial class _Camera
 
         public OperationResult<Int32> GetBinning_Sync()
         {
-            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Binning"));
+            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Binning"));
         }
 
         public void GetBinning(Action<OperationResult<Int32>> completionHandler)
         {
-            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Binning"), completionHandler);
+            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Binning"), completionHandler);
         }
 
         public OperationResult SetBinning_Sync(Int32 newValue)
         {
-            return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Binning"), newValue);
+            return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Binning"), newValue);
         }
 
         public void SetBinning(Int32 newValue, Action<OperationResult> completionHandler)
         {
-            _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Binning"), newValue, completionHandler);
+            _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Binning"), newValue, completionHandler);
         }
 
 
@@ -229,22 +229,22 @@ public partial class _Camera
 
         public OperationResult<Int32> GetImageInputQueueSize_Sync()
         {
-            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Image Input Queue Size"));
+            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Image Input Queue Size"));
         }
 
         public void GetImageInputQueueSize(Action<OperationResult<Int32>> completionHandler)
         {
-            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Image Input Queue Size"), completionHandler);
+            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Image Input Queue Size"), completionHandler);
         }
 
         public OperationResult SetImageInputQueueSize_Sync(Int32 newValue)
         {
-            return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Image Input Queue Size"), newValue);
+            return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Image Input Queue Size"), newValue);
         }
 
         public void SetImageInputQueueSize(Int32 newValue, Action<OperationResult> completionHandler)
         {
-            _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Image Input Queue Size"), newValue, completionHandler);
+            _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Image Input Queue Size"), newValue, completionHandler);
         }
 
 
@@ -257,22 +257,22 @@ public partial class _Camera
 
         public OperationResult<Int32> GetScanLinesToOverlap_Sync()
         {
-            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Scan Lines to Overlap"));
+            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Scan Lines to Overlap"));
         }
 
         public void GetScanLinesToOverlap(Action<OperationResult<Int32>> completionHandler)
         {
-            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Scan Lines to Overlap"), completionHandler);
+            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Scan Lines to Overlap"), completionHandler);
         }
 
         public OperationResult SetScanLinesToOverlap_Sync(Int32 newValue)
         {
-            return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Scan Lines to Overlap"), newValue);
+            return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Scan Lines to Overlap"), newValue);
         }
 
         public void SetScanLinesToOverlap(Int32 newValue, Action<OperationResult> completionHandler)
         {
-            _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Scan Lines to Overlap"), newValue, completionHandler);
+            _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Scan Lines to Overlap"), newValue, completionHandler);
         }
 
 
@@ -290,24 +290,24 @@ public partial class _Camera
         /// </summary>
         public OperationResult<Boolean> GetFillOverlapOfFirstFrame_Sync()
         {
-            return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Fill Overlap Of First Frame"));
+            return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Fill Overlap Of First Frame"));
         }
 
         public void GetFillOverlapOfFirstFrame(Action<OperationResult<Boolean>> completionHandler)
         {
-            _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Fill Overlap Of First Frame"), completionHandler);
+            _device.GetBooleanPortValue(VisionPort.CreateFromPath("Vision System.Camera:Fill Overlap Of First Frame"), completionHandler);
         }
 
         public OperationResult SetFillOverlapOfFirstFrame_Sync(Boolean newValue)
         {
             // The setter writes the flag exactly as given. Writing the current value again still
             // issues a device call.
-            return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Fill Overlap Of First Frame"), newValue);
+            return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Fill Overlap Of First Frame"), newValue);
         }
 
         public void SetFillOverlapOfFirstFrame(Boolean newValue, Action<OperationResult> completionHandler)
         {
-            _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Fill Overlap Of First Frame"), newValue, completionHandler);
+            _device.SetBooleanPortValue(VisionPort.CreateFromPath("Vision System.Camera:Fill Overlap Of First Frame"), newValue, completionHandler);
         }
 
 
@@ -319,22 +319,22 @@ public partial class _Camera
 
         public OperationResult<Int32> GetLineTriggerPreDivider_Sync()
         {
-            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Pre-Divider"));
+            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Pre-Divider"));
         }
 
         public void GetLineTriggerPreDivider(Action<OperationResult<Int32>> completionHandler)
         {
-            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Pre-Divider"), completionHandler);
+            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Pre-Divider"), completionHandler);
         }
 
         public OperationResult SetLineTriggerPreDivider_Sync(Int32 newValue)
         {
-            return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Pre-Divider"), newValue);
+            return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Pre-Divider"), newValue);
         }
 
         public void SetLineTriggerPreDivider(Int32 newValue, Action<OperationResult> completionHandler)
         {
-            _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Pre-Divider"), newValue, completionHandler);
+            _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Pre-Divider"), newValue, completionHandler);
         }
 
 
@@ -348,22 +348,22 @@ public partial class _Camera
 
         public OperationResult<Int32> GetLineTriggerMultiplier_Sync()
         {
-            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Multiplier"));
+            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Multiplier"));
         }
 
         public void GetLineTriggerMultiplier(Action<OperationResult<Int32>> completionHandler)
         {
-            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Multiplier"), completionHandler);
+            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Multiplier"), completionHandler);
         }
 
         public OperationResult SetLineTriggerMultiplier_Sync(Int32 newValue)
         {
-            return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Multiplier"), newValue);
+            return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Multiplier"), newValue);
         }
 
         public void SetLineTriggerMultiplier(Int32 newValue, Action<OperationResult> completionHandler)
         {
-            _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Multiplier"), newValue, completionHandler);
+            _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Multiplier"), newValue, completionHandler);
         }
 
 
@@ -372,22 +372,22 @@ public partial class _Camera
 
         public OperationResult<Int32> GetLineTriggerDivider_Sync()
         {
-            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Divider"));
+            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Divider"));
         }
 
         public void GetLineTriggerDivider(Action<OperationResult<Int32>> completionHandler)
         {
-            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Divider"), completionHandler);
+            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Divider"), completionHandler);
         }
 
         public OperationResult SetLineTriggerDivider_Sync(Int32 newValue)
         {
-            return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Divider"), newValue);
+            return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Divider"), newValue);
         }
 
         public void SetLineTriggerDivider(Int32 newValue, Action<OperationResult> completionHandler)
         {
-            _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Divider"), newValue, completionHandler);
+            _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Divider"), newValue, completionHandler);
         }
 
 
@@ -400,22 +400,22 @@ public partial class _Camera
 
         public OperationResult<Int32> GetTriggerPeriod_Sync()
         {
-            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Trigger Period"));
+            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Trigger Period"));
         }
 
         public void GetTriggerPeriod(Action<OperationResult<Int32>> completionHandler)
         {
-            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Trigger Period"), completionHandler);
+            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Trigger Period"), completionHandler);
         }
 
         public OperationResult SetTriggerPeriod_Sync(Int32 newValue)
         {
-            return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Trigger Period"), newValue);
+            return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Trigger Period"), newValue);
         }
 
         public void SetTriggerPeriod(Int32 newValue, Action<OperationResult> completionHandler)
         {
-            _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Trigger Period"), newValue, completionHandler);
+            _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Trigger Period"), newValue, completionHandler);
         }
 
 
@@ -428,22 +428,22 @@ public partial class _Camera
 
         public OperationResult<Int32> GetInputTriggerDebounce_Sync()
         {
-            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Input Trigger Debounce"));
+            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Input Trigger Debounce"));
         }
 
         public void GetInputTriggerDebounce(Action<OperationResult<Int32>> completionHandler)
         {
-            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Input Trigger Debounce"), completionHandler);
+            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Input Trigger Debounce"), completionHandler);
         }
 
         public OperationResult SetInputTriggerDebounce_Sync(Int32 newValue)
         {
-            return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Input Trigger Debounce"), newValue);
+            return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Input Trigger Debounce"), newValue);
         }
 
         public void SetInputTriggerDebounce(Int32 newValue, Action<OperationResult> completionHandler)
         {
-            _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Input Trigger Debounce"), newValue, completionHandler);
+            _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Input Trigger Debounce"), newValue, completionHandler);
         }
 
 
@@ -457,22 +457,22 @@ public partial class _Camera
 
         public OperationResult<Int32> GetP2XInputTriggerDebounceUs_Sync()
         {
-            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:P2X Input Trigger Debounce (us)"));
+            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:P2X Input Trigger Debounce (us)"));
         }
 
         public void GetP2XInputTriggerDebounceUs(Action<OperationResult<Int32>> completionHandler)
         {
-            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:P2X Input Trigger Debounce (us)"), completionHandler);
+            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:P2X Input Trigger Debounce (us)"), completionHandler);
         }
 
         public OperationResult SetP2XInputTriggerDebounceUs_Sync(Int32 newValue)
         {
-            return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:P2X Input Trigger Debounce (us)"), newValue);
+            return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:P2X Input Trigger Debounce (us)"), newValue);
         }
 
         public void SetP2XInputTriggerDebounceUs(Int32 newValue, Action<OperationResult> completionHandler)
         {
-            _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:P2X Input Trigger Debounce (us)"), newValue, completionHandler);
+            _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:P2X Input Trigger Debounce (us)"), newValue, completionHandler);
         }
 
 
@@ -484,22 +484,22 @@ public partial class _Camera
 
         public OperationResult<Int32> GetColorDemosaicType_Sync()
         {
-            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Color Demosaic Type"));
+            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Color Demosaic Type"));
         }
 
         public void GetColorDemosaicType(Action<OperationResult<Int32>> completionHandler)
         {
-            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Color Demosaic Type"), completionHandler);
+            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Color Demosaic Type"), completionHandler);
         }
 
         public OperationResult SetColorDemosaicType_Sync(Int32 newValue)
         {
-            return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Color Demosaic Type"), newValue);
+            return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Color Demosaic Type"), newValue);
         }
 
         public void SetColorDemosaicType(Int32 newValue, Action<OperationResult> completionHandler)
         {
-            _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Color Demosaic Type"), newValue, completionHandler);
+            _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Color Demosaic Type"), newValue, completionHandler);
         }
 
 
@@ -512,22 +512,22 @@ public partial class _Camera
 
         public OperationResult<Int32> GetLineScanAcquisitionType_Sync()
         {
-            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Line Scan Acquisition Type"));
+            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Line Scan Acquisition Type"));
         }
 
         public void GetLineScanAcquisitionType(Action<OperationResult<Int32>> completionHandler)
         {
-            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Line Scan Acquisition Type"), completionHandler);
+            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Line Scan Acquisition Type"), completionHandler);
         }
 
         public OperationResult SetLineScanAcquisitionType_Sync(Int32 newValue)
         {
-            return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Line Scan Acquisition Type"), newValue);
+            return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Line Scan Acquisition Type"), newValue);
         }
 
         public void SetLineScanAcquisitionType(Int32 newValue, Action<OperationResult> completionHandler)
         {
-            _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Line Scan Acquisition Type"), newValue, completionHandler);
+            _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Line Scan Acquisition Type"), newValue, completionHandler);
         }
 
 
@@ -540,22 +540,22 @@ public partial class _Camera
 
         public OperationResult<Int32> GetLineTriggerType_Sync()
         {
-            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Type"));
+            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Type"));
         }
 
         public void GetLineTriggerType(Action<OperationResult<Int32>> completionHandler)
         {
-            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Type"), completionHandler);
+            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Type"), completionHandler);
         }
 
         public OperationResult SetLineTriggerType_Sync(Int32 newValue)
         {
-            return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Type"), newValue);
+            return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Type"), newValue);
         }
 
         public void SetLineTriggerType(Int32 newValue, Action<OperationResult> completionHandler)
         {
-            _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Type"), newValue, completionHandler);
+            _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Line Trigger Type"), newValue, completionHandler);
         }
 
 
@@ -567,22 +567,22 @@ public partial class _Camera
 
         public OperationResult<Boolean> GetPartialClosingFrame_Sync()
         {
-            return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Partial Closing Frame"));
+            return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Partial Closing Frame"));
         }
 
         public void GetPartialClosingFrame(Action<OperationResult<Boolean>> completionHandler)
         {
-            _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Partial Closing Frame"), completionHandler);
+            _device.GetBooleanPortValue(VisionPort.CreateFromPath("Vision System.Camera:Partial Closing Frame"), completionHandler);
         }
 
         public OperationResult SetPartialClosingFrame_Sync(Boolean newValue)
         {
-            return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Partial Closing Frame"), newValue);
+            return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Partial Closing Frame"), newValue);
         }
 
         public void SetPartialClosingFrame(Boolean newValue, Action<OperationResult> completionHandler)
         {
-            _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Partial Closing Frame"), newValue, completionHandler);
+            _device.SetBooleanPortValue(VisionPort.CreateFromPath("Vision System.Camera:Partial Closing Frame"), newValue, completionHandler);
         }
 
 
@@ -595,22 +595,22 @@ public partial class _Camera
 
         public OperationResult<Int32> GetColorCameraLightSource_Sync()
         {
-            return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Color Camera Light Source"));
+            return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Color Camera Light Source"));
         }
 
         public void GetColorCameraLightSource(Action<OperationResult<Int32>> completionHandler)
         {
-            _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Color Camera Light Source"), completionHandler);
+            _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Color Camera Light Source"), completionHandler);
         }
 
         public OperationResult SetColorCameraLightSource_Sync(Int32 newValue)
         {
-            return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Color Camera Light Source"), newValue);
+            return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Color Camera Light Source"), newValue);
         }
 
         public void SetColorCameraLightSource(Int32 newValue, Action<OperationResult> completionHandler)
         {
-            _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Color Camera Light Source"), newValue, completionHandler);
+            _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Color Camera Light Source"), newValue, completionHandler);
         }
 
 }

@@ -23,22 +23,22 @@ namespace VisionDeviceMirror //namespace cannot be changed
                     /// </summary>
                     public OperationResult Run_Sync()
                     {
-                        return _device.CallRunOnTool_Sync((VisionPort)this.Port);
+                        return _device.CallRunOnTool_Sync(this.Port);
                     }
 
                     public void Run(Action<OperationResult> completionHandler)
                     {
-                        _device.CallRunOnTool((VisionPort)this.Port, completionHandler);
+                        _device.CallRunOnTool(this.Port, completionHandler);
                     }
 
                     public OperationResult Train_Sync()
                     {
-                        return _device.CallTrainOnTool_Sync((VisionPort)this.Port);
+                        return _device.CallTrainOnTool_Sync(this.Port);
                     }
 
                     public void Train(Action<OperationResult> completionHandler)
                     {
-                        _device.CallTrainOnTool((VisionPort)this.Port, completionHandler);
+                        _device.CallTrainOnTool(this.Port, completionHandler);
                     }
 
                     /// <summary>
@@ -47,12 +47,12 @@ namespace VisionDeviceMirror //namespace cannot be changed
                     /// </summary>
                     public OperationResult Reset_Sync()
                     {
-                        return _device.CallResetOnTool_Sync((VisionPort)this.Port);
+                        return _device.CallResetOnTool_Sync(this.Port);
                     }
 
                     public void Reset(Action<OperationResult> completionHandler)
                     {
-                        _device.CallResetOnTool((VisionPort)this.Port, completionHandler);
+                        _device.CallResetOnTool(this.Port, completionHandler);
                     }
 
                     /// <summary>
@@ -61,122 +61,122 @@ namespace VisionDeviceMirror //namespace cannot be changed
                     /// </summary>
                     public OperationResult<VisionToolStatus> GetToolStatus_Sync()
                     {
-                        return _device.GetToolStatusPortValue_Sync((VisionPort)this.Port);
+                        return _device.GetToolStatusPortValue_Sync(this.Port);
                     }
 
                     public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler)
                     {
-                        _device.GetToolStatusPortValue((VisionPort)this.Port, completionHandler);
+                        _device.GetToolStatusPortValue(this.Port, completionHandler);
                     }
 
                     public OperationResult CallLoad_Sync()
                     {
-                        return _device.CallLoadOnTool_Sync((VisionPort)this.Port);
+                        return _device.CallLoadOnTool_Sync(this.Port);
                     }
 
                     public void CallLoad(Action<OperationResult> completionHandler)
                     {
-                        _device.CallLoadOnTool((VisionPort)this.Port, completionHandler);
+                        _device.CallLoadOnTool(this.Port, completionHandler);
                     }
 
                     public OperationResult CallAdd_Sync()
                     {
-                        return _device.CallAddOnTool_Sync((VisionPort)this.Port);
+                        return _device.CallAddOnTool_Sync(this.Port);
                     }
 
                     public void CallAdd(Action<OperationResult> completionHandler)
                     {
-                        _device.CallAddOnTool((VisionPort)this.Port, completionHandler);
+                        _device.CallAddOnTool(this.Port, completionHandler);
                     }
 
                     public OperationResult CallUpdate_Sync()
                     {
-                        return _device.CallUpdateOnTool_Sync((VisionPort)this.Port);
+                        return _device.CallUpdateOnTool_Sync(this.Port);
                     }
 
                     public void CallUpdate(Action<OperationResult> completionHandler)
                     {
-                        _device.CallUpdateOnTool((VisionPort)this.Port, completionHandler);
+                        _device.CallUpdateOnTool(this.Port, completionHandler);
                     }
 
                     public OperationResult CallStop_Sync()
                     {
-                        return _device.CallStopOnTool_Sync((VisionPort)this.Port);
+                        return _device.CallStopOnTool_Sync(this.Port);
                     }
 
                     public void CallStop(Action<OperationResult> completionHandler)
                     {
-                        _device.CallStopOnTool((VisionPort)this.Port, completionHandler);
+                        _device.CallStopOnTool(this.Port, completionHandler);
                     }
 
                     public OperationResult CallRead_Sync()
                     {
-                        return _device.CallReadOnTool_Sync((VisionPort)this.Port);
+                        return _device.CallReadOnTool_Sync(this.Port);
                     }
 
                     public void CallRead(Action<OperationResult> completionHandler)
                     {
-                        _device.CallReadOnTool((VisionPort)this.Port, completionHandler);
+                        _device.CallReadOnTool(this.Port, completionHandler);
                     }
 
                     public OperationResult CallWrite_Sync()
                     {
-                        return _device.CallWriteOnTool_Sync((VisionPort)this.Port);
+                        return _device.CallWriteOnTool_Sync(this.Port);
                     }
 
                     public void CallWrite(Action<OperationResult> completionHandler)
                     {
-                        _device.CallWriteOnTool((VisionPort)this.Port, completionHandler);
+                        _device.CallWriteOnTool(this.Port, completionHandler);
                     }
 
                     public OperationResult CallDelete_Sync()
                     {
-                        return _device.CallDeleteOnTool_Sync((VisionPort)this.Port);
+                        return _device.CallDeleteOnTool_Sync(this.Port);
                     }
 
                     public void CallDelete(Action<OperationResult> completionHandler)
                     {
-                        _device.CallDeleteOnTool((VisionPort)this.Port, completionHandler);
+                        _device.CallDeleteOnTool(this.Port, completionHandler);
                     }
 
                     public OperationResult CallDeleteAll_Sync()
                     {
-                        return _device.CallDeleteAllOnTool_Sync((VisionPort)this.Port);
+                        return _device.CallDeleteAllOnTool_Sync(this.Port);
                     }
 
                     public void CallDeleteAll(Action<OperationResult> completionHandler)
                     {
-                        _device.CallDeleteAllOnTool((VisionPort)this.Port, completionHandler);
+                        _device.CallDeleteAllOnTool(this.Port, completionHandler);
                     }
 
                     public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index)
                     {
-                        return _device.CallGetImageByIndexOnTool_Sync((VisionPort)this.Port, index);
+                        return _device.CallGetImageByIndexOnTool_Sync(this.Port, index);
                     }
 
                     public void CallGetImageByIndex(int index, Action<OperationResult<VisionImage>> completionHandler)
                     {
-                        _device.CallGetImageByIndexOnTool((VisionPort)this.Port, index, completionHandler);
+                        _device.CallGetImageByIndexOnTool(this.Port, index, completionHandler);
                     }
 
                     public OperationResult<List<VisionPort>> GetAllPorts_Sync()
                     {
-                        return _device.GetAllPorts_Sync((VisionPort)this.Port);
+                        return _device.GetAllPorts_Sync(this.Port);
                     }
 
                     public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        _device.GetAllPorts((VisionPort)this.Port, completionHandler);
+                        _device.GetAllPorts(this.Port, completionHandler);
                     }
 
                     public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync()
                     {
-                        return _device.GetAllDisplayablePorts_Sync((VisionPort)this.Port);
+                        return _device.GetAllDisplayablePorts_Sync(this.Port);
                     }
 
                     public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        _device.GetAllDisplayablePorts((VisionPort)this.Port, completionHandler);
+                        _device.GetAllDisplayablePorts(this.Port, completionHandler);
                     }
 
                     /// <summary>
@@ -194,12 +194,12 @@ namespace VisionDeviceMirror //namespace cannot be changed
 
                     public OperationResult<string> GetRecipePrefix_Sync()
                     {
-                        return _device.GetStringPortValue_Sync((VisionPort)this.RecipePrefixPort);
+                        return _device.GetStringPortValue_Sync(this.RecipePrefixPort);
                     }
 
                     public void GetRecipePrefix(Action<OperationResult<string>> completionHandler)
                     {
-                        _device.GetStringPortValue((VisionPort)this.RecipePrefixPort, completionHandler);
+                        _device.GetStringPortValue(this.RecipePrefixPort, completionHandler);
                     }
 
                     /// <summary>
@@ -208,12 +208,12 @@ namespace VisionDeviceMirror //namespace cannot be changed
                     /// </summary>
                     public OperationResult SetRecipePrefix_Sync(string newValue)
                     {
-                        return _device.SetStringPortValue_Sync((VisionPort)this.RecipePrefixPort, newValue);
+                        return _device.SetStringPortValue_Sync(this.RecipePrefixPort, newValue);
                     }
 
                     public void SetRecipePrefix(string newValue, Action<OperationResult> completionHandler)
                     {
-                        _device.SetStringPortValue((VisionPort)this.RecipePrefixPort, newValue, completionHandler);
+                        _device.SetStringPortValue(this.RecipePrefixPort, newValue, completionHandler);
                     }
                     
                     /// <summary>
@@ -225,12 +225,12 @@ namespace VisionDeviceMirror //namespace cannot be changed
 
                     public OperationResult<int> GetUsecsSinceRun_Sync()
                     {
-                        return _device.GetIntegerPortValue_Sync((VisionPort)this.UsecsSinceRunPort);
+                        return _device.GetIntegerPortValue_Sync(this.UsecsSinceRunPort);
                     }
 
                     public void GetUsecsSinceRun(Action<OperationResult<int>> completionHandler)
                     {
-                        _device.GetIntegerPortValue((VisionPort)this.UsecsSinceRunPort, completionHandler);
+                        _device.GetIntegerPortValue(this.UsecsSinceRunPort, completionHandler);
                     }
                     
                     /// <summary>
@@ -242,24 +242,24 @@ namespace VisionDeviceMirror //namespace cannot be changed
 
                     public OperationResult<int> GetAverageUsecsSinceRun_Sync()
                     {
-                        return _device.GetIntegerPortValue_Sync((VisionPort)this.AverageUsecsSinceRunPort);
+                        return _device.GetIntegerPortValue_Sync(this.AverageUsecsSinceRunPort);
                     }
 
                     public void GetAverageUsecsSinceRun(Action<OperationResult<int>> completionHandler)
                     {
-                        _device.GetIntegerPortValue((VisionPort)this.AverageUsecsSinceRunPort, completionHandler);
+                        _device.GetIntegerPortValue(this.AverageUsecsSinceRunPort, completionHandler);
                     }
                     
                     public VisionPortPath MaxUsecsSinceRunPort => VisionPort.CreateFromPath("Inspection.OnLoad.Init RecipeManager:Max UsecsSinceRun");
 
                     public OperationResult<int> GetMaxUsecsSinceRun_Sync()
                     {
-                        return _device.GetIntegerPortValue_Sync((VisionPort)this.MaxUsecsSinceRunPort);
+                        return _device.GetIntegerPortValue_Sync(this.MaxUsecsSinceRunPort);
                     }
 
                     public void GetMaxUsecsSinceRun(Action<OperationResult<int>> completionHandler)
                     {
-                        _device.GetIntegerPortValue((VisionPort)this.MaxUsecsSinceRunPort, completionHandler);
+                        _device.GetIntegerPortValue(this.MaxUsecsSinceRunPort, completionHandler);
                     }
                     
                     /// <summary>
@@ -271,36 +271,36 @@ namespace VisionDeviceMirror //namespace cannot be changed
 
                     public OperationResult<int> GetUsecsSinceTrigger_Sync()
                     {
-                        return _device.GetIntegerPortValue_Sync((VisionPort)this.UsecsSinceTriggerPort);
+                        return _device.GetIntegerPortValue_Sync(this.UsecsSinceTriggerPort);
                     }
 
                     public void GetUsecsSinceTrigger(Action<OperationResult<int>> completionHandler)
                     {
-                        _device.GetIntegerPortValue((VisionPort)this.UsecsSinceTriggerPort, completionHandler);
+                        _device.GetIntegerPortValue(this.UsecsSinceTriggerPort, completionHandler);
                     }
                     
                     public VisionPortPath AverageUsecsSinceTriggerPort => VisionPort.CreateFromPath("Inspection.OnLoad.Init RecipeManager:Average UsecsSinceTrigger");
 
                     public OperationResult<int> GetAverageUsecsSinceTrigger_Sync()
                     {
-                        return _device.GetIntegerPortValue_Sync((VisionPort)this.AverageUsecsSinceTriggerPort);
+                        return _device.GetIntegerPortValue_Sync(this.AverageUsecsSinceTriggerPort);
                     }
 
                     public void GetAverageUsecsSinceTrigger(Action<OperationResult<int>> completionHandler)
                     {
-                        _device.GetIntegerPortValue((VisionPort)this.AverageUsecsSinceTriggerPort, completionHandler);
+                        _device.GetIntegerPortValue(this.AverageUsecsSinceTriggerPort, completionHandler);
                     }
                     
                     public VisionPortPath MaxUsecsSinceTriggerPort => VisionPort.CreateFromPath("Inspection.OnLoad.Init RecipeManager:Max UsecsSinceTrigger");
 
                     public OperationResult<int> GetMaxUsecsSinceTrigger_Sync()
                     {
-                        return _device.GetIntegerPortValue_Sync((VisionPort)this.MaxUsecsSinceTriggerPort);
+                        return _device.GetIntegerPortValue_Sync(this.MaxUsecsSinceTriggerPort);
                     }
 
                     public void GetMaxUsecsSinceTrigger(Action<OperationResult<int>> completionHandler)
                     {
-                        _device.GetIntegerPortValue((VisionPort)this.MaxUsecsSinceTriggerPort, completionHandler);
+                        _device.GetIntegerPortValue(this.MaxUsecsSinceTriggerPort, completionHandler);
                     }
                     
                     /// <summary>
@@ -310,12 +310,12 @@ namespace VisionDeviceMirror //namespace cannot be changed
 
                     public OperationResult<int> GetRunCount_Sync()
                     {
-                        return _device.GetIntegerPortValue_Sync((VisionPort)this.RunCountPort);
+                        return _device.GetIntegerPortValue_Sync(this.RunCountPort);
                     }
 
                     public void GetRunCount(Action<OperationResult<int>> completionHandler)
                     {
-                        _device.GetIntegerPortValue((VisionPort)this.RunCountPort, completionHandler);
+                        _device.GetIntegerPortValue(this.RunCountPort, completionHandler);
                     }
                     
                     /// <summary>
@@ -327,12 +327,12 @@ namespace VisionDeviceMirror //namespace cannot be changed
 
                     public OperationResult<double> GetTriggerTimestampUsecs_Sync()
                     {
-                        return _device.GetRealPortValue_Sync((VisionPort)this.TriggerTimestampUsecsPort);
+                        return _device.GetRealPortValue_Sync(this.TriggerTimestampUsecsPort);
                     }
 
                     public void GetTriggerTimestampUsecs(Action<OperationResult<double>> completionHandler)
                     {
-                        _device.GetRealPortValue((VisionPort)this.TriggerTimestampUsecsPort, completionHandler);
+                        _device.GetRealPortValue(this.TriggerTimestampUsecsPort, completionHandler);
                     }
                     
                 }

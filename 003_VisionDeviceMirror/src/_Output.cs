@@ -30,7 +30,7 @@ namespace VisionDeviceMirror
                         // Each operation below comes in a _Sync form that returns the result and a
                         // form that reports it through completionHandler; both target the same
                         // tool.
-                        return _device.CallRunOnTool_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
+                        return _device.CallRunOnTool_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
                     }
 
                     /// <summary>
@@ -44,7 +44,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void Run( Action<OperationResult> completionHandler )
                     {
-                        _device.CallRunOnTool( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
+                        _device.CallRunOnTool( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
                     }
 
                     #endregion // Output.Run
@@ -57,7 +57,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult Train_Sync()
                     {
-                        return _device.CallTrainOnTool_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
+                        return _device.CallTrainOnTool_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
                     }
 
                     /// <summary>
@@ -66,7 +66,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void Train( Action<OperationResult> completionHandler )
                     {
-                        _device.CallTrainOnTool( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
+                        _device.CallTrainOnTool( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
                     }
 
                     #endregion // Output.Train
@@ -84,7 +84,7 @@ namespace VisionDeviceMirror
                     {
                         // Clears the tool's Run Count, which also changes the base that the pass
                         // and fail percentages are derived from.
-                        return _device.CallResetOnTool_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
+                        return _device.CallResetOnTool_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
                     }
 
                     /// <summary>
@@ -98,7 +98,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void Reset( Action<OperationResult> completionHandler )
                     {
-                        _device.CallResetOnTool( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
+                        _device.CallResetOnTool( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
                     }
 
                     #endregion // Output.Reset
@@ -116,7 +116,7 @@ namespace VisionDeviceMirror
                         
                         // Reads the tool status as a whole rather than a single value port, so it
                         // goes through the tool-status call instead of the typed port getters.
-                        return _device.GetToolStatusPortValue_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
+                        return _device.GetToolStatusPortValue_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
                     }
 
                     /// <summary>
@@ -126,7 +126,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void GetToolStatus( Action<OperationResult<VisionToolStatus>> completionHandler )
                     {
-                        _device.GetToolStatusPortValue( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
+                        _device.GetToolStatusPortValue( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
                     }
 
                     #endregion // Output.State
@@ -144,7 +144,7 @@ namespace VisionDeviceMirror
                     {
                         // Must succeed before CallAdd or CallUpdate, which fail when the tool has
                         // not been loaded.
-                        return _device.CallLoadOnTool_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
+                        return _device.CallLoadOnTool_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
                     }
 
                     /// <summary>
@@ -158,7 +158,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void CallLoad( Action<OperationResult> completionHandler )
                     {
-                        _device.CallLoadOnTool( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
+                        _device.CallLoadOnTool( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
                     }
 
                     #endregion // Output.Load
@@ -176,7 +176,7 @@ namespace VisionDeviceMirror
                     {
                         // Sends the locally loaded copy back to the device, so any local edits
                         // made since the last load go with it.
-                        return _device.CallAddOnTool_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
+                        return _device.CallAddOnTool_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
                     }
 
                     /// <summary>
@@ -190,7 +190,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void CallAdd( Action<OperationResult> completionHandler )
                     {
-                        _device.CallAddOnTool( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
+                        _device.CallAddOnTool( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
                     }
 
                     #endregion // Output.Add
@@ -209,7 +209,7 @@ namespace VisionDeviceMirror
                         // Replaces the tool on the device with the local copy; a load since the
                         // last device-side change avoids overwriting that change with older
                         // values.
-                        return _device.CallUpdateOnTool_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
+                        return _device.CallUpdateOnTool_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
                     }
 
                     /// <summary>
@@ -223,7 +223,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void CallUpdate( Action<OperationResult> completionHandler )
                     {
-                        _device.CallUpdateOnTool( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
+                        _device.CallUpdateOnTool( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
                     }
 
                     #endregion // Output.Update
@@ -241,7 +241,7 @@ namespace VisionDeviceMirror
                     {
                         // The same call checks or unchecks the stop option, so the state after the
                         // call depends on the state before it.
-                        return _device.CallStopOnTool_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
+                        return _device.CallStopOnTool_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
                     }
 
                     /// <summary>
@@ -255,7 +255,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void CallStop( Action<OperationResult> completionHandler )
                     {
-                        _device.CallStopOnTool( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
+                        _device.CallStopOnTool( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
                     }
 
                     #endregion // Output.Stop
@@ -273,7 +273,7 @@ namespace VisionDeviceMirror
                     {
                         // Acts only on enabled features; disabled features keep their stored data
                         // untouched.
-                        return _device.CallReadOnTool_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
+                        return _device.CallReadOnTool_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
                     }
 
                     /// <summary>
@@ -287,7 +287,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void CallRead( Action<OperationResult> completionHandler )
                     {
-                        _device.CallReadOnTool( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
+                        _device.CallReadOnTool( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
                     }
 
                     #endregion // Output.Read
@@ -304,7 +304,7 @@ namespace VisionDeviceMirror
                     public OperationResult CallWrite_Sync()
                     {
                         // Persists data to non volatile memory for enabled features only.
-                        return _device.CallWriteOnTool_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
+                        return _device.CallWriteOnTool_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
                     }
 
                     /// <summary>
@@ -318,7 +318,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void CallWrite( Action<OperationResult> completionHandler )
                     {
-                        _device.CallWriteOnTool( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
+                        _device.CallWriteOnTool( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
                     }
 
                     #endregion // Output.Write
@@ -336,7 +336,7 @@ namespace VisionDeviceMirror
                     {
                         // Removes stored data for enabled features only; use CallDeleteAll to
                         // include disabled ones.
-                        return _device.CallDeleteOnTool_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
+                        return _device.CallDeleteOnTool_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
                     }
 
                     /// <summary>
@@ -350,7 +350,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void CallDelete( Action<OperationResult> completionHandler )
                     {
-                        _device.CallDeleteOnTool( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
+                        _device.CallDeleteOnTool( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
                     }
 
                     /// <summary>
@@ -364,7 +364,7 @@ namespace VisionDeviceMirror
                     {
                         // Unlike CallDelete, this ignores whether a feature is enabled and removes
                         // all stored data.
-                        return _device.CallDeleteAllOnTool_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
+                        return _device.CallDeleteAllOnTool_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
                     }
 
                     /// <summary>
@@ -378,7 +378,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void CallDeleteAll( Action<OperationResult> completionHandler )
                     {
-                        _device.CallDeleteAllOnTool( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
+                        _device.CallDeleteAllOnTool( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
                     }
 
                     #endregion // Output.Delete
@@ -398,7 +398,7 @@ namespace VisionDeviceMirror
                         
                         // The index is passed through unchecked; an index with no stored image
                         // shows up as a failed Result rather than an exception raised here.
-                        return _device.CallGetImageByIndexOnTool_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), index );
+                        return _device.CallGetImageByIndexOnTool_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), index );
                     }
 
                     /// <summary>
@@ -409,7 +409,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void CallGetImageByIndex( Int32 index, Action<OperationResult<VisionImage>> completionHandler )
                     {
-                        _device.CallGetImageByIndexOnTool( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), index, completionHandler );
+                        _device.CallGetImageByIndexOnTool( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), index, completionHandler );
                     }
 
                     #endregion // Output.By Index
@@ -428,7 +428,7 @@ namespace VisionDeviceMirror
                         // Returns every port on the tool, including ports that cannot be
                         // displayed; GetAllDisplayablePorts narrows this to simple ports and
                         // images.
-                        return _device.GetAllPorts_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
+                        return _device.GetAllPorts_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
                     }
 
                     /// <summary>
@@ -438,7 +438,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void GetAllPorts( Action<OperationResult<List<VisionPort>>> completionHandler )
                     {
-                        _device.GetAllPorts( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
+                        _device.GetAllPorts( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
                     }
 
                     /// <summary>
@@ -452,7 +452,7 @@ namespace VisionDeviceMirror
                         
                         // Use this list for building table rows or HMI items, since it leaves out
                         // ports that cannot be shown.
-                        return _device.GetAllDisplayablePorts_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
+                        return _device.GetAllDisplayablePorts_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ) );
                     }
 
                     /// <summary>
@@ -462,7 +462,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void GetAllDisplayablePorts( Action<OperationResult<List<VisionPort>>> completionHandler )
                     {
-                        _device.GetAllDisplayablePorts( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
+                        _device.GetAllDisplayablePorts( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Output" ), completionHandler );
                     }
 
                     #endregion // Output.100.0 %

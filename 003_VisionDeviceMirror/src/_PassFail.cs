@@ -29,7 +29,7 @@ namespace VisionDeviceMirror
                         // The path string joins the tool path and the port name with a colon; a
                         // change to spacing or case in either part addresses a different port, and
                         // nothing here checks that the port exists before the device call.
-                        return _device.SetBooleanPortValue_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Alarm Auto Reset on Pass" ), newValue );
+                        return _device.SetBooleanPortValue_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Alarm Auto Reset on Pass" ), newValue );
                     }
 
                     /// <summary>
@@ -48,7 +48,7 @@ namespace VisionDeviceMirror
                         // Returns at once; the outcome reaches the caller only through
                         // completionHandler, so code after this call must not assume the flag has
                         // changed.
-                        _device.SetBooleanPortValue( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Alarm Auto Reset on Pass" ), newValue, completionHandler );
+                        _device.SetBooleanPortValue( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Alarm Auto Reset on Pass" ), newValue, completionHandler );
                     }
 
                     #endregion // PassFail.Alarm Auto Reset on Pass
@@ -80,7 +80,7 @@ namespace VisionDeviceMirror
                         
                         // The port is read as an integer, so the value is bounded by Int32; check
                         // the Result before using the value, since a failed read carries no count.
-                        return _device.GetIntegerPortValue_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Consecutive failures Count" ) );
+                        return _device.GetIntegerPortValue_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Consecutive failures Count" ) );
                     }
 
                     /// <summary>
@@ -92,7 +92,7 @@ namespace VisionDeviceMirror
                     {
                         // The handler receives both the value and the status; the value is
                         // meaningful only when the status reports success.
-                        _device.GetIntegerPortValue( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Consecutive failures Count" ), completionHandler );
+                        _device.GetIntegerPortValue( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Consecutive failures Count" ), completionHandler );
                     }
 
                     /// <summary>
@@ -111,7 +111,7 @@ namespace VisionDeviceMirror
                         // Unlike Pass Count and Fail Count, this counter can be written, which
                         // lets a caller clear or preset the run of failures; a value written here
                         // is replaced by whatever the device computes on later runs.
-                        return _device.SetIntegerPortValue_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Consecutive failures Count" ), newValue );
+                        return _device.SetIntegerPortValue_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Consecutive failures Count" ), newValue );
                     }
 
                     /// <summary>
@@ -129,7 +129,7 @@ namespace VisionDeviceMirror
                     {
                         // Writes the same port as the synchronous setter; only one of the two
                         // should be used per change, or the later write wins.
-                        _device.SetIntegerPortValue( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Consecutive failures Count" ), newValue, completionHandler );
+                        _device.SetIntegerPortValue( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Consecutive failures Count" ), newValue, completionHandler );
                     }
 
                     #endregion // PassFail.Consecutive failures Count
@@ -159,7 +159,7 @@ namespace VisionDeviceMirror
                         
                         // Reads the raw input as stored on the device; any inversion set through
                         // Invert Input 1 is a separate port and is not applied here.
-                        return _device.GetBooleanPortValue_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Input 1" ) );
+                        return _device.GetBooleanPortValue_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Input 1" ) );
                     }
 
                     /// <summary>
@@ -169,7 +169,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void GetInput1( Action<OperationResult<Boolean>> completionHandler )
                     {
-                        _device.GetBooleanPortValue( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Input 1" ), completionHandler );
+                        _device.GetBooleanPortValue( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Input 1" ), completionHandler );
                     }
 
                     /// <summary>
@@ -187,7 +187,7 @@ namespace VisionDeviceMirror
                         
                         // Writing the input from the host overrides what the inspection would
                         // otherwise feed in, until the next value the device assigns to it.
-                        return _device.SetBooleanPortValue_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Input 1" ), newValue );
+                        return _device.SetBooleanPortValue_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Input 1" ), newValue );
                     }
 
                     /// <summary>
@@ -203,7 +203,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void SetInput1( Boolean newValue, Action<OperationResult> completionHandler )
                     {
-                        _device.SetBooleanPortValue( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Input 1" ), newValue, completionHandler );
+                        _device.SetBooleanPortValue( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Input 1" ), newValue, completionHandler );
                     }
 
                     #endregion // PassFail.Input 1
@@ -233,7 +233,7 @@ namespace VisionDeviceMirror
                         
                         // A boolean read; a false value and a failed read both need the Result
                         // checked to tell them apart.
-                        return _device.GetBooleanPortValue_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Invert Input 1" ) );
+                        return _device.GetBooleanPortValue_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Invert Input 1" ) );
                     }
 
                     /// <summary>
@@ -243,7 +243,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void GetInvertInput1( Action<OperationResult<Boolean>> completionHandler )
                     {
-                        _device.GetBooleanPortValue( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Invert Input 1" ), completionHandler );
+                        _device.GetBooleanPortValue( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Invert Input 1" ), completionHandler );
                     }
 
                     /// <summary>
@@ -261,7 +261,7 @@ namespace VisionDeviceMirror
                         
                         // Changes how Input 1 is interpreted in the pass/fail decision, so set it
                         // before running if the next result should reflect it.
-                        return _device.SetBooleanPortValue_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Invert Input 1" ), newValue );
+                        return _device.SetBooleanPortValue_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Invert Input 1" ), newValue );
                     }
 
                     /// <summary>
@@ -277,7 +277,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void SetInvertInput1( Boolean newValue, Action<OperationResult> completionHandler )
                     {
-                        _device.SetBooleanPortValue( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Invert Input 1" ), newValue, completionHandler );
+                        _device.SetBooleanPortValue( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Invert Input 1" ), newValue, completionHandler );
                     }
 
                     #endregion // PassFail.Invert Input 1
@@ -308,7 +308,7 @@ namespace VisionDeviceMirror
                         
                         // Gives the outcome of the most recent evaluation as seen by the device at
                         // the time of the read.
-                        return _device.GetBooleanPortValue_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Pass" ) );
+                        return _device.GetBooleanPortValue_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Pass" ) );
                     }
 
                     /// <summary>
@@ -318,7 +318,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void GetPass( Action<OperationResult<Boolean>> completionHandler )
                     {
-                        _device.GetBooleanPortValue( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Pass" ), completionHandler );
+                        _device.GetBooleanPortValue( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Pass" ), completionHandler );
                     }
 
                     #endregion // PassFail.Pass
@@ -346,7 +346,7 @@ namespace VisionDeviceMirror
                         
                         // Read-only from here; resetting the counts is done through the tool's
                         // Reset operation, not by writing this port.
-                        return _device.GetIntegerPortValue_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Pass Count" ) );
+                        return _device.GetIntegerPortValue_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Pass Count" ) );
                     }
 
                     /// <summary>
@@ -356,7 +356,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void GetPassCount( Action<OperationResult<int>> completionHandler )
                     {
-                        _device.GetIntegerPortValue( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Pass Count" ), completionHandler );
+                        _device.GetIntegerPortValue( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Pass Count" ), completionHandler );
                     }
 
                     #endregion // PassFail.Pass Count
@@ -381,7 +381,7 @@ namespace VisionDeviceMirror
                     {
                         
                         // An integer count of failed runs; check the Result before use.
-                        return _device.GetIntegerPortValue_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Fail Count" ) );
+                        return _device.GetIntegerPortValue_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Fail Count" ) );
                     }
 
                     /// <summary>
@@ -391,7 +391,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void GetFailCount( Action<OperationResult<int>> completionHandler )
                     {
-                        _device.GetIntegerPortValue( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Fail Count" ), completionHandler );
+                        _device.GetIntegerPortValue( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Fail Count" ), completionHandler );
                     }
 
                     #endregion // PassFail.Fail Count
@@ -417,7 +417,7 @@ namespace VisionDeviceMirror
                         
                         // Run Count is the base for both percentages; with a count of zero the
                         // percentages have no runs to divide.
-                        return _device.GetIntegerPortValue_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Run Count" ) );
+                        return _device.GetIntegerPortValue_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Run Count" ) );
                     }
 
                     /// <summary>
@@ -427,7 +427,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void GetRunCount( Action<OperationResult<int>> completionHandler )
                     {
-                        _device.GetIntegerPortValue( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Run Count" ), completionHandler );
+                        _device.GetIntegerPortValue( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Run Count" ), completionHandler );
                     }
 
                     #endregion // PassFail.Run Count
@@ -455,7 +455,7 @@ namespace VisionDeviceMirror
                         
                         // Derived on the device from the counts: 8 passes out of 10 runs gives
                         // 80.0.
-                        return _device.GetRealPortValue_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Pass Percent" ) );
+                        return _device.GetRealPortValue_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Pass Percent" ) );
                     }
 
                     /// <summary>
@@ -465,7 +465,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void GetPassPercent( Action<OperationResult<Double>> completionHandler )
                     {
-                        _device.GetRealPortValue( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Pass Percent" ), completionHandler );
+                        _device.GetRealPortValue( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Pass Percent" ), completionHandler );
                     }
 
                     #endregion // PassFail.Pass Percent
@@ -491,7 +491,7 @@ namespace VisionDeviceMirror
                         
                         // Complements Pass Percent: 2 failures out of 10 runs gives 20.0, and the
                         // two add up to 100.0 when Run Count is nonzero.
-                        return _device.GetRealPortValue_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Fail Percent" ) );
+                        return _device.GetRealPortValue_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Fail Percent" ) );
                     }
 
                     /// <summary>
@@ -501,7 +501,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void GetFailPercent( Action<OperationResult<Double>> completionHandler )
                     {
-                        _device.GetRealPortValue( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Fail Percent" ), completionHandler );
+                        _device.GetRealPortValue( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Fail Percent" ), completionHandler );
                     }
 
                     #endregion // PassFail.Fail Percent
@@ -528,7 +528,7 @@ namespace VisionDeviceMirror
                         
                         // The returned list belongs to the caller and may be empty when no results
                         // are held; check the Result before indexing.
-                        return _device.GetBooleanListPortValue_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Results Buffer" ) );
+                        return _device.GetBooleanListPortValue_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Results Buffer" ) );
                     }
 
                     /// <summary>
@@ -538,7 +538,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void GetResultsBuffer( Action<OperationResult<List<Boolean>>> completionHandler )
                     {
-                        _device.GetBooleanListPortValue( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Results Buffer" ), completionHandler );
+                        _device.GetBooleanListPortValue( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Results Buffer" ), completionHandler );
                     }
 
                     #endregion // PassFail.Results Buffer
@@ -566,7 +566,7 @@ namespace VisionDeviceMirror
                         
                         // A read of the alarm only; nothing in this class acknowledges or clears
                         // it directly.
-                        return _device.GetBooleanPortValue_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Alarm Output" ) );
+                        return _device.GetBooleanPortValue_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Alarm Output" ) );
                     }
 
                     /// <summary>
@@ -576,7 +576,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void GetAlarmOutput( Action<OperationResult<Boolean>> completionHandler )
                     {
-                        _device.GetBooleanPortValue( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Alarm Output" ), completionHandler );
+                        _device.GetBooleanPortValue( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.Pass Fail:Alarm Output" ), completionHandler );
                     }
 
                     #endregion // PassFail.Alarm Output

@@ -25,7 +25,7 @@ namespace VisionDeviceMirror
                         // Same operations as _Output but addressed to the tool at
                         // Inspection.RuntimeProcess.TCP/IP Out; the slash is part of the tool
                         // name, not a separator.
-                        return _device.CallRunOnTool_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
+                        return _device.CallRunOnTool_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
                     }
 
                     /// <summary>
@@ -41,7 +41,7 @@ namespace VisionDeviceMirror
                     {
                         // Returns at once; the outcome reaches the caller only through
                         // completionHandler.
-                        _device.CallRunOnTool( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
+                        _device.CallRunOnTool( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
                     }
 
                     #endregion // TCP/IP Out.Run
@@ -56,7 +56,7 @@ namespace VisionDeviceMirror
                     {
                         // The tool path must match the device's tool name exactly, slash included,
                         // or the call fails.
-                        return _device.CallTrainOnTool_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
+                        return _device.CallTrainOnTool_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
                     }
 
                     /// <summary>
@@ -65,7 +65,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void Train( Action<OperationResult> completionHandler )
                     {
-                        _device.CallTrainOnTool( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
+                        _device.CallTrainOnTool( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
                     }
 
                     #endregion // TCP/IP Out.Train
@@ -83,7 +83,7 @@ namespace VisionDeviceMirror
                     {
                         // Clears this tool's Run Count only; the pass/fail counters are separate
                         // ports.
-                        return _device.CallResetOnTool_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
+                        return _device.CallResetOnTool_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
                     }
 
                     /// <summary>
@@ -97,7 +97,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void Reset( Action<OperationResult> completionHandler )
                     {
-                        _device.CallResetOnTool( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
+                        _device.CallResetOnTool( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
                     }
 
                     #endregion // TCP/IP Out.Reset
@@ -115,7 +115,7 @@ namespace VisionDeviceMirror
                         
                         // The status of this tool alone, read as a whole through the tool-status
                         // call.
-                        return _device.GetToolStatusPortValue_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
+                        return _device.GetToolStatusPortValue_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
                     }
 
                     /// <summary>
@@ -125,7 +125,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void GetToolStatus( Action<OperationResult<VisionToolStatus>> completionHandler )
                     {
-                        _device.GetToolStatusPortValue( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
+                        _device.GetToolStatusPortValue( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
                     }
 
                     #endregion // TCP/IP Out.State
@@ -143,7 +143,7 @@ namespace VisionDeviceMirror
                     {
                         // Required before CallAdd or CallUpdate on this tool, since those calls
                         // fail when the tool has not been loaded.
-                        return _device.CallLoadOnTool_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
+                        return _device.CallLoadOnTool_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
                     }
 
                     /// <summary>
@@ -157,7 +157,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void CallLoad( Action<OperationResult> completionHandler )
                     {
-                        _device.CallLoadOnTool( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
+                        _device.CallLoadOnTool( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
                     }
 
                     #endregion // TCP/IP Out.Load
@@ -175,7 +175,7 @@ namespace VisionDeviceMirror
                     {
                         // Sends the locally loaded copy back to the device, so local edits made
                         // since the last load go with it.
-                        return _device.CallAddOnTool_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
+                        return _device.CallAddOnTool_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
                     }
 
                     /// <summary>
@@ -189,7 +189,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void CallAdd( Action<OperationResult> completionHandler )
                     {
-                        _device.CallAddOnTool( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
+                        _device.CallAddOnTool( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
                     }
 
                     #endregion // TCP/IP Out.Add
@@ -207,7 +207,7 @@ namespace VisionDeviceMirror
                     {
                         // Overwrites the device copy with the local one; load first to avoid
                         // pushing stale settings.
-                        return _device.CallUpdateOnTool_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
+                        return _device.CallUpdateOnTool_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
                     }
 
                     /// <summary>
@@ -221,7 +221,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void CallUpdate( Action<OperationResult> completionHandler )
                     {
-                        _device.CallUpdateOnTool( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
+                        _device.CallUpdateOnTool( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
                     }
 
                     #endregion // TCP/IP Out.Update
@@ -239,7 +239,7 @@ namespace VisionDeviceMirror
                     {
                         // Toggles the stop option, so calling it twice restores the original
                         // state.
-                        return _device.CallStopOnTool_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
+                        return _device.CallStopOnTool_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
                     }
 
                     /// <summary>
@@ -253,7 +253,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void CallStop( Action<OperationResult> completionHandler )
                     {
-                        _device.CallStopOnTool( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
+                        _device.CallStopOnTool( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
                     }
 
                     #endregion // TCP/IP Out.Stop
@@ -271,7 +271,7 @@ namespace VisionDeviceMirror
                     {
                         // Acts only on enabled features; disabled features keep their stored data
                         // untouched.
-                        return _device.CallReadOnTool_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
+                        return _device.CallReadOnTool_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
                     }
 
                     /// <summary>
@@ -285,7 +285,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void CallRead( Action<OperationResult> completionHandler )
                     {
-                        _device.CallReadOnTool( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
+                        _device.CallReadOnTool( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
                     }
 
                     #endregion // TCP/IP Out.Read
@@ -302,7 +302,7 @@ namespace VisionDeviceMirror
                     public OperationResult CallWrite_Sync()
                     {
                         // Persists data to non volatile memory for enabled features only.
-                        return _device.CallWriteOnTool_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
+                        return _device.CallWriteOnTool_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
                     }
 
                     /// <summary>
@@ -316,7 +316,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void CallWrite( Action<OperationResult> completionHandler )
                     {
-                        _device.CallWriteOnTool( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
+                        _device.CallWriteOnTool( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
                     }
 
                     #endregion // TCP/IP Out.Write
@@ -334,7 +334,7 @@ namespace VisionDeviceMirror
                     {
                         // Removes stored data for enabled features only; CallDeleteAll also covers
                         // disabled ones.
-                        return _device.CallDeleteOnTool_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
+                        return _device.CallDeleteOnTool_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
                     }
 
                     /// <summary>
@@ -348,7 +348,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void CallDelete( Action<OperationResult> completionHandler )
                     {
-                        _device.CallDeleteOnTool( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
+                        _device.CallDeleteOnTool( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
                     }
 
                     /// <summary>
@@ -362,7 +362,7 @@ namespace VisionDeviceMirror
                     {
                         // Removes all stored data regardless of whether a feature is enabled, and
                         // cannot be limited to some features.
-                        return _device.CallDeleteAllOnTool_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
+                        return _device.CallDeleteAllOnTool_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
                     }
 
                     /// <summary>
@@ -376,7 +376,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void CallDeleteAll( Action<OperationResult> completionHandler )
                     {
-                        _device.CallDeleteAllOnTool( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
+                        _device.CallDeleteAllOnTool( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
                     }
 
                     #endregion // TCP/IP Out.Delete
@@ -396,7 +396,7 @@ namespace VisionDeviceMirror
                         
                         // The index is not range-checked here; a bad index shows up as a failed
                         // Result.
-                        return _device.CallGetImageByIndexOnTool_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), index );
+                        return _device.CallGetImageByIndexOnTool_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), index );
                     }
 
                     /// <summary>
@@ -407,7 +407,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void CallGetImageByIndex( Int32 index, Action<OperationResult<VisionImage>> completionHandler )
                     {
-                        _device.CallGetImageByIndexOnTool( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), index, completionHandler );
+                        _device.CallGetImageByIndexOnTool( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), index, completionHandler );
                     }
 
                     #endregion // TCP/IP Out.By Index
@@ -425,7 +425,7 @@ namespace VisionDeviceMirror
                         
                         // Returns every port on the tool, including ports that cannot be
                         // displayed.
-                        return _device.GetAllPorts_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
+                        return _device.GetAllPorts_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
                     }
 
                     /// <summary>
@@ -435,7 +435,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void GetAllPorts( Action<OperationResult<List<VisionPort>>> completionHandler )
                     {
-                        _device.GetAllPorts( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
+                        _device.GetAllPorts( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
                     }
 
                     /// <summary>
@@ -449,7 +449,7 @@ namespace VisionDeviceMirror
                         
                         // Limited to simple ports and images, the ones that can be shown as table
                         // rows or HMI items.
-                        return _device.GetAllDisplayablePorts_Sync( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
+                        return _device.GetAllDisplayablePorts_Sync( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ) );
                     }
 
                     /// <summary>
@@ -459,7 +459,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void GetAllDisplayablePorts( Action<OperationResult<List<VisionPort>>> completionHandler )
                     {
-                        _device.GetAllDisplayablePorts( (VisionPort)VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
+                        _device.GetAllDisplayablePorts( VisionPort.CreateFromPath( "Inspection.RuntimeProcess.TCP/IP Out" ), completionHandler );
                     }
 
                     #endregion // TCP/IP Out.100.0 %

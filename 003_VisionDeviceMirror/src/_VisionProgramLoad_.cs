@@ -19,12 +19,12 @@ namespace VisionDeviceMirror //namespace cannot be changed
                     /// </summary>
                     public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler)
                     {
-                        _device.GetToolStatusPortValue((VisionPort)this.Port, completionHandler);
+                        _device.GetToolStatusPortValue(this.Port, completionHandler);
                     }
 
                     public OperationResult CallLoad_Sync()
                     {
-                        return _device.CallLoadOnTool_Sync((VisionPort)this.Port);
+                        return _device.CallLoadOnTool_Sync(this.Port);
                     }
 
                     /// <summary>
@@ -34,77 +34,77 @@ namespace VisionDeviceMirror //namespace cannot be changed
                     /// </summary>
                     public void CallLoad(Action<OperationResult> completionHandler)
                     {
-                        _device.CallLoadOnTool((VisionPort)this.Port, completionHandler);
+                        _device.CallLoadOnTool(this.Port, completionHandler);
                     }
 
                     public OperationResult CallAdd_Sync()
                     {
-                        return _device.CallAddOnTool_Sync((VisionPort)this.Port);
+                        return _device.CallAddOnTool_Sync(this.Port);
                     }
 
                     public void CallAdd(Action<OperationResult> completionHandler)
                     {
-                        _device.CallAddOnTool((VisionPort)this.Port, completionHandler);
+                        _device.CallAddOnTool(this.Port, completionHandler);
                     }
 
                     public OperationResult CallUpdate_Sync()
                     {
-                        return _device.CallUpdateOnTool_Sync((VisionPort)this.Port);
+                        return _device.CallUpdateOnTool_Sync(this.Port);
                     }
 
                     public void CallUpdate(Action<OperationResult> completionHandler)
                     {
-                        _device.CallUpdateOnTool((VisionPort)this.Port, completionHandler);
+                        _device.CallUpdateOnTool(this.Port, completionHandler);
                     }
 
                     public OperationResult CallStop_Sync()
                     {
-                        return _device.CallStopOnTool_Sync((VisionPort)this.Port);
+                        return _device.CallStopOnTool_Sync(this.Port);
                     }
 
                     public void CallStop(Action<OperationResult> completionHandler)
                     {
-                        _device.CallStopOnTool((VisionPort)this.Port, completionHandler);
+                        _device.CallStopOnTool(this.Port, completionHandler);
                     }
 
                     public OperationResult CallRead_Sync()
                     {
-                        return _device.CallReadOnTool_Sync((VisionPort)this.Port);
+                        return _device.CallReadOnTool_Sync(this.Port);
                     }
 
                     public void CallRead(Action<OperationResult> completionHandler)
                     {
-                        _device.CallReadOnTool((VisionPort)this.Port, completionHandler);
+                        _device.CallReadOnTool(this.Port, completionHandler);
                     }
 
                     public OperationResult CallWrite_Sync()
                     {
-                        return _device.CallWriteOnTool_Sync((VisionPort)this.Port);
+                        return _device.CallWriteOnTool_Sync(this.Port);
                     }
 
                     public void CallWrite(Action<OperationResult> completionHandler)
                     {
-                        _device.CallWriteOnTool((VisionPort)this.Port, completionHandler);
+                        _device.CallWriteOnTool(this.Port, completionHandler);
                     }
 
                     public OperationResult CallDelete_Sync()
                     {
-                        return _device.CallDeleteOnTool_Sync((VisionPort)this.Port);
+                        return _device.CallDeleteOnTool_Sync(this.Port);
                     }
 
                     public void CallDelete(Action<OperationResult> completionHandler)
                     {
-                        _device.CallDeleteOnTool((VisionPort)this.Port, completionHandler);
+                        _device.CallDeleteOnTool(this.Port, completionHandler);
                     }
 
                     public OperationResult CallDeleteAll_Sync()
                     {
-                        return _device.CallDeleteAllOnTool_Sync((VisionPort)this.Port);
+                        return _device.CallDeleteAllOnTool_Sync(this.Port);
                     }
 
                     public void CallDeleteAll(Action<OperationResult> completionHandler)
                     {
-                        _device.CallDeleteAllOnTool((VisionPort)this.Port, completionHandler);
+                        _device.CallDeleteAllOnTool(this.Port, completionHandler);
                     }
 
                     /// <summary>
@@ -113,12 +113,12 @@ namespace VisionDeviceMirror //namespace cannot be changed
                     /// </summary>
                     public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index)
                     {
-                        return _device.CallGetImageByIndexOnTool_Sync((VisionPort)this.Port, index);
+                        return _device.CallGetImageByIndexOnTool_Sync(this.Port, index);
                     }
 
                     public void CallGetImageByIndex(int index, Action<OperationResult<VisionImage>> completionHandler)
                     {
-                        _device.CallGetImageByIndexOnTool((VisionPort)this.Port, index, completionHandler);
+                        _device.CallGetImageByIndexOnTool(this.Port, index, completionHandler);
                     }
 
                     /// <summary>
@@ -126,22 +126,22 @@ namespace VisionDeviceMirror //namespace cannot be changed
                     /// </summary>
                     public OperationResult<List<VisionPort>> GetAllPorts_Sync()
                     {
-                        return _device.GetAllPorts_Sync((VisionPort)this.Port);
+                        return _device.GetAllPorts_Sync(this.Port);
                     }
 
                     public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        _device.GetAllPorts((VisionPort)this.Port, completionHandler);
+                        _device.GetAllPorts(this.Port, completionHandler);
                     }
 
                     public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync()
                     {
-                        return _device.GetAllDisplayablePorts_Sync((VisionPort)this.Port);
+                        return _device.GetAllDisplayablePorts_Sync(this.Port);
                     }
 
                     public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        _device.GetAllDisplayablePorts((VisionPort)this.Port, completionHandler);
+                        _device.GetAllDisplayablePorts(this.Port, completionHandler);
                     }
 
                     /// <summary>
@@ -160,12 +160,12 @@ namespace VisionDeviceMirror //namespace cannot be changed
 
                     public OperationResult<string> GetFilename_Sync()
                     {
-                        return _device.GetStringPortValue_Sync((VisionPort)this.FilenamePort);
+                        return _device.GetStringPortValue_Sync(this.FilenamePort);
                     }
 
                     public void GetFilename(Action<OperationResult<string>> completionHandler)
                     {
-                        _device.GetStringPortValue((VisionPort)this.FilenamePort, completionHandler);
+                        _device.GetStringPortValue(this.FilenamePort, completionHandler);
                     }
 
                     /// <summary>
@@ -174,12 +174,12 @@ namespace VisionDeviceMirror //namespace cannot be changed
                     /// </summary>
                     public OperationResult SetFilename_Sync(string newValue)
                     {
-                        return _device.SetStringPortValue_Sync((VisionPort)this.FilenamePort, newValue);
+                        return _device.SetStringPortValue_Sync(this.FilenamePort, newValue);
                     }
 
                     public void SetFilename(string newValue, Action<OperationResult> completionHandler)
                     {
-                        _device.SetStringPortValue((VisionPort)this.FilenamePort, newValue, completionHandler);
+                        _device.SetStringPortValue(this.FilenamePort, newValue, completionHandler);
                     }
                     
                     /// <summary>
@@ -190,12 +190,12 @@ namespace VisionDeviceMirror //namespace cannot be changed
 
                     public OperationResult<bool> GetPassed_Sync()
                     {
-                        return _device.GetBooleanPortValue_Sync((VisionPort)this.PassedPort);
+                        return _device.GetBooleanPortValue_Sync(this.PassedPort);
                     }
 
                     public void GetPassed(Action<OperationResult<bool>> completionHandler)
                     {
-                        _device.GetBooleanPortValue((VisionPort)this.PassedPort, completionHandler);
+                        _device.GetBooleanPortValue(this.PassedPort, completionHandler);
                     }
                     
                 }

@@ -29,7 +29,7 @@ namespace VisionDeviceMirror
                         // returns a VisionPort at runtime, since the port properties expose the
                         // same call as a VisionPortPath. If it returned another subtype, this line
                         // would throw InvalidCastException before anything reaches the device.
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         // The synchronous form blocks the calling thread until the device replies.
                         // Avoid calling it from the WPF UI thread.
                         return _device.CallTrainOnTool_Sync(port);
@@ -41,7 +41,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public void Train(Action<OperationResult> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         _device.CallTrainOnTool(port, completionHandler);
                     }
                     /// <summary>
@@ -50,12 +50,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult Reset_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         return _device.CallResetOnTool_Sync(port);
                     }
                     public void Reset(Action<OperationResult> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         _device.CallResetOnTool(port, completionHandler);
                     }
                     /// <summary>
@@ -63,12 +63,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionToolStatus> GetToolStatus_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         return _device.GetToolStatusPortValue_Sync(port);
                     }
                     public void GetToolStatus(Action<OperationResult<VisionToolStatus>> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         _device.GetToolStatusPortValue(port, completionHandler);
                     }
                     /// <summary>
@@ -77,82 +77,82 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult CallLoad_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         return _device.CallLoadOnTool_Sync(port);
                     }
                     public void CallLoad(Action<OperationResult> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         _device.CallLoadOnTool(port, completionHandler);
                     }
                     public OperationResult CallAdd_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         return _device.CallAddOnTool_Sync(port);
                     }
                     public void CallAdd(Action<OperationResult> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         _device.CallAddOnTool(port, completionHandler);
                     }
                     public OperationResult CallUpdate_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         return _device.CallUpdateOnTool_Sync(port);
                     }
                     public void CallUpdate(Action<OperationResult> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         _device.CallUpdateOnTool(port, completionHandler);
                     }
                     public OperationResult CallStop_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         return _device.CallStopOnTool_Sync(port);
                     }
                     public void CallStop(Action<OperationResult> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         _device.CallStopOnTool(port, completionHandler);
                     }
                     public OperationResult CallRead_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         return _device.CallReadOnTool_Sync(port);
                     }
                     public void CallRead(Action<OperationResult> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         _device.CallReadOnTool(port, completionHandler);
                     }
                     public OperationResult CallWrite_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         return _device.CallWriteOnTool_Sync(port);
                     }
                     public void CallWrite(Action<OperationResult> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         _device.CallWriteOnTool(port, completionHandler);
                     }
                     public OperationResult CallDelete_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         return _device.CallDeleteOnTool_Sync(port);
                     }
                     public void CallDelete(Action<OperationResult> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         _device.CallDeleteOnTool(port, completionHandler);
                     }
                     public OperationResult CallDeleteAll_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         return _device.CallDeleteAllOnTool_Sync(port);
                     }
                     public void CallDeleteAll(Action<OperationResult> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         _device.CallDeleteAllOnTool(port, completionHandler);
                     }
                     /// <summary>
@@ -161,12 +161,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionImage> CallGetImageByIndex_Sync(int index)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         return _device.CallGetImageByIndexOnTool_Sync(port, index);
                     }
                     public void CallGetImageByIndex(int index, Action<OperationResult<VisionImage>> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         _device.CallGetImageByIndexOnTool(port, index, completionHandler);
                     }
                     /// <summary>
@@ -176,12 +176,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<List<VisionPort>> GetAllPorts_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         return _device.GetAllPorts_Sync(port);
                     }
                     public void GetAllPorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         _device.GetAllPorts(port, completionHandler);
                     }
                     /// <summary>
@@ -190,12 +190,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<List<VisionPort>> GetAllDisplayablePorts_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         return _device.GetAllDisplayablePorts_Sync(port);
                     }
                     public void GetAllDisplayablePorts(Action<OperationResult<List<VisionPort>>> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob");
                         _device.GetAllDisplayablePorts(port, completionHandler);
                     }
                     /// <summary>
@@ -212,12 +212,12 @@ namespace VisionDeviceMirror
                     public VisionPortPath InputImagePort { get { return VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Input Image"); } }
                     public OperationResult<VisionImage> GetInputImage_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Input Image");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Input Image");
                         return _device.GetImagePortValue_Sync(port);
                     }
                     public void GetInputImage(Action<OperationResult<VisionImage>> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Input Image");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Input Image");
                         _device.GetImagePortValue(port, completionHandler);
                     }
                     /// <summary>
@@ -227,12 +227,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult SetInputImage_Sync(VisionImage newValue)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Input Image");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Input Image");
                         return _device.SetImagePortValue_Sync(port, newValue);
                     }
                     public void SetInputImage(VisionImage newValue, Action<OperationResult> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Input Image");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Input Image");
                         _device.SetImagePortValue(port, newValue, completionHandler);
                     }
                     public VisionPortPath ToolOriginPort { get { return VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Tool Origin"); } }
@@ -242,12 +242,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionOrigin> GetToolOrigin_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Tool Origin");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Tool Origin");
                         return _device.GetOriginPortValue_Sync(port);
                     }
                     public void GetToolOrigin(Action<OperationResult<VisionOrigin>> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Tool Origin");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Tool Origin");
                         _device.GetOriginPortValue(port, completionHandler);
                     }
                     /// <summary>
@@ -256,23 +256,23 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult SetToolOrigin_Sync(VisionOrigin newValue)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Tool Origin");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Tool Origin");
                         return _device.SetOriginPortValue_Sync(port, newValue);
                     }
                     public void SetToolOrigin(VisionOrigin newValue, Action<OperationResult> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Tool Origin");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Tool Origin");
                         _device.SetOriginPortValue(port, newValue, completionHandler);
                     }
                     public VisionPortPath ShapeListPort { get { return VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Shape List"); } }
                     public OperationResult<List<VisionShape>> GetShapeList_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Shape List");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Shape List");
                         return _device.GetShapeListPortValue_Sync(port);
                     }
                     public void GetShapeList(Action<OperationResult<List<VisionShape>>> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Shape List");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Shape List");
                         _device.GetShapeListPortValue(port, completionHandler);
                     }
                     /// <summary>
@@ -281,12 +281,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult SetShapeList_Sync(List<VisionShape> newValue)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Shape List");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Shape List");
                         return _device.SetShapeListPortValue_Sync(port, newValue);
                     }
                     public void SetShapeList(List<VisionShape> newValue, Action<OperationResult> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Shape List");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Shape List");
                         _device.SetShapeListPortValue(port, newValue, completionHandler);
                     }
                     public VisionPortPath ShapeListROITypePort { get { return VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Shape List ROI Type"); } }
@@ -296,12 +296,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<int> GetShapeListROIType_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Shape List ROI Type");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Shape List ROI Type");
                         return _device.GetIntegerPortValue_Sync(port);
                     }
                     public void GetShapeListROIType(Action<OperationResult<int>> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Shape List ROI Type");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Shape List ROI Type");
                         _device.GetIntegerPortValue(port, completionHandler);
                     }
                     /// <summary>
@@ -310,12 +310,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult SetShapeListROIType_Sync(int newValue)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Shape List ROI Type");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Shape List ROI Type");
                         return _device.SetIntegerPortValue_Sync(port, newValue);
                     }
                     public void SetShapeListROIType(int newValue, Action<OperationResult> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Shape List ROI Type");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Shape List ROI Type");
                         _device.SetIntegerPortValue(port, newValue, completionHandler);
                     }
                     public VisionPortPath AllowRoiOffImagePort { get { return VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Allow Roi Off Image"); } }
@@ -325,12 +325,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<bool> GetAllowRoiOffImage_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Allow Roi Off Image");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Allow Roi Off Image");
                         return _device.GetBooleanPortValue_Sync(port);
                     }
                     public void GetAllowRoiOffImage(Action<OperationResult<bool>> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Allow Roi Off Image");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Allow Roi Off Image");
                         _device.GetBooleanPortValue(port, completionHandler);
                     }
                     /// <summary>
@@ -340,12 +340,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult SetAllowRoiOffImage_Sync(bool newValue)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Allow Roi Off Image");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Allow Roi Off Image");
                         return _device.SetBooleanPortValue_Sync(port, newValue);
                     }
                     public void SetAllowRoiOffImage(bool newValue, Action<OperationResult> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Allow Roi Off Image");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Allow Roi Off Image");
                         _device.SetBooleanPortValue(port, newValue, completionHandler);
                     }
                     public VisionPortPath GreyLevelThresholdTypePort { get { return VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Grey Level Threshold Type"); } }
@@ -355,12 +355,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<int> GetGreyLevelThresholdType_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Grey Level Threshold Type");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Grey Level Threshold Type");
                         return _device.GetIntegerPortValue_Sync(port);
                     }
                     public void GetGreyLevelThresholdType(Action<OperationResult<int>> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Grey Level Threshold Type");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Grey Level Threshold Type");
                         _device.GetIntegerPortValue(port, completionHandler);
                     }
                     /// <summary>
@@ -370,12 +370,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult SetGreyLevelThresholdType_Sync(int newValue)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Grey Level Threshold Type");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Grey Level Threshold Type");
                         return _device.SetIntegerPortValue_Sync(port, newValue);
                     }
                     public void SetGreyLevelThresholdType(int newValue, Action<OperationResult> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Grey Level Threshold Type");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Grey Level Threshold Type");
                         _device.SetIntegerPortValue(port, newValue, completionHandler);
                     }
                     public VisionPortPath BlobDetectTypePort { get { return VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Blob Detect Type"); } }
@@ -385,22 +385,22 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<int> GetBlobDetectType_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Blob Detect Type");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Blob Detect Type");
                         return _device.GetIntegerPortValue_Sync(port);
                     }
                     public void GetBlobDetectType(Action<OperationResult<int>> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Blob Detect Type");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Blob Detect Type");
                         _device.GetIntegerPortValue(port, completionHandler);
                     }
                     public OperationResult SetBlobDetectType_Sync(int newValue)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Blob Detect Type");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Blob Detect Type");
                         return _device.SetIntegerPortValue_Sync(port, newValue);
                     }
                     public void SetBlobDetectType(int newValue, Action<OperationResult> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Blob Detect Type");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Blob Detect Type");
                         _device.SetIntegerPortValue(port, newValue, completionHandler);
                     }
                     public VisionPortPath MinimumBlobContrastPort { get { return VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Minimum Blob Contrast"); } }
@@ -410,12 +410,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<double> GetMinimumBlobContrast_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Minimum Blob Contrast");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Minimum Blob Contrast");
                         return _device.GetRealPortValue_Sync(port);
                     }
                     public void GetMinimumBlobContrast(Action<OperationResult<double>> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Minimum Blob Contrast");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Minimum Blob Contrast");
                         _device.GetRealPortValue(port, completionHandler);
                     }
                     /// <summary>
@@ -424,12 +424,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult SetMinimumBlobContrast_Sync(double newValue)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Minimum Blob Contrast");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Minimum Blob Contrast");
                         return _device.SetRealPortValue_Sync(port, newValue);
                     }
                     public void SetMinimumBlobContrast(double newValue, Action<OperationResult> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Minimum Blob Contrast");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Minimum Blob Contrast");
                         _device.SetRealPortValue(port, newValue, completionHandler);
                     }
                     public VisionPortPath ValidImageRangePort { get { return VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Valid Image Range"); } }
@@ -439,12 +439,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<VisionRange1D> GetValidImageRange_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Valid Image Range");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Valid Image Range");
                         return _device.GetRange1DPortValue_Sync(port);
                     }
                     public void GetValidImageRange(Action<OperationResult<VisionRange1D>> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Valid Image Range");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Valid Image Range");
                         _device.GetRange1DPortValue(port, completionHandler);
                     }
                     /// <summary>
@@ -453,23 +453,23 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult SetValidImageRange_Sync(VisionRange1D newValue)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Valid Image Range");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Valid Image Range");
                         return _device.SetRange1DPortValue_Sync(port, newValue);
                     }
                     public void SetValidImageRange(VisionRange1D newValue, Action<OperationResult> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Valid Image Range");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Valid Image Range");
                         _device.SetRange1DPortValue(port, newValue, completionHandler);
                     }
                     public VisionPortPath FixedThresholdRangePort { get { return VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Fixed Threshold Range"); } }
                     public OperationResult<VisionRange1D> GetFixedThresholdRange_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Fixed Threshold Range");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Fixed Threshold Range");
                         return _device.GetRange1DPortValue_Sync(port);
                     }
                     public void GetFixedThresholdRange(Action<OperationResult<VisionRange1D>> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Fixed Threshold Range");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Fixed Threshold Range");
                         _device.GetRange1DPortValue(port, completionHandler);
                     }
                     /// <summary>
@@ -478,23 +478,23 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult SetFixedThresholdRange_Sync(VisionRange1D newValue)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Fixed Threshold Range");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Fixed Threshold Range");
                         return _device.SetRange1DPortValue_Sync(port, newValue);
                     }
                     public void SetFixedThresholdRange(VisionRange1D newValue, Action<OperationResult> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Fixed Threshold Range");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Fixed Threshold Range");
                         _device.SetRange1DPortValue(port, newValue, completionHandler);
                     }
                     public VisionPortPath ExcludeBorderBlobsPort { get { return VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Exclude Border Blobs"); } }
                     public OperationResult<bool> GetExcludeBorderBlobs_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Exclude Border Blobs");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Exclude Border Blobs");
                         return _device.GetBooleanPortValue_Sync(port);
                     }
                     public void GetExcludeBorderBlobs(Action<OperationResult<bool>> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Exclude Border Blobs");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Exclude Border Blobs");
                         _device.GetBooleanPortValue(port, completionHandler);
                     }
                     /// <summary>
@@ -503,12 +503,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult SetExcludeBorderBlobs_Sync(bool newValue)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Exclude Border Blobs");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Exclude Border Blobs");
                         return _device.SetBooleanPortValue_Sync(port, newValue);
                     }
                     public void SetExcludeBorderBlobs(bool newValue, Action<OperationResult> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Exclude Border Blobs");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Exclude Border Blobs");
                         _device.SetBooleanPortValue(port, newValue, completionHandler);
                     }
                     public VisionPortPath FillBlobHolesPort { get { return VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Fill Blob Holes"); } }
@@ -518,22 +518,22 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<bool> GetFillBlobHoles_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Fill Blob Holes");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Fill Blob Holes");
                         return _device.GetBooleanPortValue_Sync(port);
                     }
                     public void GetFillBlobHoles(Action<OperationResult<bool>> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Fill Blob Holes");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Fill Blob Holes");
                         _device.GetBooleanPortValue(port, completionHandler);
                     }
                     public OperationResult SetFillBlobHoles_Sync(bool newValue)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Fill Blob Holes");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Fill Blob Holes");
                         return _device.SetBooleanPortValue_Sync(port, newValue);
                     }
                     public void SetFillBlobHoles(bool newValue, Action<OperationResult> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Fill Blob Holes");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Fill Blob Holes");
                         _device.SetBooleanPortValue(port, newValue, completionHandler);
                     }
                     public VisionPortPath EnableWidthFilterPort { get { return VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Enable Width Filter"); } }
@@ -542,12 +542,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<bool> GetEnableWidthFilter_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Enable Width Filter");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Enable Width Filter");
                         return _device.GetBooleanPortValue_Sync(port);
                     }
                     public void GetEnableWidthFilter(Action<OperationResult<bool>> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Enable Width Filter");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Enable Width Filter");
                         _device.GetBooleanPortValue(port, completionHandler);
                     }
                     /// <summary>
@@ -557,23 +557,23 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult SetEnableWidthFilter_Sync(bool newValue)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Enable Width Filter");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Enable Width Filter");
                         return _device.SetBooleanPortValue_Sync(port, newValue);
                     }
                     public void SetEnableWidthFilter(bool newValue, Action<OperationResult> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Enable Width Filter");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Enable Width Filter");
                         _device.SetBooleanPortValue(port, newValue, completionHandler);
                     }
                     public VisionPortPath WidthRangePort { get { return VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Width Range"); } }
                     public OperationResult<VisionRange1D> GetWidthRange_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Width Range");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Width Range");
                         return _device.GetRange1DPortValue_Sync(port);
                     }
                     public void GetWidthRange(Action<OperationResult<VisionRange1D>> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Width Range");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Width Range");
                         _device.GetRange1DPortValue(port, completionHandler);
                     }
                     /// <summary>
@@ -582,12 +582,12 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult SetWidthRange_Sync(VisionRange1D newValue)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Width Range");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Width Range");
                         return _device.SetRange1DPortValue_Sync(port, newValue);
                     }
                     public void SetWidthRange(VisionRange1D newValue, Action<OperationResult> completionHandler)
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Width Range");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Width Range");
                         _device.SetRange1DPortValue(port, newValue, completionHandler);
                     }
                     public VisionPortPath EnableHeightFilterPort { get { return VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Enable Height Filter"); } }
@@ -596,7 +596,7 @@ namespace VisionDeviceMirror
                     /// </summary>
                     public OperationResult<bool> GetEnableHeightFilter_Sync()
                     {
-                        VisionPort port = (VisionPort)VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Enable Height Filter");
+                        VisionPort port = VisionPort.CreateFromPath(@"Inspection.Image In Task.Blob:Enable Height Filter");
                         return _device.GetBooleanPortValue_Sync(port);
                     }
                 }

@@ -19,7 +19,7 @@ namespace VisionDeviceMirror
                     // The path string is repeated literally in each member instead of coming from
                     // a shared constant. Each copy must match the device's port name exactly, so
                     // changing one copy leaves the others pointing at the old name.
-                    return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Flip Laser Profile Image"), newValue);
+                    return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Flip Laser Profile Image"), newValue);
                 }
 
                 /// <summary>
@@ -28,7 +28,7 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public void SetFlipLaserProfileImage(bool newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Flip Laser Profile Image"), newValue, completionHandler);
+                    _device.SetBooleanPortValue(VisionPort.CreateFromPath("Vision System.Camera:Flip Laser Profile Image"), newValue, completionHandler);
                 }
 
                 /// <summary>
@@ -50,12 +50,12 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult<VisionRange1D> GetYROILaserProfileImage_Sync()
                 {
-                    return _device.GetRange1DPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Y-ROI (Laser Profile Image)"));
+                    return _device.GetRange1DPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Y-ROI (Laser Profile Image)"));
                 }
 
                 public void GetYROILaserProfileImage(Action<OperationResult<VisionRange1D>> completionHandler)
                 {
-                    _device.GetRange1DPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Y-ROI (Laser Profile Image)"), completionHandler);
+                    _device.GetRange1DPortValue(VisionPort.CreateFromPath("Vision System.Camera:Y-ROI (Laser Profile Image)"), completionHandler);
                 }
 
                 /// <summary>
@@ -65,12 +65,12 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult SetYROILaserProfileImage_Sync(VisionRange1D newValue)
                 {
-                    return _device.SetRange1DPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Y-ROI (Laser Profile Image)"), newValue);
+                    return _device.SetRange1DPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Y-ROI (Laser Profile Image)"), newValue);
                 }
 
                 public void SetYROILaserProfileImage(VisionRange1D newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetRange1DPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Y-ROI (Laser Profile Image)"), newValue, completionHandler);
+                    _device.SetRange1DPortValue(VisionPort.CreateFromPath("Vision System.Camera:Y-ROI (Laser Profile Image)"), newValue, completionHandler);
                 }
 
                 /// <summary>
@@ -90,12 +90,12 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult<bool> GetEnableAutoExposureMode_Sync()
                 {
-                    return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Enable Auto Exposure Mode"));
+                    return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Enable Auto Exposure Mode"));
                 }
 
                 public void GetEnableAutoExposureMode(Action<OperationResult<bool>> completionHandler)
                 {
-                    _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Enable Auto Exposure Mode"), completionHandler);
+                    _device.GetBooleanPortValue(VisionPort.CreateFromPath("Vision System.Camera:Enable Auto Exposure Mode"), completionHandler);
                 }
 
                 /// <summary>
@@ -104,12 +104,12 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult SetEnableAutoExposureMode_Sync(bool newValue)
                 {
-                    return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Enable Auto Exposure Mode"), newValue);
+                    return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Enable Auto Exposure Mode"), newValue);
                 }
 
                 public void SetEnableAutoExposureMode(bool newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Enable Auto Exposure Mode"), newValue, completionHandler);
+                    _device.SetBooleanPortValue(VisionPort.CreateFromPath("Vision System.Camera:Enable Auto Exposure Mode"), newValue, completionHandler);
                 }
 
                 public VisionPortPath EnableImageRectificationPort
@@ -119,22 +119,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<bool> GetEnableImageRectification_Sync()
                 {
-                    return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Enable Image Rectification"));
+                    return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Enable Image Rectification"));
                 }
 
                 public void GetEnableImageRectification(Action<OperationResult<bool>> completionHandler)
                 {
-                    _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Enable Image Rectification"), completionHandler);
+                    _device.GetBooleanPortValue(VisionPort.CreateFromPath("Vision System.Camera:Enable Image Rectification"), completionHandler);
                 }
 
                 public OperationResult SetEnableImageRectification_Sync(bool newValue)
                 {
-                    return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Enable Image Rectification"), newValue);
+                    return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Enable Image Rectification"), newValue);
                 }
 
                 public void SetEnableImageRectification(bool newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Enable Image Rectification"), newValue, completionHandler);
+                    _device.SetBooleanPortValue(VisionPort.CreateFromPath("Vision System.Camera:Enable Image Rectification"), newValue, completionHandler);
                 }
 
                 /// <summary>
@@ -148,12 +148,12 @@ namespace VisionDeviceMirror
 
                 public OperationResult<int> GetCalibrationRangeOffset_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Calibration Range Offset"));
+                    return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Calibration Range Offset"));
                 }
 
                 public void GetCalibrationRangeOffset(Action<OperationResult<int>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Calibration Range Offset"), completionHandler);
+                    _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Calibration Range Offset"), completionHandler);
                 }
 
                 /// <summary>
@@ -162,12 +162,12 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult SetCalibrationRangeOffset_Sync(int newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Calibration Range Offset"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Calibration Range Offset"), newValue);
                 }
 
                 public void SetCalibrationRangeOffset(int newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Calibration Range Offset"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Calibration Range Offset"), newValue, completionHandler);
                 }
 
                 public VisionPortPath ConfidenceThresholdPort
@@ -177,12 +177,12 @@ namespace VisionDeviceMirror
 
                 public OperationResult<int> GetConfidenceThreshold_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Confidence Threshold"));
+                    return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Confidence Threshold"));
                 }
 
                 public void GetConfidenceThreshold(Action<OperationResult<int>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Confidence Threshold"), completionHandler);
+                    _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Confidence Threshold"), completionHandler);
                 }
 
                 /// <summary>
@@ -192,12 +192,12 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult SetConfidenceThreshold_Sync(int newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Confidence Threshold"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Confidence Threshold"), newValue);
                 }
 
                 public void SetConfidenceThreshold(int newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Confidence Threshold"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Confidence Threshold"), newValue, completionHandler);
                 }
 
                 public VisionPortPath EnableSpatialFilterPort
@@ -207,22 +207,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<bool> GetEnableSpatialFilter_Sync()
                 {
-                    return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Enable Spatial Filter"));
+                    return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Enable Spatial Filter"));
                 }
 
                 public void GetEnableSpatialFilter(Action<OperationResult<bool>> completionHandler)
                 {
-                    _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Enable Spatial Filter"), completionHandler);
+                    _device.GetBooleanPortValue(VisionPort.CreateFromPath("Vision System.Camera:Enable Spatial Filter"), completionHandler);
                 }
 
                 public OperationResult SetEnableSpatialFilter_Sync(bool newValue)
                 {
-                    return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Enable Spatial Filter"), newValue);
+                    return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Enable Spatial Filter"), newValue);
                 }
 
                 public void SetEnableSpatialFilter(bool newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Enable Spatial Filter"), newValue, completionHandler);
+                    _device.SetBooleanPortValue(VisionPort.CreateFromPath("Vision System.Camera:Enable Spatial Filter"), newValue, completionHandler);
                 }
 
                 public VisionPortPath EnableTemporalFilterPort
@@ -232,22 +232,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<bool> GetEnableTemporalFilter_Sync()
                 {
-                    return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Enable Temporal Filter"));
+                    return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Enable Temporal Filter"));
                 }
 
                 public void GetEnableTemporalFilter(Action<OperationResult<bool>> completionHandler)
                 {
-                    _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Enable Temporal Filter"), completionHandler);
+                    _device.GetBooleanPortValue(VisionPort.CreateFromPath("Vision System.Camera:Enable Temporal Filter"), completionHandler);
                 }
 
                 public OperationResult SetEnableTemporalFilter_Sync(bool newValue)
                 {
-                    return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Enable Temporal Filter"), newValue);
+                    return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Enable Temporal Filter"), newValue);
                 }
 
                 public void SetEnableTemporalFilter(bool newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Enable Temporal Filter"), newValue, completionHandler);
+                    _device.SetBooleanPortValue(VisionPort.CreateFromPath("Vision System.Camera:Enable Temporal Filter"), newValue, completionHandler);
                 }
 
                 public VisionPortPath TemporalFilterStrengthPort
@@ -257,12 +257,12 @@ namespace VisionDeviceMirror
 
                 public OperationResult<int> GetTemporalFilterStrength_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Temporal Filter Strength"));
+                    return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Temporal Filter Strength"));
                 }
 
                 public void GetTemporalFilterStrength(Action<OperationResult<int>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Temporal Filter Strength"), completionHandler);
+                    _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Temporal Filter Strength"), completionHandler);
                 }
 
                 /// <summary>
@@ -271,12 +271,12 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult SetTemporalFilterStrength_Sync(int newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Temporal Filter Strength"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Temporal Filter Strength"), newValue);
                 }
 
                 public void SetTemporalFilterStrength(int newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Temporal Filter Strength"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Temporal Filter Strength"), newValue, completionHandler);
                 }
 
                 public VisionPortPath OutlierTolerancePort
@@ -286,22 +286,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<int> GetOutlierTolerance_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Outlier Tolerance"));
+                    return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Outlier Tolerance"));
                 }
 
                 public void GetOutlierTolerance(Action<OperationResult<int>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Outlier Tolerance"), completionHandler);
+                    _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Outlier Tolerance"), completionHandler);
                 }
 
                 public OperationResult SetOutlierTolerance_Sync(int newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Outlier Tolerance"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Outlier Tolerance"), newValue);
                 }
 
                 public void SetOutlierTolerance(int newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Outlier Tolerance"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Outlier Tolerance"), newValue, completionHandler);
                 }
 
                 public VisionPortPath MulticameraChannelPort
@@ -311,22 +311,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<int> GetMulticameraChannel_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Multi-camera Channel"));
+                    return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Multi-camera Channel"));
                 }
 
                 public void GetMulticameraChannel(Action<OperationResult<int>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Multi-camera Channel"), completionHandler);
+                    _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Multi-camera Channel"), completionHandler);
                 }
 
                 public OperationResult SetMulticameraChannel_Sync(int newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Multi-camera Channel"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Multi-camera Channel"), newValue);
                 }
 
                 public void SetMulticameraChannel(int newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Multi-camera Channel"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Multi-camera Channel"), newValue, completionHandler);
                 }
 
                 public VisionPortPath EnableRangeFilterPort
@@ -336,22 +336,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<bool> GetEnableRangeFilter_Sync()
                 {
-                    return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Enable Range Filter"));
+                    return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Enable Range Filter"));
                 }
 
                 public void GetEnableRangeFilter(Action<OperationResult<bool>> completionHandler)
                 {
-                    _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Enable Range Filter"), completionHandler);
+                    _device.GetBooleanPortValue(VisionPort.CreateFromPath("Vision System.Camera:Enable Range Filter"), completionHandler);
                 }
 
                 public OperationResult SetEnableRangeFilter_Sync(bool newValue)
                 {
-                    return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Enable Range Filter"), newValue);
+                    return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Enable Range Filter"), newValue);
                 }
 
                 public void SetEnableRangeFilter(bool newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Enable Range Filter"), newValue, completionHandler);
+                    _device.SetBooleanPortValue(VisionPort.CreateFromPath("Vision System.Camera:Enable Range Filter"), newValue, completionHandler);
                 }
 
                 public VisionPortPath EnableFreeRunPort
@@ -361,22 +361,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<bool> GetEnableFreeRun_Sync()
                 {
-                    return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Enable Free Run"));
+                    return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Enable Free Run"));
                 }
 
                 public void GetEnableFreeRun(Action<OperationResult<bool>> completionHandler)
                 {
-                    _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Enable Free Run"), completionHandler);
+                    _device.GetBooleanPortValue(VisionPort.CreateFromPath("Vision System.Camera:Enable Free Run"), completionHandler);
                 }
 
                 public OperationResult SetEnableFreeRun_Sync(bool newValue)
                 {
-                    return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Enable Free Run"), newValue);
+                    return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Enable Free Run"), newValue);
                 }
 
                 public void SetEnableFreeRun(bool newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Enable Free Run"), newValue, completionHandler);
+                    _device.SetBooleanPortValue(VisionPort.CreateFromPath("Vision System.Camera:Enable Free Run"), newValue, completionHandler);
                 }
 
                 public VisionPortPath CalibrationModePort
@@ -390,12 +390,12 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult<int> GetCalibrationMode_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Calibration Mode"));
+                    return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Calibration Mode"));
                 }
 
                 public void GetCalibrationMode(Action<OperationResult<int>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Calibration Mode"), completionHandler);
+                    _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Calibration Mode"), completionHandler);
                 }
 
                 /// <summary>
@@ -404,12 +404,12 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult SetCalibrationMode_Sync(int newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Calibration Mode"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Calibration Mode"), newValue);
                 }
 
                 public void SetCalibrationMode(int newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Calibration Mode"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Calibration Mode"), newValue, completionHandler);
                 }
 
                 /// <summary>
@@ -423,12 +423,12 @@ namespace VisionDeviceMirror
 
                 public OperationResult<VisionImage> GetCalibrationImage_Sync()
                 {
-                    return _device.GetImagePortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Calibration Image"));
+                    return _device.GetImagePortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Calibration Image"));
                 }
 
                 public void GetCalibrationImage(Action<OperationResult<VisionImage>> completionHandler)
                 {
-                    _device.GetImagePortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Calibration Image"), completionHandler);
+                    _device.GetImagePortValue(VisionPort.CreateFromPath("Vision System.Camera:Calibration Image"), completionHandler);
                 }
 
                 /// <summary>
@@ -438,12 +438,12 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult SetCalibrationImage_Sync(VisionImage newValue)
                 {
-                    return _device.SetImagePortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Calibration Image"), newValue);
+                    return _device.SetImagePortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Calibration Image"), newValue);
                 }
 
                 public void SetCalibrationImage(VisionImage newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetImagePortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Calibration Image"), newValue, completionHandler);
+                    _device.SetImagePortValue(VisionPort.CreateFromPath("Vision System.Camera:Calibration Image"), newValue, completionHandler);
                 }
 
                 /// <summary>
@@ -457,12 +457,12 @@ namespace VisionDeviceMirror
 
                 public OperationResult<double> GetTargetPitch_Sync()
                 {
-                    return _device.GetRealPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Target Pitch"));
+                    return _device.GetRealPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Target Pitch"));
                 }
 
                 public void GetTargetPitch(Action<OperationResult<double>> completionHandler)
                 {
-                    _device.GetRealPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Target Pitch"), completionHandler);
+                    _device.GetRealPortValue(VisionPort.CreateFromPath("Vision System.Camera:Target Pitch"), completionHandler);
                 }
 
                 /// <summary>
@@ -471,12 +471,12 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult SetTargetPitch_Sync(double newValue)
                 {
-                    return _device.SetRealPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Target Pitch"), newValue);
+                    return _device.SetRealPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Target Pitch"), newValue);
                 }
 
                 public void SetTargetPitch(double newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetRealPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Target Pitch"), newValue, completionHandler);
+                    _device.SetRealPortValue(VisionPort.CreateFromPath("Vision System.Camera:Target Pitch"), newValue, completionHandler);
                 }
 
                 /// <summary>
@@ -490,22 +490,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<double> GetRealWorldLength_Sync()
                 {
-                    return _device.GetRealPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Real World Length"));
+                    return _device.GetRealPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Real World Length"));
                 }
 
                 public void GetRealWorldLength(Action<OperationResult<double>> completionHandler)
                 {
-                    _device.GetRealPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Real World Length"), completionHandler);
+                    _device.GetRealPortValue(VisionPort.CreateFromPath("Vision System.Camera:Real World Length"), completionHandler);
                 }
 
                 public OperationResult SetRealWorldLength_Sync(double newValue)
                 {
-                    return _device.SetRealPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Real World Length"), newValue);
+                    return _device.SetRealPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Real World Length"), newValue);
                 }
 
                 public void SetRealWorldLength(double newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetRealPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Real World Length"), newValue, completionHandler);
+                    _device.SetRealPortValue(VisionPort.CreateFromPath("Vision System.Camera:Real World Length"), newValue, completionHandler);
                 }
 
                 /// <summary>
@@ -519,22 +519,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<int> GetFeaturePointType_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Feature Point Type"));
+                    return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Feature Point Type"));
                 }
 
                 public void GetFeaturePointType(Action<OperationResult<int>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Feature Point Type"), completionHandler);
+                    _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Feature Point Type"), completionHandler);
                 }
 
                 public OperationResult SetFeaturePointType_Sync(int newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Feature Point Type"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Feature Point Type"), newValue);
                 }
 
                 public void SetFeaturePointType(int newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Feature Point Type"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Feature Point Type"), newValue, completionHandler);
                 }
 
                 /// <summary>
@@ -548,12 +548,12 @@ namespace VisionDeviceMirror
 
                 public OperationResult<bool> GetImagePointListIsCalibrated_Sync()
                 {
-                    return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Image Point List is Calibrated"));
+                    return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Image Point List is Calibrated"));
                 }
 
                 public void GetImagePointListIsCalibrated(Action<OperationResult<bool>> completionHandler)
                 {
-                    _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Image Point List is Calibrated"), completionHandler);
+                    _device.GetBooleanPortValue(VisionPort.CreateFromPath("Vision System.Camera:Image Point List is Calibrated"), completionHandler);
                 }
 
                 /// <summary>
@@ -562,12 +562,12 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult SetImagePointListIsCalibrated_Sync(bool newValue)
                 {
-                    return _device.SetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Image Point List is Calibrated"), newValue);
+                    return _device.SetBooleanPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Image Point List is Calibrated"), newValue);
                 }
 
                 public void SetImagePointListIsCalibrated(bool newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Image Point List is Calibrated"), newValue, completionHandler);
+                    _device.SetBooleanPortValue(VisionPort.CreateFromPath("Vision System.Camera:Image Point List is Calibrated"), newValue, completionHandler);
                 }
 
                 /// <summary>
@@ -581,22 +581,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<int> GetGreyLevelThresholdType_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Grey Level Threshold Type"));
+                    return _device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Grey Level Threshold Type"));
                 }
 
                 public void GetGreyLevelThresholdType(Action<OperationResult<int>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Grey Level Threshold Type"), completionHandler);
+                    _device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Grey Level Threshold Type"), completionHandler);
                 }
 
                 public OperationResult SetGreyLevelThresholdType_Sync(int newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Grey Level Threshold Type"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Grey Level Threshold Type"), newValue);
                 }
 
                 public void SetGreyLevelThresholdType(int newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Grey Level Threshold Type"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.Camera:Grey Level Threshold Type"), newValue, completionHandler);
                 }
 
                 /// <summary>
@@ -610,12 +610,12 @@ namespace VisionDeviceMirror
 
                 public OperationResult<VisionRange1D> GetManualGreyLevelThreshold_Sync()
                 {
-                    return _device.GetRange1DPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Manual Grey Level Threshold"));
+                    return _device.GetRange1DPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Manual Grey Level Threshold"));
                 }
 
                 public void GetManualGreyLevelThreshold(Action<OperationResult<VisionRange1D>> completionHandler)
                 {
-                    _device.GetRange1DPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Manual Grey Level Threshold"), completionHandler);
+                    _device.GetRange1DPortValue(VisionPort.CreateFromPath("Vision System.Camera:Manual Grey Level Threshold"), completionHandler);
                 }
 
                 /// <summary>
@@ -624,12 +624,12 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult SetManualGreyLevelThreshold_Sync(VisionRange1D newValue)
                 {
-                    return _device.SetRange1DPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Manual Grey Level Threshold"), newValue);
+                    return _device.SetRange1DPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Manual Grey Level Threshold"), newValue);
                 }
 
                 public void SetManualGreyLevelThreshold(VisionRange1D newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetRange1DPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Manual Grey Level Threshold"), newValue, completionHandler);
+                    _device.SetRange1DPortValue(VisionPort.CreateFromPath("Vision System.Camera:Manual Grey Level Threshold"), newValue, completionHandler);
                 }
 
                 /// <summary>
@@ -646,12 +646,12 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult<bool> GetEnableAreaFilter_Sync()
                 {
-                    return _device.GetBooleanPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Enable Area Filter"));
+                    return _device.GetBooleanPortValue_Sync(VisionPort.CreateFromPath("Vision System.Camera:Enable Area Filter"));
                 }
 
                 public void GetEnableAreaFilter(Action<OperationResult<bool>> completionHandler)
                 {
-                    _device.GetBooleanPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.Camera:Enable Area Filter"), completionHandler);
+                    _device.GetBooleanPortValue(VisionPort.CreateFromPath("Vision System.Camera:Enable Area Filter"), completionHandler);
                 }
             }
         }

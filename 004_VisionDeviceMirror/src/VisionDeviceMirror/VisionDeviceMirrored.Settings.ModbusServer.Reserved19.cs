@@ -35,7 +35,7 @@ namespace VisionDeviceMirror
                     // The explicit cast converts the path from CreateFromPath into the VisionPort
                     // type that the device calls take. The Port property above hands out the
                     // uncast path form instead.
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [19]"));
+                    return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [19]"));
                 }
 
                 /// <summary>
@@ -45,7 +45,7 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public void GetReserved19(Action<OperationResult<Int32>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [19]"), completionHandler);
+                    _device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [19]"), completionHandler);
                 }
 
                 /// <summary>
@@ -55,7 +55,7 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult SetReserved19_Sync(Int32 newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [19]"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [19]"), newValue);
                 }
 
                 /// <summary>
@@ -65,7 +65,7 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public void SetReserved19(Int32 newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [19]"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [19]"), newValue, completionHandler);
                 }
                 /// <summary>
                 /// Same pattern as register 19. "Reserved [20]" is repeated in the four accessors
@@ -81,22 +81,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<Int32> GetReserved20_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [20]"));
+                    return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [20]"));
                 }
 
                 public void GetReserved20(Action<OperationResult<Int32>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [20]"), completionHandler);
+                    _device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [20]"), completionHandler);
                 }
 
                 public OperationResult SetReserved20_Sync(Int32 newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [20]"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [20]"), newValue);
                 }
 
                 public void SetReserved20(Int32 newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [20]"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [20]"), newValue, completionHandler);
                 }
                 /// <summary>
                 /// "Reserved [21]" is repeated in the four accessors below, and all five copies
@@ -112,22 +112,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<Int32> GetReserved21_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [21]"));
+                    return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [21]"));
                 }
 
                 public void GetReserved21(Action<OperationResult<Int32>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [21]"), completionHandler);
+                    _device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [21]"), completionHandler);
                 }
 
                 public OperationResult SetReserved21_Sync(Int32 newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [21]"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [21]"), newValue);
                 }
 
                 public void SetReserved21(Int32 newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [21]"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [21]"), newValue, completionHandler);
                 }
                 /// <summary>
                 /// "Reserved [22]" is repeated in the four accessors below, and all five copies
@@ -143,22 +143,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<Int32> GetReserved22_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [22]"));
+                    return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [22]"));
                 }
 
                 public void GetReserved22(Action<OperationResult<Int32>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [22]"), completionHandler);
+                    _device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [22]"), completionHandler);
                 }
 
                 public OperationResult SetReserved22_Sync(Int32 newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [22]"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [22]"), newValue);
                 }
 
                 public void SetReserved22(Int32 newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [22]"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [22]"), newValue, completionHandler);
                 }
                 /// <summary>
                 /// "Reserved [23]" is repeated in the four accessors below, and all five copies
@@ -174,22 +174,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<Int32> GetReserved23_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [23]"));
+                    return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [23]"));
                 }
 
                 public void GetReserved23(Action<OperationResult<Int32>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [23]"), completionHandler);
+                    _device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [23]"), completionHandler);
                 }
 
                 public OperationResult SetReserved23_Sync(Int32 newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [23]"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [23]"), newValue);
                 }
 
                 public void SetReserved23(Int32 newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [23]"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [23]"), newValue, completionHandler);
                 }
                 /// <summary>
                 /// "Reserved [24]" is repeated in the four accessors below, and all five copies
@@ -205,22 +205,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<Int32> GetReserved24_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [24]"));
+                    return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [24]"));
                 }
 
                 public void GetReserved24(Action<OperationResult<Int32>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [24]"), completionHandler);
+                    _device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [24]"), completionHandler);
                 }
 
                 public OperationResult SetReserved24_Sync(Int32 newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [24]"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [24]"), newValue);
                 }
 
                 public void SetReserved24(Int32 newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [24]"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [24]"), newValue, completionHandler);
                 }
                 /// <summary>
                 /// "Reserved [25]" is repeated in the four accessors below, and all five copies
@@ -236,22 +236,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<Int32> GetReserved25_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [25]"));
+                    return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [25]"));
                 }
 
                 public void GetReserved25(Action<OperationResult<Int32>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [25]"), completionHandler);
+                    _device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [25]"), completionHandler);
                 }
 
                 public OperationResult SetReserved25_Sync(Int32 newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [25]"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [25]"), newValue);
                 }
 
                 public void SetReserved25(Int32 newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [25]"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [25]"), newValue, completionHandler);
                 }
                 /// <summary>
                 /// "Reserved [26]" is repeated in the four accessors below, and all five copies
@@ -267,22 +267,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<Int32> GetReserved26_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [26]"));
+                    return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [26]"));
                 }
 
                 public void GetReserved26(Action<OperationResult<Int32>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [26]"), completionHandler);
+                    _device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [26]"), completionHandler);
                 }
 
                 public OperationResult SetReserved26_Sync(Int32 newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [26]"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [26]"), newValue);
                 }
 
                 public void SetReserved26(Int32 newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [26]"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [26]"), newValue, completionHandler);
                 }
                 /// <summary>
                 /// "Reserved [27]" is repeated in the four accessors below, and all five copies
@@ -298,22 +298,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<Int32> GetReserved27_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [27]"));
+                    return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [27]"));
                 }
 
                 public void GetReserved27(Action<OperationResult<Int32>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [27]"), completionHandler);
+                    _device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [27]"), completionHandler);
                 }
 
                 public OperationResult SetReserved27_Sync(Int32 newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [27]"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [27]"), newValue);
                 }
 
                 public void SetReserved27(Int32 newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [27]"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [27]"), newValue, completionHandler);
                 }
                 /// <summary>
                 /// "Reserved [28]" is repeated in the four accessors below, and all five copies
@@ -329,22 +329,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<Int32> GetReserved28_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [28]"));
+                    return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [28]"));
                 }
 
                 public void GetReserved28(Action<OperationResult<Int32>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [28]"), completionHandler);
+                    _device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [28]"), completionHandler);
                 }
 
                 public OperationResult SetReserved28_Sync(Int32 newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [28]"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [28]"), newValue);
                 }
 
                 public void SetReserved28(Int32 newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [28]"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [28]"), newValue, completionHandler);
                 }
                 /// <summary>
                 /// "Reserved [29]" is repeated in the four accessors below, and all five copies
@@ -360,22 +360,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<Int32> GetReserved29_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [29]"));
+                    return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [29]"));
                 }
 
                 public void GetReserved29(Action<OperationResult<Int32>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [29]"), completionHandler);
+                    _device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [29]"), completionHandler);
                 }
 
                 public OperationResult SetReserved29_Sync(Int32 newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [29]"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [29]"), newValue);
                 }
 
                 public void SetReserved29(Int32 newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [29]"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [29]"), newValue, completionHandler);
                 }
                 /// <summary>
                 /// "Reserved [30]" is repeated in the four accessors below, and all five copies
@@ -391,22 +391,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<Int32> GetReserved30_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [30]"));
+                    return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [30]"));
                 }
 
                 public void GetReserved30(Action<OperationResult<Int32>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [30]"), completionHandler);
+                    _device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [30]"), completionHandler);
                 }
 
                 public OperationResult SetReserved30_Sync(Int32 newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [30]"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [30]"), newValue);
                 }
 
                 public void SetReserved30(Int32 newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [30]"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [30]"), newValue, completionHandler);
                 }
                 /// <summary>
                 /// "Reserved [31]" is repeated in the four accessors below, and all five copies
@@ -422,22 +422,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<Int32> GetReserved31_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [31]"));
+                    return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [31]"));
                 }
 
                 public void GetReserved31(Action<OperationResult<Int32>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [31]"), completionHandler);
+                    _device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [31]"), completionHandler);
                 }
 
                 public OperationResult SetReserved31_Sync(Int32 newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [31]"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [31]"), newValue);
                 }
 
                 public void SetReserved31(Int32 newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [31]"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [31]"), newValue, completionHandler);
                 }
                 /// <summary>
                 /// "Reserved [32]" is repeated in the four accessors below, and all five copies
@@ -453,22 +453,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<Int32> GetReserved32_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [32]"));
+                    return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [32]"));
                 }
 
                 public void GetReserved32(Action<OperationResult<Int32>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [32]"), completionHandler);
+                    _device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [32]"), completionHandler);
                 }
 
                 public OperationResult SetReserved32_Sync(Int32 newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [32]"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [32]"), newValue);
                 }
 
                 public void SetReserved32(Int32 newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [32]"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [32]"), newValue, completionHandler);
                 }
                 /// <summary>
                 /// Register 33 breaks the Reserved naming. Its port is "Trigger Ack [33]", and its
@@ -490,12 +490,12 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult<Int32> GetTriggerAck33_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Trigger Ack [33]"));
+                    return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Trigger Ack [33]"));
                 }
 
                 public void GetTriggerAck33(Action<OperationResult<Int32>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Trigger Ack [33]"), completionHandler);
+                    _device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Trigger Ack [33]"), completionHandler);
                 }
 
                 /// <summary>
@@ -504,7 +504,7 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult SetTriggerAck33_Sync(Int32 newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Trigger Ack [33]"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Trigger Ack [33]"), newValue);
                 }
 
                 /// <summary>
@@ -514,7 +514,7 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public void SetTriggerAck33(Int32 newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Trigger Ack [33]"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Trigger Ack [33]"), newValue, completionHandler);
                 }
                 /// <summary>
                 /// Reserved numbering resumes at 34 after the trigger acknowledge register.
@@ -531,22 +531,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<Int32> GetReserved34_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [34]"));
+                    return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [34]"));
                 }
 
                 public void GetReserved34(Action<OperationResult<Int32>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [34]"), completionHandler);
+                    _device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [34]"), completionHandler);
                 }
 
                 public OperationResult SetReserved34_Sync(Int32 newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [34]"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [34]"), newValue);
                 }
 
                 public void SetReserved34(Int32 newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [34]"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [34]"), newValue, completionHandler);
                 }
                 /// <summary>
                 /// "Reserved [35]" is repeated in the four accessors below, and all five copies
@@ -562,22 +562,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<Int32> GetReserved35_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [35]"));
+                    return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [35]"));
                 }
 
                 public void GetReserved35(Action<OperationResult<Int32>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [35]"), completionHandler);
+                    _device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [35]"), completionHandler);
                 }
 
                 public OperationResult SetReserved35_Sync(Int32 newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [35]"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [35]"), newValue);
                 }
 
                 public void SetReserved35(Int32 newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [35]"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [35]"), newValue, completionHandler);
                 }
                 /// <summary>
                 /// "Reserved [36]" is repeated in the four accessors below, and all five copies
@@ -593,22 +593,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<Int32> GetReserved36_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [36]"));
+                    return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [36]"));
                 }
 
                 public void GetReserved36(Action<OperationResult<Int32>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [36]"), completionHandler);
+                    _device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [36]"), completionHandler);
                 }
 
                 public OperationResult SetReserved36_Sync(Int32 newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [36]"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [36]"), newValue);
                 }
 
                 public void SetReserved36(Int32 newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [36]"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [36]"), newValue, completionHandler);
                 }
                 /// <summary>
                 /// "Reserved [37]" is repeated in the four accessors below, and all five copies
@@ -624,22 +624,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<Int32> GetReserved37_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [37]"));
+                    return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [37]"));
                 }
 
                 public void GetReserved37(Action<OperationResult<Int32>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [37]"), completionHandler);
+                    _device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [37]"), completionHandler);
                 }
 
                 public OperationResult SetReserved37_Sync(Int32 newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [37]"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [37]"), newValue);
                 }
 
                 public void SetReserved37(Int32 newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [37]"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [37]"), newValue, completionHandler);
                 }
                 /// <summary>
                 /// "Reserved [38]" is repeated in the four accessors below, and all five copies
@@ -655,22 +655,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<Int32> GetReserved38_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [38]"));
+                    return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [38]"));
                 }
 
                 public void GetReserved38(Action<OperationResult<Int32>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [38]"), completionHandler);
+                    _device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [38]"), completionHandler);
                 }
 
                 public OperationResult SetReserved38_Sync(Int32 newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [38]"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [38]"), newValue);
                 }
 
                 public void SetReserved38(Int32 newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [38]"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [38]"), newValue, completionHandler);
                 }
                 /// <summary>
                 /// "Reserved [39]" is repeated in the four accessors below, and all five copies
@@ -686,22 +686,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<Int32> GetReserved39_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [39]"));
+                    return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [39]"));
                 }
 
                 public void GetReserved39(Action<OperationResult<Int32>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [39]"), completionHandler);
+                    _device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [39]"), completionHandler);
                 }
 
                 public OperationResult SetReserved39_Sync(Int32 newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [39]"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [39]"), newValue);
                 }
 
                 public void SetReserved39(Int32 newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [39]"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [39]"), newValue, completionHandler);
                 }
                 /// <summary>
                 /// This is the last register in this block. "Reserved [40]" is repeated in the four
@@ -717,22 +717,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<Int32> GetReserved40_Sync()
                 {
-                    return _device.GetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [40]"));
+                    return _device.GetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [40]"));
                 }
 
                 public void GetReserved40(Action<OperationResult<Int32>> completionHandler)
                 {
-                    _device.GetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [40]"), completionHandler);
+                    _device.GetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [40]"), completionHandler);
                 }
 
                 public OperationResult SetReserved40_Sync(Int32 newValue)
                 {
-                    return _device.SetIntegerPortValue_Sync((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [40]"), newValue);
+                    return _device.SetIntegerPortValue_Sync(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [40]"), newValue);
                 }
 
                 public void SetReserved40(Int32 newValue, Action<OperationResult> completionHandler)
                 {
-                    _device.SetIntegerPortValue((VisionPort)VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [40]"), newValue, completionHandler);
+                    _device.SetIntegerPortValue(VisionSDK.VisionPort.CreateFromPath("Vision System.Modbus Server:Reserved [40]"), newValue, completionHandler);
                 }
             }
         }

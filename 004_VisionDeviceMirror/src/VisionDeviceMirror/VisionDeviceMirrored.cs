@@ -718,12 +718,12 @@ namespace VisionDeviceMirror
                     // The path is built again here instead of reusing DeviceNamePort. Changing the
                     // path string means editing every copy in this group: the property and each
                     // Get and Set method.
-                    return VisionDeviceMirrored._device.GetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.General:Device Name"));
+                    return VisionDeviceMirrored._device.GetStringPortValue_Sync(VisionPort.CreateFromPath("Vision System.General:Device Name"));
                 }
 
                 public void GetDeviceName(Action<OperationResult<string>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetStringPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.General:Device Name"), completionHandler);
+                    VisionDeviceMirrored._device.GetStringPortValue(VisionPort.CreateFromPath("Vision System.General:Device Name"), completionHandler);
                 }
 
                 /// <summary>
@@ -733,12 +733,12 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult SetDeviceName_Sync(string newValue)
                 {
-                    return VisionDeviceMirrored._device.SetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.General:Device Name"), newValue);
+                    return VisionDeviceMirrored._device.SetStringPortValue_Sync(VisionPort.CreateFromPath("Vision System.General:Device Name"), newValue);
                 }
 
                 public void SetDeviceName(string newValue, Action<OperationResult> completionHandler)
                 {
-                    VisionDeviceMirrored._device.SetStringPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.General:Device Name"), newValue, completionHandler);
+                    VisionDeviceMirrored._device.SetStringPortValue(VisionPort.CreateFromPath("Vision System.General:Device Name"), newValue, completionHandler);
                 }
 
                 public VisionPortPath DeviceCommentPort
@@ -748,22 +748,22 @@ namespace VisionDeviceMirror
 
                 public OperationResult<string> GetDeviceComment_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.General:Device Comment"));
+                    return VisionDeviceMirrored._device.GetStringPortValue_Sync(VisionPort.CreateFromPath("Vision System.General:Device Comment"));
                 }
 
                 public void GetDeviceComment(Action<OperationResult<string>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetStringPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.General:Device Comment"), completionHandler);
+                    VisionDeviceMirrored._device.GetStringPortValue(VisionPort.CreateFromPath("Vision System.General:Device Comment"), completionHandler);
                 }
 
                 public OperationResult SetDeviceComment_Sync(string newValue)
                 {
-                    return VisionDeviceMirrored._device.SetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.General:Device Comment"), newValue);
+                    return VisionDeviceMirrored._device.SetStringPortValue_Sync(VisionPort.CreateFromPath("Vision System.General:Device Comment"), newValue);
                 }
 
                 public void SetDeviceComment(string newValue, Action<OperationResult> completionHandler)
                 {
-                    VisionDeviceMirrored._device.SetStringPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.General:Device Comment"), newValue, completionHandler);
+                    VisionDeviceMirrored._device.SetStringPortValue(VisionPort.CreateFromPath("Vision System.General:Device Comment"), newValue, completionHandler);
                 }
 
                 public VisionPortPath TaskTimeoutPort
@@ -773,12 +773,12 @@ namespace VisionDeviceMirror
 
                 public OperationResult<int> GetTaskTimeout_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.General:Task Timeout"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.General:Task Timeout"));
                 }
 
                 public void GetTaskTimeout(Action<OperationResult<int>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.General:Task Timeout"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.General:Task Timeout"), completionHandler);
                 }
 
                 /// <summary>
@@ -787,12 +787,12 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult SetTaskTimeout_Sync(int newValue)
                 {
-                    return VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.General:Task Timeout"), newValue);
+                    return VisionDeviceMirrored._device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.General:Task Timeout"), newValue);
                 }
 
                 public void SetTaskTimeout(int newValue, Action<OperationResult> completionHandler)
                 {
-                    VisionDeviceMirrored._device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.General:Task Timeout"), newValue, completionHandler);
+                    VisionDeviceMirrored._device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.General:Task Timeout"), newValue, completionHandler);
                 }
 
                 public VisionPortPath TCPIPPortPort
@@ -802,12 +802,12 @@ namespace VisionDeviceMirror
 
                 public OperationResult<int> GetTCPIPPort_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.General:TCP/IP Port"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.General:TCP/IP Port"));
                 }
 
                 public void GetTCPIPPort(Action<OperationResult<int>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.General:TCP/IP Port"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.General:TCP/IP Port"), completionHandler);
                 }
 
                 /// <summary>
@@ -816,12 +816,12 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult SetTCPIPPort_Sync(int newValue)
                 {
-                    return VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.General:TCP/IP Port"), newValue);
+                    return VisionDeviceMirrored._device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.General:TCP/IP Port"), newValue);
                 }
 
                 public void SetTCPIPPort(int newValue, Action<OperationResult> completionHandler)
                 {
-                    VisionDeviceMirrored._device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.General:TCP/IP Port"), newValue, completionHandler);
+                    VisionDeviceMirrored._device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.General:TCP/IP Port"), newValue, completionHandler);
                 }
 
                 public VisionPortPath TCPIPDelimiterPort
@@ -831,12 +831,12 @@ namespace VisionDeviceMirror
 
                 public OperationResult<string> GetTCPIPDelimiter_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.General:TCP/IP Delimiter"));
+                    return VisionDeviceMirrored._device.GetStringPortValue_Sync(VisionPort.CreateFromPath("Vision System.General:TCP/IP Delimiter"));
                 }
 
                 public void GetTCPIPDelimiter(Action<OperationResult<string>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetStringPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.General:TCP/IP Delimiter"), completionHandler);
+                    VisionDeviceMirrored._device.GetStringPortValue(VisionPort.CreateFromPath("Vision System.General:TCP/IP Delimiter"), completionHandler);
                 }
 
                 /// <summary>
@@ -845,12 +845,12 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult SetTCPIPDelimiter_Sync(string newValue)
                 {
-                    return VisionDeviceMirrored._device.SetStringPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.General:TCP/IP Delimiter"), newValue);
+                    return VisionDeviceMirrored._device.SetStringPortValue_Sync(VisionPort.CreateFromPath("Vision System.General:TCP/IP Delimiter"), newValue);
                 }
 
                 public void SetTCPIPDelimiter(string newValue, Action<OperationResult> completionHandler)
                 {
-                    VisionDeviceMirrored._device.SetStringPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.General:TCP/IP Delimiter"), newValue, completionHandler);
+                    VisionDeviceMirrored._device.SetStringPortValue(VisionPort.CreateFromPath("Vision System.General:TCP/IP Delimiter"), newValue, completionHandler);
                 }
 
                 public VisionPortPath SerialPortBaudRatePort
@@ -860,12 +860,12 @@ namespace VisionDeviceMirror
 
                 public OperationResult<int> GetSerialPortBaudRate_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.General:Serial Port Baud Rate"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.General:Serial Port Baud Rate"));
                 }
 
                 public void GetSerialPortBaudRate(Action<OperationResult<int>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.General:Serial Port Baud Rate"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.General:Serial Port Baud Rate"), completionHandler);
                 }
 
                 /// <summary>
@@ -874,12 +874,12 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult SetSerialPortBaudRate_Sync(int newValue)
                 {
-                    return VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.General:Serial Port Baud Rate"), newValue);
+                    return VisionDeviceMirrored._device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.General:Serial Port Baud Rate"), newValue);
                 }
 
                 public void SetSerialPortBaudRate(int newValue, Action<OperationResult> completionHandler)
                 {
-                    VisionDeviceMirrored._device.SetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.General:Serial Port Baud Rate"), newValue, completionHandler);
+                    VisionDeviceMirrored._device.SetIntegerPortValue(VisionPort.CreateFromPath("Vision System.General:Serial Port Baud Rate"), newValue, completionHandler);
                 }
 
                 public VisionPortPath SerialPortParityPort
@@ -893,17 +893,17 @@ namespace VisionDeviceMirror
                 /// </summary>
                 public OperationResult<int> GetSerialPortParity_Sync()
                 {
-                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.General:Serial Port Parity"));
+                    return VisionDeviceMirrored._device.GetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.General:Serial Port Parity"));
                 }
 
                 public void GetSerialPortParity(Action<OperationResult<int>> completionHandler)
                 {
-                    VisionDeviceMirrored._device.GetIntegerPortValue((VisionPort)VisionPort.CreateFromPath("Vision System.General:Serial Port Parity"), completionHandler);
+                    VisionDeviceMirrored._device.GetIntegerPortValue(VisionPort.CreateFromPath("Vision System.General:Serial Port Parity"), completionHandler);
                 }
 
                 public OperationResult SetSerialPortParity_Sync(int newValue)
                 {
-                    return VisionDeviceMirrored._device.SetIntegerPortValue_Sync((VisionPort)VisionPort.CreateFromPath("Vision System.General:Serial Port Parity"), newValue);
+                    return VisionDeviceMirrored._device.SetIntegerPortValue_Sync(VisionPort.CreateFromPath("Vision System.General:Serial Port Parity"), newValue);
                 }
 
             }
