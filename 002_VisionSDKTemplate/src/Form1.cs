@@ -123,7 +123,7 @@ namespace VisionSDK_Template
 
         private void buttonConnect_Click(object sender, EventArgs e)
         {
-            Connect("127.0.0.1", 10001);
+            Connect("127.0.0.1", VisionDeviceConnectionDetailsNetwork.PortDefault);
         }
 
         private void buttonOnline_Click(object sender, EventArgs e)

@@ -46,7 +46,7 @@ namespace PSTSample
                 // Only the combo box text is used, so a typed address connects as well as a
                 // discovered one. An empty or non-numeric port makes Convert.ToInt32 throw, and
                 // the catch below reports it.
-                connectionDetails = new VisionDeviceConnectionDetailsNetwork(ipAddress, port, 50000);
+                connectionDetails = new VisionDeviceConnectionDetailsNetwork(ipAddress, port, VisionDeviceConnectionDetailsNetwork.TimeoutDefault);
               
                 if (connectionDetails != null)
                 {

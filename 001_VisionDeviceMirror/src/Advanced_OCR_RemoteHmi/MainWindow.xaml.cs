@@ -149,7 +149,7 @@ namespace Advanced_OCR_RemoteHmi
         {
             var ip = this.IpTextBox.Text;
 
-            this.Device = new VisionDeviceMirrored(ip, 10001, 5000);
+            this.Device = new VisionDeviceMirrored(ip, VisionDeviceConnectionDetailsNetwork.PortDefault, 5000);
 
             //Connection Events
             this.Device.Device.DeviceConnection.DidConnectHandler += (_, __) =>

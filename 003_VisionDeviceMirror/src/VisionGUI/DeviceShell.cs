@@ -96,10 +96,10 @@ namespace VisionGUI
             string ipAddress = address.Split(':').First();
             IPAddress = ipAddress;
 
-            int tcpPort = 10001;
+            int tcpPort = VisionDeviceConnectionDetailsNetwork.PortDefault;
             if (!int.TryParse(address.Split(':').Last(), out tcpPort))
             {
-                tcpPort = 10001;
+                tcpPort = VisionDeviceConnectionDetailsNetwork.PortDefault;
             }
             TCPPort = tcpPort.ToString();
 

@@ -116,7 +116,7 @@ namespace OCR_RemoteHmi
 			var ip = IpTextBox.Text;
 			// A new instance is created on every connect, so the handlers below are attached once
 			// to a fresh device and never stack on an old one.
-			Device = new VisionDeviceMirrored(ip, 10001, 5000);
+			Device = new VisionDeviceMirrored(ip, VisionDeviceConnectionDetailsNetwork.PortDefault, 5000);
 
 			// Setup Connection Callbacks
 			Device.Device.DeviceConnection.DidConnectHandler += (sender, args) =>
