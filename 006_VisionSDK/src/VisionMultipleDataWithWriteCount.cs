@@ -1562,174 +1562,40 @@ namespace VisionSDK
                 }
             }
 
-            foreach (var key in recv.PatternModels.Keys)
-            {
-                if (!dataStruct.PatternModels.ContainsKey(key) || dataStruct.PatternModels[key].changed < recv.PatternModels[key].changed)
-                {
-                    dataStruct.PatternModels[key] = recv.PatternModels[key];
-                    dataRequest.PatternModels[key] = recv.PatternModels[key].changed;
-                }
-            }
+            Merge(dataStruct.PatternModels, recv.PatternModels, dataRequest.PatternModels);
+            Merge(dataStruct.PatternModelLists, recv.PatternModelLists, dataRequest.PatternModelLists);
+            Merge(dataStruct.PolylineLists, recv.PolylineLists, dataRequest.PolylineLists);
+            Merge(dataStruct.Calibrations, recv.Calibrations, dataRequest.Calibrations);
+            Merge(dataStruct.CalibrationLists, recv.CalibrationLists, dataRequest.CalibrationLists);
+            Merge(dataStruct.OCRTrainingSets, recv.OCRTrainingSets, dataRequest.OCRTrainingSets);
+            Merge(dataStruct.OCRTrainingSetLists, recv.OCRTrainingSetLists, dataRequest.OCRTrainingSetLists);
+            Merge(dataStruct.OCRSpaceModels, recv.OCRSpaceModels, dataRequest.OCRSpaceModels);
+            Merge(dataStruct.OCRSpaceModelLists, recv.OCRSpaceModelLists, dataRequest.OCRSpaceModelLists);
+            Merge(dataStruct.Histograms1, recv.Histograms1, dataRequest.Histograms1);
+            Merge(dataStruct.Histogram1Lists, recv.Histogram1Lists, dataRequest.Histogram1Lists);
+            Merge(dataStruct.ColorModels, recv.ColorModels, dataRequest.ColorModels);
+            Merge(dataStruct.ColorModelLists, recv.ColorModelLists, dataRequest.ColorModelLists);
+            Merge(dataStruct.ColorTolerancesHSL, recv.ColorTolerancesHSL, dataRequest.ColorTolerancesHSL);
+            Merge(dataStruct.ColorToleranceHSLLists, recv.ColorToleranceHSLLists, dataRequest.ColorToleranceHSLLists);
+            Merge(dataStruct.FilterValues, recv.FilterValues, dataRequest.FilterValues);
+            Merge(dataStruct.FilterValuesLists, recv.FilterValuesLists, dataRequest.FilterValuesLists);
+            Merge(dataStruct.BluEyeModels, recv.BluEyeModels, dataRequest.BluEyeModels);
+            Merge(dataStruct.BluEyeModelLists, recv.BluEyeModelLists, dataRequest.BluEyeModelLists);
+        }
 
-            foreach (var key in recv.PatternModelLists.Keys)
+        /// <summary>
+        /// Merges one kind of a reply as the loops above do: a port's value and counter are taken
+        /// when the port is new or its received counter is strictly higher, and that counter is
+        /// kept for the next request.
+        /// </summary>
+        private static void Merge<T>(Dictionary<VisionPort, DataChanged<T>> cached, Dictionary<VisionPort, DataChanged<T>> received, Dictionary<VisionPort, int> counters)
+        {
+            foreach (var key in received.Keys)
             {
-                if (!dataStruct.PatternModelLists.ContainsKey(key) || dataStruct.PatternModelLists[key].changed < recv.PatternModelLists[key].changed)
+                if (!cached.ContainsKey(key) || cached[key].changed < received[key].changed)
                 {
-                    dataStruct.PatternModelLists[key] = recv.PatternModelLists[key];
-                    dataRequest.PatternModelLists[key] = recv.PatternModelLists[key].changed;
-                }
-            }
-
-            foreach (var key in recv.PolylineLists.Keys)
-            {
-                if (!dataStruct.PolylineLists.ContainsKey(key) || dataStruct.PolylineLists[key].changed < recv.PolylineLists[key].changed)
-                {
-                    dataStruct.PolylineLists[key] = recv.PolylineLists[key];
-                    dataRequest.PolylineLists[key] = recv.PolylineLists[key].changed;
-                }
-            }
-
-            foreach (var key in recv.Calibrations.Keys)
-            {
-                if (!dataStruct.Calibrations.ContainsKey(key) || dataStruct.Calibrations[key].changed < recv.Calibrations[key].changed)
-                {
-                    dataStruct.Calibrations[key] = recv.Calibrations[key];
-                    dataRequest.Calibrations[key] = recv.Calibrations[key].changed;
-                }
-            }
-
-            foreach (var key in recv.CalibrationLists.Keys)
-            {
-                if (!dataStruct.CalibrationLists.ContainsKey(key) || dataStruct.CalibrationLists[key].changed < recv.CalibrationLists[key].changed)
-                {
-                    dataStruct.CalibrationLists[key] = recv.CalibrationLists[key];
-                    dataRequest.CalibrationLists[key] = recv.CalibrationLists[key].changed;
-                }
-            }
-
-            foreach (var key in recv.OCRTrainingSets.Keys)
-            {
-                if (!dataStruct.OCRTrainingSets.ContainsKey(key) || dataStruct.OCRTrainingSets[key].changed < recv.OCRTrainingSets[key].changed)
-                {
-                    dataStruct.OCRTrainingSets[key] = recv.OCRTrainingSets[key];
-                    dataRequest.OCRTrainingSets[key] = recv.OCRTrainingSets[key].changed;
-                }
-            }
-
-            foreach (var key in recv.OCRTrainingSetLists.Keys)
-            {
-                if (!dataStruct.OCRTrainingSetLists.ContainsKey(key) || dataStruct.OCRTrainingSetLists[key].changed < recv.OCRTrainingSetLists[key].changed)
-                {
-                    dataStruct.OCRTrainingSetLists[key] = recv.OCRTrainingSetLists[key];
-                    dataRequest.OCRTrainingSetLists[key] = recv.OCRTrainingSetLists[key].changed;
-                }
-            }
-
-            foreach (var key in recv.OCRSpaceModels.Keys)
-            {
-                if (!dataStruct.OCRSpaceModels.ContainsKey(key) || dataStruct.OCRSpaceModels[key].changed < recv.OCRSpaceModels[key].changed)
-                {
-                    dataStruct.OCRSpaceModels[key] = recv.OCRSpaceModels[key];
-                    dataRequest.OCRSpaceModels[key] = recv.OCRSpaceModels[key].changed;
-                }
-            }
-
-            foreach (var key in recv.OCRSpaceModelLists.Keys)
-            {
-                if (!dataStruct.OCRSpaceModelLists.ContainsKey(key) || dataStruct.OCRSpaceModelLists[key].changed < recv.OCRSpaceModelLists[key].changed)
-                {
-                    dataStruct.OCRSpaceModelLists[key] = recv.OCRSpaceModelLists[key];
-                    dataRequest.OCRSpaceModelLists[key] = recv.OCRSpaceModelLists[key].changed;
-                }
-            }
-
-            foreach (var key in recv.Histograms1.Keys)
-            {
-                if (!dataStruct.Histograms1.ContainsKey(key) || dataStruct.Histograms1[key].changed < recv.Histograms1[key].changed)
-                {
-                    dataStruct.Histograms1[key] = recv.Histograms1[key];
-                    dataRequest.Histograms1[key] = recv.Histograms1[key].changed;
-                }
-            }
-
-            foreach (var key in recv.Histogram1Lists.Keys)
-            {
-                if (!dataStruct.Histogram1Lists.ContainsKey(key) || dataStruct.Histogram1Lists[key].changed < recv.Histogram1Lists[key].changed)
-                {
-                    dataStruct.Histogram1Lists[key] = recv.Histogram1Lists[key];
-                    dataRequest.Histogram1Lists[key] = recv.Histogram1Lists[key].changed;
-                }
-            }
-
-            foreach (var key in recv.ColorModels.Keys)
-            {
-                if (!dataStruct.ColorModels.ContainsKey(key) || dataStruct.ColorModels[key].changed < recv.ColorModels[key].changed)
-                {
-                    dataStruct.ColorModels[key] = recv.ColorModels[key];
-                    dataRequest.ColorModels[key] = recv.ColorModels[key].changed;
-                }
-            }
-
-            foreach (var key in recv.ColorModelLists.Keys)
-            {
-                if (!dataStruct.ColorModelLists.ContainsKey(key) || dataStruct.ColorModelLists[key].changed < recv.ColorModelLists[key].changed)
-                {
-                    dataStruct.ColorModelLists[key] = recv.ColorModelLists[key];
-                    dataRequest.ColorModelLists[key] = recv.ColorModelLists[key].changed;
-                }
-            }
-
-            foreach (var key in recv.ColorTolerancesHSL.Keys)
-            {
-                if (!dataStruct.ColorTolerancesHSL.ContainsKey(key) || dataStruct.ColorTolerancesHSL[key].changed < recv.ColorTolerancesHSL[key].changed)
-                {
-                    dataStruct.ColorTolerancesHSL[key] = recv.ColorTolerancesHSL[key];
-                    dataRequest.ColorTolerancesHSL[key] = recv.ColorTolerancesHSL[key].changed;
-                }
-            }
-
-            foreach (var key in recv.ColorToleranceHSLLists.Keys)
-            {
-                if (!dataStruct.ColorToleranceHSLLists.ContainsKey(key) || dataStruct.ColorToleranceHSLLists[key].changed < recv.ColorToleranceHSLLists[key].changed)
-                {
-                    dataStruct.ColorToleranceHSLLists[key] = recv.ColorToleranceHSLLists[key];
-                    dataRequest.ColorToleranceHSLLists[key] = recv.ColorToleranceHSLLists[key].changed;
-                }
-            }
-
-            foreach (var key in recv.FilterValues.Keys)
-            {
-                if (!dataStruct.FilterValues.ContainsKey(key) || dataStruct.FilterValues[key].changed < recv.FilterValues[key].changed)
-                {
-                    dataStruct.FilterValues[key] = recv.FilterValues[key];
-                    dataRequest.FilterValues[key] = recv.FilterValues[key].changed;
-                }
-            }
-
-            foreach (var key in recv.FilterValuesLists.Keys)
-            {
-                if (!dataStruct.FilterValuesLists.ContainsKey(key) || dataStruct.FilterValuesLists[key].changed < recv.FilterValuesLists[key].changed)
-                {
-                    dataStruct.FilterValuesLists[key] = recv.FilterValuesLists[key];
-                    dataRequest.FilterValuesLists[key] = recv.FilterValuesLists[key].changed;
-                }
-            }
-
-            foreach (var key in recv.BluEyeModels.Keys)
-            {
-                if (!dataStruct.BluEyeModels.ContainsKey(key) || dataStruct.BluEyeModels[key].changed < recv.BluEyeModels[key].changed)
-                {
-                    dataStruct.BluEyeModels[key] = recv.BluEyeModels[key];
-                    dataRequest.BluEyeModels[key] = recv.BluEyeModels[key].changed;
-                }
-            }
-
-            foreach (var key in recv.BluEyeModelLists.Keys)
-            {
-                if (!dataStruct.BluEyeModelLists.ContainsKey(key) || dataStruct.BluEyeModelLists[key].changed < recv.BluEyeModelLists[key].changed)
-                {
-                    dataStruct.BluEyeModelLists[key] = recv.BluEyeModelLists[key];
-                    dataRequest.BluEyeModelLists[key] = recv.BluEyeModelLists[key].changed;
+                    cached[key] = received[key];
+                    counters[key] = received[key].changed;
                 }
             }
         }
