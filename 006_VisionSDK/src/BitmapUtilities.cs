@@ -260,8 +260,8 @@ namespace VisionSDK
             Stream stream = CreateStreamFromByteArr(imageBuffer, width, height, bpp);
             // A null stream from a failed build makes this throw.
             stream.Seek(0, SeekOrigin.Begin);
+            // The stream stays open: the image reads from it for as long as it lives.
             Image image = Image.FromStream(stream, true);
-            stream.Close();
 
             return (Bitmap)image;
         }

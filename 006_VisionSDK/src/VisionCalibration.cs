@@ -125,14 +125,13 @@ namespace VisionSDK
             {
                 if (invPixToRWCTransform_ == null)
                 {
-                    // Built as translate then rotate before inverting. This is not the same order
-                    // as the forward group, so the inverse of this matrix is not the inverse of
-                    // PixToRWCTransform unless the translation is zero or the rotation is zero.
+                    // Built in the forward group's order, rotate then translate, so its inverse
+                    // undoes PixToRWCTransform.
                     TransformGroup Temp = new TransformGroup();
                     TranslateTransform TrTr = new TranslateTransform(PixelToRealWorld.Point.X, PixelToRealWorld.Point.Y);
                     RotateTransform RotTr = new RotateTransform(PixelToRealWorld.Angle.Degrees);
-                    Temp.Children.Add(TrTr);
                     Temp.Children.Add(RotTr);
+                    Temp.Children.Add(TrTr);
                     invPixToRWCTransform_ = (Transform)Temp.Inverse;
                 }
                 return invPixToRWCTransform_;
@@ -166,8 +165,8 @@ namespace VisionSDK
                     TransformGroup Temp = new TransformGroup();
                     TranslateTransform TrTr = new TranslateTransform(ImageToPixel.Point.X, ImageToPixel.Point.Y);
                     RotateTransform RotTr = new RotateTransform(ImageToPixel.Angle.Degrees);
-                    Temp.Children.Add(TrTr);
                     Temp.Children.Add(RotTr);
+                    Temp.Children.Add(TrTr);
                     invImageToPixTransformDistort_ = (Transform)Temp.Inverse;
                 }
                 return invImageToPixTransformDistort_;
@@ -201,8 +200,8 @@ namespace VisionSDK
                     TransformGroup Temp = new TransformGroup();
                     TranslateTransform TrTr = new TranslateTransform(CalibrationPlanes.PlaneList.ElementAt(CurrentCalPlaneIdx).PixelToRWCDistort.Point.X, CalibrationPlanes.PlaneList.ElementAt(CurrentCalPlaneIdx).PixelToRWCDistort.Point.Y);
                     RotateTransform RotTr = new RotateTransform(CalibrationPlanes.PlaneList.ElementAt(CurrentCalPlaneIdx).PixelToRWCDistort.Angle.Degrees);
-                    Temp.Children.Add(TrTr);
                     Temp.Children.Add(RotTr);
+                    Temp.Children.Add(TrTr);
                     invPixToRWCTransformDistort_ = (Transform)Temp.Inverse;
                 }
                 return invPixToRWCTransformDistort_;

@@ -264,6 +264,8 @@ namespace VisionSDK
         {
             lock (this)
             {
+                // Clears the lost flag and stops the restorer, also after a lost connection.
+                base.Disconnect();
                 if (this.IsConnected)
                 {
                     try

@@ -11,11 +11,10 @@ namespace VisionSDK
     public class VisionMultipleDataStructWithWriteCount
     {
         /// <summary>
-        /// Unlike the typed dictionaries below, this field is never assigned by the constructor, so
-        /// it stays null until a caller sets it. Code that increments a count must create the
-        /// dictionary first or it will get a NullReferenceException. A port with no entry should be
-        /// read as zero writes. Nothing in this class ties these counts to the typed dictionaries,
-        /// so a count and a stored value can disagree unless the writer updates both.
+        /// The constructor creates this field empty, like the typed dictionaries below. A port
+        /// with no entry should be read as zero writes. Nothing in this class ties these counts to
+        /// the typed dictionaries, so a count and a stored value can disagree unless the writer
+        /// updates both.
         /// </summary>
         public Dictionary<VisionPort, int> portsAndWriteCounts;
 
@@ -143,6 +142,7 @@ namespace VisionSDK
         {
             // Initialization follows the order of the declarations, which makes it easy to check
             // by eye that each property has a matching line. Order has no effect on behaviour.
+            portsAndWriteCounts = new Dictionary<VisionPort, int>();
             Strings = new Dictionary<VisionPort, DataChanged<string>>();
             Booleans = new Dictionary<VisionPort, DataChanged<bool>>();
             Integers = new Dictionary<VisionPort, DataChanged<int>>();

@@ -127,6 +127,10 @@ namespace VisionSDK.AddOn.Base.Tests
             Assert.True(users.ChangeProtectionState(false));
             Assert.False(announced);
             Assert.False(users.IsLogged);
+
+            Assert.True(users.ChangeProtectionState(true));
+            Manager.DisconnectAll();
+            Assert.NotEqual(LoginResult.Success, users.Login("Nobody", "x"));
         }
     }
 }

@@ -39,7 +39,7 @@ namespace VisionSDK.Tests
         }
 
         [Fact]
-        public void StoppingTheDeviceRaisesConnectionLost()
+        public void StoppingTheDeviceRaisesConnectionLostAndADisconnectClearsIt()
         {
             var lost = new BlockingCollection<string>();
             Device.EventListener.DidLostTheConnection += (s, e) => lost.Add(e.Message);
@@ -47,6 +47,8 @@ namespace VisionSDK.Tests
             Device.DeviceConnection.ShouldAutoReconnect = false;
             StandIn.Stop();
             Assert.Equal("Connection Lost", Next(lost));
+            Device.Disconnect();
+            Assert.False(Device.DeviceConnection.IsConnectionLost);
         }
     }
 }

@@ -127,6 +127,7 @@ namespace VisionSDK.Tests
             var failed = new BlockingCollection<OperationResultCode>();
             Device.GetIntegerPortValue(Port("P.T:None"), Afterward.IfFailure<int>(r => failed.Add(r.Code)));
             Assert.Equal(OperationResultCode.kNotFound, Next(failed));
+            Assert.Equal(OperationResultCode.kInvalidParm, Device.GetIntegerPortValue_Sync(Port("")).Code);
         }
 
         [Fact]
@@ -236,6 +237,7 @@ namespace VisionSDK.Tests
                 Assert.True(Device.DeleteFile_Sync(file).IsSuccess);
                 Assert.DoesNotContain("copied.vp", Device.GetProgramsFiles_Sync().ReturnValue.Select(f => f.FileName));
                 Assert.Equal(OperationResultCode.kInvalidParm, Device.CopyFileFromVisionDevice_Sync(back, file).Code);
+                Assert.Equal(OperationResultCode.kInvalidParm, Device.GetFileContent_Sync(VisionFile.CreateAbsolutePath("")).Code);
             }
             finally
             {

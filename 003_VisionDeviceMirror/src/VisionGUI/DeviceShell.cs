@@ -186,10 +186,11 @@ namespace VisionGUI
                 // left to the recipe tool to load.
                 for(int i = 0; i<ProgramFiles.Length - 3; i++)
                 {
-                    VisionShell.Device.LoadFile_Sync(VisionFile.CreatePathRelativeToProgramsFolder(ProgramFiles[i]));
+                    // A file the device refuses to load ends the loads here: the loaded count
+                    // would never exceed i, and the wait below would block forever.
+                    if (!VisionShell.Device.LoadFile_Sync(VisionFile.CreatePathRelativeToProgramsFolder(ProgramFiles[i])).IsSuccess) break;
                     // Waits until the loaded count exceeds i, so each file finishes loading before
-                    // the next one starts. With no time limit, a file that never loads blocks here
-                    // forever.
+                    // the next one starts.
                     do
                     {
                         Thread.Sleep(100);

@@ -17,12 +17,12 @@ namespace VisionSDK.Operations
         /// <returns></returns>
         protected override bool CanPerformOperation()
         {
-            // Same rule as the set variant: File is checked only after the base check passes. This
-            // variant stores an empty OperationResult with no error code.
+            // Same rule as the set variant: File is checked only after the base check passes, and
+            // an invalid File stores kInvalidParm.
             if (!base.CanPerformOperation()) return false;
             if (!File.IsValid())
             {
-                Result = new OperationResult<T>();
+                Result = OperationResult<T>.Create("Invalid File", OperationResultCode.kInvalidParm);
                 return false;
             }
 

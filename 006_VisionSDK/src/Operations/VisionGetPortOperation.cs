@@ -12,8 +12,8 @@ namespace VisionSDK.Operations
             // The port check runs only after the base check has passed.
             if(!base.CanPerformOperation()) return false;
             if(!Port.IsValid()) {
-                // An empty result carries no value back to the caller.
-                Result = new OperationResult<T>();
+                // As in the other port operations, an invalid port stores kInvalidParm.
+                Result = OperationResult<T>.Create("Invalid Port", OperationResultCode.kInvalidParm);
                 return false;
             }
 

@@ -63,8 +63,8 @@ namespace VisionSDK.AddOn.Base.Controllers
         }
 
         /// <summary>
-        /// Reads the device port on every access. A failed or null read counts as disabled, and
-        /// then Login lets anyone in.
+        /// Reads the device port on every access. A failed or null read counts as enabled, so
+        /// Login still asks for the credentials.
         /// </summary>
         public bool IsProtectionEnable
         {
@@ -73,7 +73,7 @@ namespace VisionSDK.AddOn.Base.Controllers
                 var result = _visionDevice.GetBooleanPortValue_Sync(_usersProtectionEnablePort);
                 if (result == null || !result.IsSuccess)
                 {
-                    return false;
+                    return true;
                 }
                 return result.ReturnValue;
             }
